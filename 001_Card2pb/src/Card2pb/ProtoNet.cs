@@ -3,7 +3,6 @@ using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;   
 using ProtoBuf;
-using global::Card2;
 namespace Card2pb
 {
 

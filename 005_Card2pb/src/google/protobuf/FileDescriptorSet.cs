@@ -5,6 +5,19 @@ namespace google.protobuf
 {
   
     /// <summary>
+    /// One schema file description under the protobuf name FileDescriptorProto. No code here reads
+    /// or writes its fields, so all of them are kept as unknown fields.
+    /// </summary>
+    [global::ProtoBuf.ProtoContract(Name=@"FileDescriptorProto")]
+    [global::System.Serializable]
+    public class FileDescriptorProto : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    /// <summary>
     /// Collection of schema file descriptions under the protobuf name FileDescriptorSet.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"FileDescriptorSet")]

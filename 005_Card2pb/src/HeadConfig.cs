@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace Card2pb
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HeadConfig")]
+    public class HeadConfig : global::ProtoBuf.IExtensible
+    {
+        public HeadConfig() {}
+
+        private int _id;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private string _name;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
