@@ -20,5 +20,20 @@ namespace Card2.Tests
             Assert.NotEmpty(read.guide_list_new);
             Messages.AssertSame(sent, read, "UserInfo");
         }
+
+        [Fact]
+        public void LoginResponseWithItsServersAndNoticeRoundTripsThroughTheAttributeModel()
+        {
+            LoginResponse sent = (LoginResponse)Messages.Filled(typeof(LoginResponse));
+            MemoryStream stream = new MemoryStream();
+            Serializer.Serialize(stream, sent);
+            stream.Position = 0;
+
+            LoginResponse read = Serializer.Deserialize<LoginResponse>(stream);
+
+            Assert.Equal(2, read.area_info.Count);
+            Assert.NotNull(read.notice.content);
+            Messages.AssertSame(sent, read, "LoginResponse");
+        }
     }
 }

@@ -22,11 +22,15 @@ namespace Card2pb
 	/// <summary>
 	/// Top-level message that bundles the version stamps with the optional data sets. Each data set
 	/// is null when its field was absent from the message, so readers must null-check before use.
+	/// Card2Serializer_1 writes this message as the game's data tables (fields 2 to 67, skill to
+	/// rewardIntegralConfig) and neither writes nor reads the four members below, so they stay off
+	/// the wire: their numbers 2 to 4 would clash with skill, skillLevel and skillEffect.
 	/// </summary>
 	[Serializable, ProtoBuf.ProtoContract(Name="GameInfo")]
 	public class GameInfo : global::ProtoBuf.IExtensible
 	{
 		private Card2pb.GameInfoVersion _info_version = null;
+		[global::ProtoBuf.ProtoIgnore]
 		[ProtoBuf.ProtoMember(1, IsRequired = false, Name="info_version", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Card2pb.GameInfoVersion info_version
@@ -36,6 +40,7 @@ namespace Card2pb
 		}
 
 		private Card2pb.GameInfo_Config _info_config = null;
+		[global::ProtoBuf.ProtoIgnore]
 		[ProtoBuf.ProtoMember(2, IsRequired = false, Name="info_config", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Card2pb.GameInfo_Config info_config
@@ -49,6 +54,7 @@ namespace Card2pb
 		/// and name, not the property name, decide compatibility with the other side.
 		/// </summary>
 		private GameInfo_Sign _info_sign = null;
+		[global::ProtoBuf.ProtoIgnore]
 		[ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"info_sign", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public GameInfo_Sign infoSign
@@ -58,12 +64,385 @@ namespace Card2pb
 		}
 
 		private GameInfo_EnemyProperty _info_enemy = null;
+		[global::ProtoBuf.ProtoIgnore]
 		[ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"info_enemy", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public GameInfo_EnemyProperty infoEnemy
 		{
 			get { return _info_enemy; }
 			set { _info_enemy = value; }
+		}
+
+		private List<Skill> _skill = new List<Skill>();
+		[global::ProtoBuf.ProtoMember(2, Name = @"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Skill> skill
+		{
+			get { return _skill; }
+			set { _skill = value; }
+		}
+		private List<SkillLevel> _skillLevel = new List<SkillLevel>();
+		[global::ProtoBuf.ProtoMember(3, Name = @"skillLevel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SkillLevel> skillLevel
+		{
+			get { return _skillLevel; }
+			set { _skillLevel = value; }
+		}
+		private List<SkillEffect> _skillEffect = new List<SkillEffect>();
+		[global::ProtoBuf.ProtoMember(4, Name = @"skillEffect", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SkillEffect> skillEffect
+		{
+			get { return _skillEffect; }
+			set { _skillEffect = value; }
+		}
+		private List<Item> _item = new List<Item>();
+		[global::ProtoBuf.ProtoMember(5, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Item> item
+		{
+			get { return _item; }
+			set { _item = value; }
+		}
+		private List<StarSign> _starSign = new List<StarSign>();
+		[global::ProtoBuf.ProtoMember(6, Name = @"starSign", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<StarSign> starSign
+		{
+			get { return _starSign; }
+			set { _starSign = value; }
+		}
+		private List<Card> _card = new List<Card>();
+		[global::ProtoBuf.ProtoMember(7, Name = @"card", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Card> card
+		{
+			get { return _card; }
+			set { _card = value; }
+		}
+		private List<CardStarConfig> _cardStarConfig = new List<CardStarConfig>();
+		[global::ProtoBuf.ProtoMember(8, Name = @"cardStarConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<CardStarConfig> cardStarConfig
+		{
+			get { return _cardStarConfig; }
+			set { _cardStarConfig = value; }
+		}
+		private List<CardGrow> _cardGrow = new List<CardGrow>();
+		[global::ProtoBuf.ProtoMember(9, Name = @"cardGrow", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<CardGrow> cardGrow
+		{
+			get { return _cardGrow; }
+			set { _cardGrow = value; }
+		}
+		private List<UserLevel> _userLevel = new List<UserLevel>();
+		[global::ProtoBuf.ProtoMember(13, Name = @"userLevel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<UserLevel> userLevel
+		{
+			get { return _userLevel; }
+			set { _userLevel = value; }
+		}
+		private List<Shop> _shop = new List<Shop>();
+		[global::ProtoBuf.ProtoMember(14, Name = @"shop", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Shop> shop
+		{
+			get { return _shop; }
+			set { _shop = value; }
+		}
+		private List<Task> _task = new List<Task>();
+		[global::ProtoBuf.ProtoMember(15, Name = @"task", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Task> task
+		{
+			get { return _task; }
+			set { _task = value; }
+		}
+		private List<PvpStage> _pvpStage = new List<PvpStage>();
+		[global::ProtoBuf.ProtoMember(16, Name = @"pvpStage", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<PvpStage> pvpStage
+		{
+			get { return _pvpStage; }
+			set { _pvpStage = value; }
+		}
+		private List<ShopRefresh> _shopRefresh = new List<ShopRefresh>();
+		[global::ProtoBuf.ProtoMember(17, Name = @"shopRefresh", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<ShopRefresh> shopRefresh
+		{
+			get { return _shopRefresh; }
+			set { _shopRefresh = value; }
+		}
+		private List<RewardArena> _rewardArena = new List<RewardArena>();
+		[global::ProtoBuf.ProtoMember(20, Name = @"rewardArena", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<RewardArena> rewardArena
+		{
+			get { return _rewardArena; }
+			set { _rewardArena = value; }
+		}
+		private List<Vip> _vip = new List<Vip>();
+		[global::ProtoBuf.ProtoMember(22, Name = @"vip", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Vip> vip
+		{
+			get { return _vip; }
+			set { _vip = value; }
+		}
+		private List<ChallengeBuffConfig> _challengeBuffConfig = new List<ChallengeBuffConfig>();
+		[global::ProtoBuf.ProtoMember(25, Name = @"challengeBuffConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<ChallengeBuffConfig> challengeBuffConfig
+		{
+			get { return _challengeBuffConfig; }
+			set { _challengeBuffConfig = value; }
+		}
+		private List<StoryEvent> _storyEvent = new List<StoryEvent>();
+		[global::ProtoBuf.ProtoMember(26, Name = @"storyEvent", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<StoryEvent> storyEvent
+		{
+			get { return _storyEvent; }
+			set { _storyEvent = value; }
+		}
+		private List<StoryMine> _storyMine = new List<StoryMine>();
+		[global::ProtoBuf.ProtoMember(27, Name = @"storyMine", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<StoryMine> storyMine
+		{
+			get { return _storyMine; }
+			set { _storyMine = value; }
+		}
+		private List<Relation> _relation = new List<Relation>();
+		[global::ProtoBuf.ProtoMember(28, Name = @"relation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Relation> relation
+		{
+			get { return _relation; }
+			set { _relation = value; }
+		}
+		private List<PvpMonthReward> _pvpMonthReward = new List<PvpMonthReward>();
+		[global::ProtoBuf.ProtoMember(29, Name = @"pvpMonthReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<PvpMonthReward> pvpMonthReward
+		{
+			get { return _pvpMonthReward; }
+			set { _pvpMonthReward = value; }
+		}
+		private List<RewardStarFortune> _rewardStarFortune = new List<RewardStarFortune>();
+		[global::ProtoBuf.ProtoMember(30, Name = @"rewardStarFortune", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<RewardStarFortune> rewardStarFortune
+		{
+			get { return _rewardStarFortune; }
+			set { _rewardStarFortune = value; }
+		}
+		private List<CardColorGrowConfig> _cardColorGrowConfig = new List<CardColorGrowConfig>();
+		[global::ProtoBuf.ProtoMember(32, Name = @"cardColorGrowConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<CardColorGrowConfig> cardColorGrowConfig
+		{
+			get { return _cardColorGrowConfig; }
+			set { _cardColorGrowConfig = value; }
+		}
+		private List<Rune> _rune = new List<Rune>();
+		[global::ProtoBuf.ProtoMember(33, Name = @"rune", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Rune> rune
+		{
+			get { return _rune; }
+			set { _rune = value; }
+		}
+		private List<MagicBox> _magicBox = new List<MagicBox>();
+		[global::ProtoBuf.ProtoMember(34, Name = @"magicBox", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<MagicBox> magicBox
+		{
+			get { return _magicBox; }
+			set { _magicBox = value; }
+		}
+		private List<VipShop> _vipShop = new List<VipShop>();
+		[global::ProtoBuf.ProtoMember(37, Name = @"vipShop", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<VipShop> vipShop
+		{
+			get { return _vipShop; }
+			set { _vipShop = value; }
+		}
+		private List<SociatyBasic> _sociatyBasic = new List<SociatyBasic>();
+		[global::ProtoBuf.ProtoMember(38, Name = @"sociatyBasic", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyBasic> sociatyBasic
+		{
+			get { return _sociatyBasic; }
+			set { _sociatyBasic = value; }
+		}
+		private List<SociatyBuilding> _sociatyBuilding = new List<SociatyBuilding>();
+		[global::ProtoBuf.ProtoMember(39, Name = @"sociatyBuilding", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyBuilding> sociatyBuilding
+		{
+			get { return _sociatyBuilding; }
+			set { _sociatyBuilding = value; }
+		}
+		private List<SociatyRight> _sociatyRight = new List<SociatyRight>();
+		[global::ProtoBuf.ProtoMember(40, Name = @"sociatyRight", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyRight> sociatyRight
+		{
+			get { return _sociatyRight; }
+			set { _sociatyRight = value; }
+		}
+		private List<SociatyInstitute> _sociatyInstitute = new List<SociatyInstitute>();
+		[global::ProtoBuf.ProtoMember(41, Name = @"sociatyInstitute", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyInstitute> sociatyInstitute
+		{
+			get { return _sociatyInstitute; }
+			set { _sociatyInstitute = value; }
+		}
+		private List<SociatyBuildingLevel> _sociatyBuildingLevel = new List<SociatyBuildingLevel>();
+		[global::ProtoBuf.ProtoMember(42, Name = @"sociatyBuildingLevel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyBuildingLevel> sociatyBuildingLevel
+		{
+			get { return _sociatyBuildingLevel; }
+			set { _sociatyBuildingLevel = value; }
+		}
+		private List<RewardBoss> _rewardBoss = new List<RewardBoss>();
+		[global::ProtoBuf.ProtoMember(43, Name = @"rewardBoss", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<RewardBoss> rewardBoss
+		{
+			get { return _rewardBoss; }
+			set { _rewardBoss = value; }
+		}
+		private List<BuyItem> _buyItem = new List<BuyItem>();
+		[global::ProtoBuf.ProtoMember(44, Name = @"buyItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<BuyItem> buyItem
+		{
+			get { return _buyItem; }
+			set { _buyItem = value; }
+		}
+		private List<SociatyBattleDragonDamage> _sociatyBattleDragonDamage = new List<SociatyBattleDragonDamage>();
+		[global::ProtoBuf.ProtoMember(46, Name = @"sociatyBattleDragonDamage", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyBattleDragonDamage> sociatyBattleDragonDamage
+		{
+			get { return _sociatyBattleDragonDamage; }
+			set { _sociatyBattleDragonDamage = value; }
+		}
+		private List<PvpScore> _pvpScore = new List<PvpScore>();
+		[global::ProtoBuf.ProtoMember(47, Name = @"pvpScore", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<PvpScore> pvpScore
+		{
+			get { return _pvpScore; }
+			set { _pvpScore = value; }
+		}
+		private List<RewardPvpScoreArena> _rewardPvpScoreArena = new List<RewardPvpScoreArena>();
+		[global::ProtoBuf.ProtoMember(48, Name = @"rewardPvpScoreArena", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<RewardPvpScoreArena> rewardPvpScoreArena
+		{
+			get { return _rewardPvpScoreArena; }
+			set { _rewardPvpScoreArena = value; }
+		}
+		private List<MineConfig> _mineconfig = new List<MineConfig>();
+		[global::ProtoBuf.ProtoMember(49, Name = @"mineconfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<MineConfig> mineconfig
+		{
+			get { return _mineconfig; }
+			set { _mineconfig = value; }
+		}
+		private List<WorldBoss> _worldboss = new List<WorldBoss>();
+		[global::ProtoBuf.ProtoMember(50, Name = @"worldboss", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<WorldBoss> worldboss
+		{
+			get { return _worldboss; }
+			set { _worldboss = value; }
+		}
+		private List<SociatyReward> _sociatyReward = new List<SociatyReward>();
+		[global::ProtoBuf.ProtoMember(51, Name = @"sociatyReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyReward> sociatyReward
+		{
+			get { return _sociatyReward; }
+			set { _sociatyReward = value; }
+		}
+		private List<Brow> _brow = new List<Brow>();
+		[global::ProtoBuf.ProtoMember(52, Name = @"brow", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Brow> brow
+		{
+			get { return _brow; }
+			set { _brow = value; }
+		}
+		private List<PvpScoreCross> _pvpScoreCross = new List<PvpScoreCross>();
+		[global::ProtoBuf.ProtoMember(53, Name = @"pvpScoreCross", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<PvpScoreCross> pvpScoreCross
+		{
+			get { return _pvpScoreCross; }
+			set { _pvpScoreCross = value; }
+		}
+		private List<CardTransfer> _cardTransfer = new List<CardTransfer>();
+		[global::ProtoBuf.ProtoMember(54, Name = @"cardTransfer", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<CardTransfer> cardTransfer
+		{
+			get { return _cardTransfer; }
+			set { _cardTransfer = value; }
+		}
+		private List<SociatyMineCar> _sociatyMineCar = new List<SociatyMineCar>();
+		[global::ProtoBuf.ProtoMember(55, Name = @"sociatyMineCar", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyMineCar> sociatyMineCar
+		{
+			get { return _sociatyMineCar; }
+			set { _sociatyMineCar = value; }
+		}
+		private List<SociatyMineSkill> _sociatyMineSkill = new List<SociatyMineSkill>();
+		[global::ProtoBuf.ProtoMember(56, Name = @"sociatyMineSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SociatyMineSkill> sociatyMineSkill
+		{
+			get { return _sociatyMineSkill; }
+			set { _sociatyMineSkill = value; }
+		}
+		private List<CardAdvance> _cardAdvance = new List<CardAdvance>();
+		[global::ProtoBuf.ProtoMember(58, Name = @"cardAdvance", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<CardAdvance> cardAdvance
+		{
+			get { return _cardAdvance; }
+			set { _cardAdvance = value; }
+		}
+		private List<BountyTask> _bountyTask = new List<BountyTask>();
+		[global::ProtoBuf.ProtoMember(59, Name = @"bountyTask", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<BountyTask> bountyTask
+		{
+			get { return _bountyTask; }
+			set { _bountyTask = value; }
+		}
+		private List<EquipChain> _equipChain = new List<EquipChain>();
+		[global::ProtoBuf.ProtoMember(60, Name = @"equipChain", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<EquipChain> equipChain
+		{
+			get { return _equipChain; }
+			set { _equipChain = value; }
+		}
+		private List<EquipGoods> _equipGoods = new List<EquipGoods>();
+		[global::ProtoBuf.ProtoMember(61, Name = @"equipGoods", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<EquipGoods> equipGoods
+		{
+			get { return _equipGoods; }
+			set { _equipGoods = value; }
+		}
+		private List<ActiveConfig> _activeConfig = new List<ActiveConfig>();
+		[global::ProtoBuf.ProtoMember(62, Name = @"activeConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<ActiveConfig> activeConfig
+		{
+			get { return _activeConfig; }
+			set { _activeConfig = value; }
+		}
+		private List<Formation> _formation = new List<Formation>();
+		[global::ProtoBuf.ProtoMember(63, Name = @"formation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Formation> formation
+		{
+			get { return _formation; }
+			set { _formation = value; }
+		}
+		private List<CummonProbability> _cummonprobability = new List<CummonProbability>();
+		[global::ProtoBuf.ProtoMember(64, Name = @"cummonprobability", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<CummonProbability> cummonprobability
+		{
+			get { return _cummonprobability; }
+			set { _cummonprobability = value; }
+		}
+		private List<SevenDayConfig> _sevendayconfig = new List<SevenDayConfig>();
+		[global::ProtoBuf.ProtoMember(65, Name = @"sevendayconfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<SevenDayConfig> sevendayconfig
+		{
+			get { return _sevendayconfig; }
+			set { _sevendayconfig = value; }
+		}
+		private List<Title> _title = new List<Title>();
+		[global::ProtoBuf.ProtoMember(66, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<Title> title
+		{
+			get { return _title; }
+			set { _title = value; }
+		}
+		private List<RewardIntegralConfig> _rewardIntegralConfig = new List<RewardIntegralConfig>();
+		[global::ProtoBuf.ProtoMember(67, Name = @"rewardIntegralConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public List<RewardIntegralConfig> rewardIntegralConfig
+		{
+			get { return _rewardIntegralConfig; }
+			set { _rewardIntegralConfig = value; }
 		}
 
 		/// <summary>

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace Card2pb
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CardComposeRequest")]
+    public class CardComposeRequest : global::ProtoBuf.IExtensible
+    {
+        public CardComposeRequest() {}
+
+        private long _card_id;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"card_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long card_id
+        {
+            get { return _card_id; }
+            set { _card_id = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CardComposeResponse")]
+    public class CardComposeResponse : global::ProtoBuf.IExtensible
+    {
+        public CardComposeResponse() {}
+
+        private bool _status;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

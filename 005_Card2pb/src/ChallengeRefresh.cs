@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace Card2pb
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"ChallengeRefreshRequest")]
+    public class ChallengeRefreshRequest : global::ProtoBuf.IExtensible
+    {
+        public ChallengeRefreshRequest() {}
+
+        private int _rank;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int rank
+        {
+            get { return _rank; }
+            set { _rank = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace Card2pb
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PublicRewardResponse")]
+    public class PublicRewardResponse : global::ProtoBuf.IExtensible
+    {
+        public PublicRewardResponse() {}
+
+        private RandReward _reward;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public RandReward reward
+        {
+            get { return _reward; }
+            set { _reward = value; }
+        }
+        private bool _status;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace Card2pb
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"facebookTokenCheckRequest")]
+    public class facebookTokenCheckRequest : global::ProtoBuf.IExtensible
+    {
+        public facebookTokenCheckRequest() {}
+
+        private string _token;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string token
+        {
+            get { return _token; }
+            set { _token = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

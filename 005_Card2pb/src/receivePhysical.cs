@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace Card2pb
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"receivePhysicalRequest")]
+    public class receivePhysicalRequest : global::ProtoBuf.IExtensible
+    {
+        public receivePhysicalRequest() {}
+
+        private long _f_id;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"f_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long f_id
+        {
+            get { return _f_id; }
+            set { _f_id = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
