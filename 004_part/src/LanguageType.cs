@@ -1,0 +1,9 @@
+/// <summary>
+/// The languages of the client: simplified Chinese (the default), English and Japanese.
+/// </summary>
+public enum LanguageType
+{
+	sc,
+	en,
+	ja
+}

@@ -1,0 +1,21 @@
+// Stands in for UnityEngine.MonoBehaviour: the base of scripts, with the engine's Awake message.
+using System.Reflection;
+
+namespace UnityEngine
+{
+	/// <summary>
+	/// Base of the views and widgets. Like the engine, it finds a script's Awake by name, whether
+	/// private or public, and calls it once when the script is brought in.
+	/// </summary>
+	public class MonoBehaviour : Component
+	{
+		internal void SendAwake()
+		{
+			MethodInfo awake = GetType().GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+			if (awake != null)
+			{
+				awake.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
+			}
+		}
+	}
+}

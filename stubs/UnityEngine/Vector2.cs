@@ -1,0 +1,16 @@
+// Stands in for UnityEngine.Vector2: a 2D point.
+namespace UnityEngine
+{
+	public struct Vector2
+	{
+		public float x;
+
+		public float y;
+
+		public Vector2(float x, float y)
+		{
+			this.x = x;
+			this.y = y;
+		}
+	}
+}

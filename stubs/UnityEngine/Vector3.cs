@@ -1,0 +1,19 @@
+// Stands in for UnityEngine.Vector3: a 3D point.
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		public float x;
+
+		public float y;
+
+		public float z;
+
+		public Vector3(float x, float y, float z)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+		}
+	}
+}
