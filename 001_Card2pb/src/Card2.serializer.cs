@@ -665,7 +665,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         // page is always written, even when it is 0, so the receiver always sees field 1.
         int tmp = obj.page;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
         // Unknown fields kept from an earlier read are written back after the known ones.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -714,7 +714,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FriendContainer), ((object)obj).GetType());
         }
         int tmp = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
         string tmp2 = obj.name;
         if (tmp2 != null) {

@@ -65,7 +65,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (CrossStoryResponse))
       TypeModel.ThrowUnexpectedSubtype(typeof (CrossStoryResponse), instance.GetType());
     bool status = instance.status;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(status, dest);
     string recordUserName = instance.recordUserName;
     // A null name writes no field 2 at all. The reader then leaves recordUserName at its default.
@@ -75,7 +75,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       ProtoWriter.WriteString(recordUserName, dest);
     }
     int recordUserTime = instance.recordUserTime;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(recordUserTime, dest);
     RandReward bountyTaskReward = instance.bountyTaskReward;
     if (bountyTaskReward != null)
@@ -94,7 +94,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       // writes nothing, so on the wire it looks the same as null.
       foreach (int num in doubleReward)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
     }
@@ -103,7 +103,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     {
       foreach (int num in act)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
     }
@@ -212,7 +212,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (source.WireType == WireType.String)
           {
             SubItemToken listToken = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
             {
               int num = source.ReadInt32();
               lint1.Add(num);
@@ -255,7 +255,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (source.WireType == WireType.String)
           {
             SubItemToken listToken = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
             {
               int num = source.ReadInt32();
               lint3.Add(num);
@@ -340,7 +340,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (CrossStoryNewRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (CrossStoryNewRequest), instance.GetType());
     int storyId = instance.story_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(storyId, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -396,7 +396,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (CrossStoryNewResponse))
       TypeModel.ThrowUnexpectedSubtype(typeof (CrossStoryNewResponse), instance.GetType());
     bool status = instance.status;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(status, dest);
     string recordUserName = instance.recordUserName;
     if (recordUserName != null)
@@ -472,7 +472,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (mineStoryRewardRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (mineStoryRewardRequest), instance.GetType());
     int storyId = instance.story_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(storyId, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -528,16 +528,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (DrawCardRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (DrawCardRequest), instance.GetType());
     int num1 = instance.type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     int count = instance.count;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(count, dest);
     bool free = instance.free;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(free, dest);
     int num2 = instance.id;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -622,7 +622,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (drawRewards))
       TypeModel.ThrowUnexpectedSubtype(typeof (drawRewards), instance.GetType());
     int posType = instance.posType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(posType, dest);
     RandReward reward = instance.reward;
     if (reward != null)
@@ -633,7 +633,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       ProtoWriter.EndSubItem(token, dest);
     }
     int state = instance.state;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(state, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -724,7 +724,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       ProtoWriter.EndSubItem(token, dest);
     }
     bool status = instance.status;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(status, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -795,13 +795,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (getDrawListRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (getDrawListRequest), instance.GetType());
     int type = instance.type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(type, dest);
     bool old = instance.old;
     // Omitting false here differs from the other bools in this file, which are always written.
     if (old)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(old, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -868,10 +868,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (instance.GetType() != typeof (PickupObjects))
       TypeModel.ThrowUnexpectedSubtype(typeof (PickupObjects), instance.GetType());
     int type = instance.type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(type, dest);
     int id = instance.id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(id, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }

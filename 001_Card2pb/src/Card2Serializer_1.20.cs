@@ -98,7 +98,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     // header, not as a single packed block. For example, the list {3, 5} becomes
                     // four bytes: header, 3, header, 5. A negative value takes ten bytes because
                     // WriteInt32 sign-extends it to 64 bits.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -225,7 +225,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         // always written, even when zero. A zero costs two bytes, one header byte and one varint
         // byte, and a reader sees field 23 as present with value 0.
         int bossDreamTime = config.bossDreamTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(bossDreamTime, writer);
         global::System.Collections.Generic.List<string> loading_image_names_tw;
         if ((loading_image_names_tw = config.loading_image_names_tw) != null)
@@ -289,7 +289,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         // This is always written like the other scalars, with no default check, so a value of 0 is
         // still present on the wire.
         int max_point = config.max_point;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(max_point, writer);
         global::System.Collections.Generic.List<global::Card2pb.FirstSpiritConfig> firstSpiritConfig;
         if ((firstSpiritConfig = config.firstSpiritConfig) != null)
@@ -326,7 +326,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         // unused on both the writer and the reader, and it should go before AppendExtensionData to
         // keep the field order ascending.
         int equip_goods_reborn_gem = config.equip_goods_reborn_gem;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(equip_goods_reborn_gem, writer);
         // Copies any fields the object carried from an earlier read that this model does not know
         // about, so a read-modify-write round trip keeps them. This must stay after the known

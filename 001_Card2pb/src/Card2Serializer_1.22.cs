@@ -24,7 +24,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         num = instance.status;
         // Status is written even when it is zero, so field 1 is always on the wire. A reader
         // therefore cannot tell an explicit zero from the default by its absence.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         tmp = instance.opponentSociaty;
         // A null sub-message is left out entirely, so the reader keeps whatever value its own

@@ -77,7 +77,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             int mail_id = instance.mail_id;
             // Scalar fields are always written, even when they hold 0. Unlike the optional proto3
             // scheme, a default value still costs a header and a value on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mail_id, dest);
 
             // Extension data goes last, so any preserved unknown fields follow the known fields,
@@ -128,7 +128,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MailRewardReceiveResponse)))
         {
             int status = instance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
 
             Card2pb.RandReward reward = instance.reward;
@@ -151,7 +151,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -218,7 +218,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         // block is used up, so a zero-length block adds nothing to the list,
                         // though the list is still created.
                         SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             mailids.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(subItemToken2, source);
                     }
@@ -253,7 +253,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MaildelRequest)))
         {
             int mail_id = instance.mail_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mail_id, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -298,7 +298,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.GetMineInfoRequest)))
         {
             int type = instance.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -344,11 +344,11 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MineInfo)))
         {
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
 
             long user_id = instance.user_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // user_id is 64-bit and goes through WriteInt64. Changing it to WriteInt32 would
             // truncate the value on the wire.
             ProtoWriter.WriteInt64(user_id, dest);
@@ -368,23 +368,23 @@ public sealed partial class Card2Serializer_1 : TypeModel
             }
 
             int sociaty_id = instance.sociaty_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(sociaty_id, dest);
 
             int protect = instance.protect;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(protect, dest);
 
             int lavetime = instance.lavetime;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(lavetime, dest);
 
             int speedup_time = instance.speedup_time;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(speedup_time, dest);
 
             int activity_double = instance.activity_double;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(activity_double, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -496,7 +496,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             }
 
             int status = instance.status;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -567,19 +567,19 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.OccupyMineRequest)))
         {
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
 
             int victory = instance.victory;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(victory, dest);
 
             long enemy_id = instance.enemy_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(enemy_id, dest);
 
             int line_id = instance.line_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(line_id, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -644,7 +644,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.OccupyMineResponse)))
         {
             int status = instance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -689,7 +689,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.GetMineByIdRequest)))
         {
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
 
             ProtoWriter.AppendExtensionData(instance, dest);

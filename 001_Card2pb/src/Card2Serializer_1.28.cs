@@ -192,7 +192,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         long player_id = obj.player_id;
         // player_id is always written, even when it is 0. The write path here does not skip
         // defaults, unlike the OperateResponse writer.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(player_id, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -252,7 +252,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // The scalar fields 2, 4, 6 and 7 are written unconditionally. Only the string fields 3
         // and 5 are left out when null.
         long player_id = obj.player_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(player_id, writer);
         string nickname = obj.nickname;
         // A null nickname is not sent, and on read a missing field leaves the property at whatever
@@ -264,7 +264,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         }
 
         int sociaty_id = obj.sociaty_id;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(sociaty_id, writer);
         string sociaty_name = obj.sociaty_name;
         if (sociaty_name != null)
@@ -274,10 +274,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
         }
 
         int level = obj.level;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
         int vip = obj.vip;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(vip, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -424,7 +424,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // The whole request is a single int32 id plus any carried-over unknown fields. Negative
         // ids are written as 10-byte varints by the int32 encoding.
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -471,7 +471,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // This has the same layout as the speed-up request. Only the CLR type differs, and the
         // subtype check keeps the two from being swapped.
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -516,7 +516,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.OnceActRewardRequest), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -574,7 +574,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // status is always written, so false goes on the wire as an explicit 0 here.
         // OperateResponse differs and drops it.
         bool status = obj.status;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(status, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -647,13 +647,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // The three ints are written in field order 1 to 3, and all three are always present,
         // zeros included.
         int seed_id = obj.seed_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(seed_id, writer);
         int f_id = obj.f_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(f_id, writer);
         int type = obj.type;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -729,35 +729,35 @@ public sealed partial class Card2Serializer_1 : TypeModel
         bool status = obj.status;
         if (status)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(status, writer);
         }
 
         int sun = obj.sun;
         if (sun != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sun, writer);
         }
 
         int type = obj.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
 
         int number = obj.number;
         if (number != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(number, writer);
         }
 
         int exp = obj.exp;
         if (exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(exp, writer);
         }
 
@@ -857,16 +857,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ConditionConfig), obj.GetType());
         }
         int pay = obj.pay;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pay, writer);
         int vip = obj.vip;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(vip, writer);
         int lv = obj.lv;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv, writer);
         int gem = obj.gem;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gem, writer);
         // The strings are written as UTF-8 with a length prefix. A null string writes nothing,
         // while an empty string writes a zero-length field.

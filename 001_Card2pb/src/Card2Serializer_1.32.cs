@@ -3,7 +3,7 @@
 /// must use the same field number and wire type for every member, and so must the peer. If one side
 /// changes, the other side misreads that field or files it under extension data.
 /// </summary>
-public sealed class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
+public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes every known numeric and bool field even when it is zero or false, so a message from
     /// here always carries all of them. Only the two string fields can be left out. Fields go out

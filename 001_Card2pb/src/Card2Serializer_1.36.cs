@@ -294,7 +294,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         // Numeric fields are written even when zero. The header is the field number shifted left
         // three bits, combined with the wire type. For field 1 as Varint (0) that gives 0x08, and
         // a value of 300 then follows as the two bytes 0xAC 0x02.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal1, dest);
         // name is written whenever it is non-null, so an empty name goes out as a zero-length
         // string and reads back as empty.
@@ -316,10 +316,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         // A negative int32 written as Varint is sign-extended to 64 bits, so a value such as -1
         // takes ten bytes.
         var writeVal4 = instance.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal4, dest);
         var writeVal5 = instance.object_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal5, dest);
         var writeVal6 = instance.model;
         if (writeVal6 != null)
@@ -334,22 +334,22 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(writeVal7, dest);
         }
         var writeVal8 = instance.color;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal8, dest);
         var writeVal9 = instance.price_buy;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal9, dest);
         var writeVal10 = instance.sell_price;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal10, dest);
         // The variable is numbered 11, but the field number written is 15. Only the field number
         // goes on the wire, and it must match case 15 in the reader.
         var writeVal11 = instance.exp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal11, dest);
         // From field 16 on the header needs two bytes: 16 << 3 | 0 = 128, encoded as 0x80 0x01.
         var writeVal12 = instance.quality;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(writeVal12, dest);
         // The language variants use field numbers 18–23, with a name and describe pair for each
         // language. Each one is skipped only when null, so empty strings are still written.

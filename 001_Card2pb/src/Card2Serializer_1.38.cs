@@ -22,7 +22,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // reader's default. As a varint, id 300 becomes the header byte 0x08 followed by 0xAC
         // 0x02. A negative Int32 is sign-extended and always takes ten bytes.
         int id = card.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         string name = card.name;
         // Text fields are length-delimited and written only when not null. A null leaves field 2
@@ -33,28 +33,28 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(name, writer);
         }
         int sex = card.sex;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(sex, writer);
         int grade = card.grade;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(grade, writer);
         int vocationId = card.vocation_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(vocationId, writer);
         int starSign = card.star_sign;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(starSign, writer);
         int race = card.race;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(race, writer);
         int element = card.element;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(element, writer);
         int type = card.type;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
         int upgradeCount = card.upgrade_count;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(upgradeCount, writer);
         string stoneIcon = card.stone_icon;
         if (stoneIcon != null)
@@ -72,7 +72,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(desc, writer);
         }
         int price = card.price;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(price, writer);
         string model = card.model;
         if (model != null)
@@ -81,7 +81,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(model, writer);
         }
         int fieldOfView = card.fieldofview;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldOfView, writer);
         string image = card.image;
         if (image != null)
@@ -96,10 +96,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(sound, writer);
         }
         int attackType = card.attack_type;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attackType, writer);
         int attackObject = card.attack_object;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attackObject, writer);
         float hitRate = card.hit_rate;
         // Floats use Fixed32, so each value takes exactly four bytes whatever its size. The wire
@@ -153,16 +153,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.WriteFieldHeader(35, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(defensePar2, writer);
         int skillId1 = card.skill_id_1;
-        ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skillId1, writer);
         int skillId2 = card.skill_id_2;
-        ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skillId2, writer);
         int skillId3 = card.skill_id_3;
-        ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skillId3, writer);
         int skillId4 = card.skill_id_4;
-        ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skillId4, writer);
         // Unlike skill_id_1 to skill_id_4, awaken_skill_id is text, so it is written
         // length-delimited and only when not null.
@@ -205,7 +205,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(attackRemoteFx, writer);
         }
         int aiType = card.ai_type;
-        ProtoWriter.WriteFieldHeader(46, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
         ProtoWriter.WriteInt32(aiType, writer);
         string aiDesc = card.ai_desc;
         if (aiDesc != null)
@@ -214,10 +214,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(aiDesc, writer);
         }
         int clothTypeId = card.cloth_type_id;
-        ProtoWriter.WriteFieldHeader(48, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
         ProtoWriter.WriteInt32(clothTypeId, writer);
         int scrapNum = card.scrap_num;
-        ProtoWriter.WriteFieldHeader(49, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
         ProtoWriter.WriteInt32(scrapNum, writer);
         string scrapDesc = card.scrap_desc;
         if (scrapDesc != null)
@@ -256,10 +256,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(death, writer);
         }
         int cost = card.cost;
-        ProtoWriter.WriteFieldHeader(57, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(57, WireType.Variant, writer);
         ProtoWriter.WriteInt32(cost, writer);
         int shock = card.shock;
-        ProtoWriter.WriteFieldHeader(58, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(58, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shock, writer);
         string attackMode = card.attack_mode;
         if (attackMode != null)
@@ -268,19 +268,19 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(attackMode, writer);
         }
         int aiMode = card.ai_mode;
-        ProtoWriter.WriteFieldHeader(60, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(60, WireType.Variant, writer);
         ProtoWriter.WriteInt32(aiMode, writer);
         int position = card.position;
-        ProtoWriter.WriteFieldHeader(61, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(61, WireType.Variant, writer);
         ProtoWriter.WriteInt32(position, writer);
         float actionTime = card.action_time;
         ProtoWriter.WriteFieldHeader(62, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(actionTime, writer);
         int supportSkillId = card.support_skill_id;
-        ProtoWriter.WriteFieldHeader(63, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(63, WireType.Variant, writer);
         ProtoWriter.WriteInt32(supportSkillId, writer);
         int supportSkillId2 = card.support_skill_id_2;
-        ProtoWriter.WriteFieldHeader(64, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(64, WireType.Variant, writer);
         ProtoWriter.WriteInt32(supportSkillId2, writer);
         string growth = card.growth;
         if (growth != null)
@@ -289,7 +289,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(growth, writer);
         }
         int prefix = card.prefix;
-        ProtoWriter.WriteFieldHeader(66, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(66, WireType.Variant, writer);
         ProtoWriter.WriteInt32(prefix, writer);
         // Fields 67 to 81 hold the per-language copies of name, desc, scrap_desc and vocation_des.
         // Each follows the same null-skip rule as its base field, so any language can be left out
@@ -345,7 +345,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Field 75 is written after the language block so that field numbers stay in ascending
         // order. Moving it elsewhere would change the byte layout but not its meaning.
         int supportSkillId3 = card.support_skill_id_3;
-        ProtoWriter.WriteFieldHeader(75, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(75, WireType.Variant, writer);
         ProtoWriter.WriteInt32(supportSkillId3, writer);
         string characterVoice = card.character_voice;
         if (characterVoice != null)
@@ -354,7 +354,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(characterVoice, writer);
         }
         int characterEffect = card.character_effect;
-        ProtoWriter.WriteFieldHeader(77, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(77, WireType.Variant, writer);
         ProtoWriter.WriteInt32(characterEffect, writer);
         string nameTh = card.name_th;
         if (nameTh != null)

@@ -525,16 +525,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // The header packs (field number << 3) | wire type. For example, field 1 as varint gives
         // 8, so id = 5 is written as bytes 0x08 0x05. Field 4 gives 32, or 0x20. A negative int32
         // is sign-extended, so it takes 10 value bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(id, dest);
         int star = obj.star;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(star, dest);
         int needScrap = obj.need_scrap;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(needScrap, dest);
         int needGold = obj.need_gold;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(needGold, dest);
         // Unknown fields are appended after the known ones. Readers accept any order, so this
         // round-trips data from the default branch of the Read method below.

@@ -396,10 +396,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // A field header is the field number shifted left by three, combined with the wire type.
         // Field 1 as a varint gives 0x08, so an id of 300 takes three bytes: 0x08 0xAC 0x02. A
         // negative value is sign-extended to ten varint bytes, so an id of -1 costs eleven bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         int value2 = instance.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value2, dest);
         string value3 = instance.name;
         // A null name is left out entirely. Reading it back leaves the name at whatever value a
@@ -422,10 +422,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(value5, dest);
         }
         int value6 = instance.min_points;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value6, dest);
         int value7 = instance.max_points;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value7, dest);
         float value8 = instance.win_points;
         // Fixed32 always uses four bytes after the one-byte header (8 << 3 | 5 = 0x45), whatever
@@ -437,10 +437,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(value9, dest);
         int value10 = instance.rewardid;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value10, dest);
         int value11 = instance.downlevel;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value11, dest);
         // The Thai name uses field 12, even though the other names use 3 to 5. Field numbers are
         // part of the stored format, and they must match the numbers tested in Read, not the order
@@ -689,19 +689,19 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ShopRefresh), instance.GetType());
         }
         int value = instance.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         int value2 = instance.type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value2, dest);
         int value3 = instance.time;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value3, dest);
         int value4 = instance.spendtype;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value4, dest);
         int value5 = instance.spendnumber;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value5, dest);
         // Unknown fields captured by Read go out last, after field 5.
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -821,7 +821,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(RewardArena), instance.GetType());
         }
         int value = instance.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         string value2 = instance.name;
         if (value2 != null)
@@ -830,21 +830,21 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(value2, dest);
         }
         int value3 = instance.type;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value3, dest);
         int value4 = instance.dan;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value4, dest);
         // min_rank and max_rank are written exactly as held. Nothing here checks how the two
         // relate.
         int value5 = instance.min_rank;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value5, dest);
         int value6 = instance.max_rank;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value6, dest);
         int value7 = instance.reward_id;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value7, dest);
         // In this type the translated names are fields 8, 9 and 10, for name_en, name_tw and
         // name_th. In PvpStage the same member names use 5, 4 and 12. Numbering is per type, so
@@ -1069,11 +1069,11 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Vip), instance.GetType());
         }
         int value = instance.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         // The field named vip is field 2. The level's own identifier is field 1.
         int value2 = instance.vip;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value2, dest);
         // The name is the only field that can be absent from the output. A null name is omitted,
         // and reading it back leaves the name at whatever value a new Vip starts with.
@@ -1084,93 +1084,93 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(value3, dest);
         }
         int value4 = instance.recharge;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value4, dest);
         int value5 = instance.clean_ticket;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value5, dest);
         int value6 = instance.clean_allow;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value6, dest);
         int value7 = instance.clean_ten;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value7, dest);
         int value8 = instance.buy_action_point;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value8, dest);
         int value9 = instance.buy_skill_point;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value9, dest);
         int value10 = instance.exchange_gold;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value10, dest);
         int value11 = instance.reset_elite_story;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value11, dest);
         int value12 = instance.buy_pm_match;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value12, dest);
         int value13 = instance.buy_tt_match;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value13, dest);
         int value14 = instance.refresh_shop;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value14, dest);
         int value15 = instance.max_skill_point;
         // Field 15 is the last one whose header fits in one byte (15 << 3 = 120, 0x78).
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value15, dest);
         int value16 = instance.refresh_chall_match;
         // From field 16 on, headers take two bytes: 16 << 3 = 128, encoded as 0x80 0x01. Fields 16
         // to 31 each cost one byte more than those below.
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value16, dest);
         int value17 = instance.reward_chall_match;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value17, dest);
         int value18 = instance.daily_reward_id;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value18, dest);
         int value19 = instance.star_fortune;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value19, dest);
         int value20 = instance.auto_battle;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value20, dest);
         int value21 = instance.retroactive;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value21, dest);
         int value22 = instance.equip_strengthen_once;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value22, dest);
         int value23 = instance.devil_attack_added;
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value23, dest);
         int value24 = instance.gold_rush_times;
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value24, dest);
         int value25 = instance.challenge_times;
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value25, dest);
         int value26 = instance.reset_diff_story;
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value26, dest);
         int value27 = instance.reset_bootyrelic;
-        ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value27, dest);
         int value28 = instance.line_num;
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value28, dest);
         // reset_elite_story1 is a separate field (29) from reset_elite_story (11). Each has its
         // own number and is written on its own.
         int value29 = instance.reset_elite_story1;
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value29, dest);
         int value30 = instance.balloon;
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value30, dest);
         int value31 = instance.boss_dream_num;
-        ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value31, dest);
         // Unknown fields captured when the level was read are appended after field 31, so
         // privileges added in a newer layout are carried through unchanged.

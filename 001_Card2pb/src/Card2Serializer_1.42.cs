@@ -490,7 +490,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		// one value byte. Small positive values stay short; 300 takes two value bytes. A negative
 		// value such as -1 is sign-extended and always takes ten value bytes.
 		int v = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v, dest);
 		string name = obj.name;
 		// Only null is skipped. An empty string is written as a field with length 0, and on read
@@ -507,7 +507,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(detail, dest);
 		}
 		int v2 = obj.type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v2, dest);
 		string image = obj.image;
 		if (image != null)
@@ -522,13 +522,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(model, dest);
 		}
 		int v3 = obj.num;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v3, dest);
 		int v4 = obj.rate;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v4, dest);
 		int v5 = obj.status;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v5, dest);
 		// The localized name and detail pairs use numbers 10 to 15. Each field tag is the field
 		// number shifted left by three, combined with the wire type. For field 15 as a string that
@@ -856,10 +856,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.StoryEvent), type);
 		}
 		int v = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v, dest);
 		int v2 = obj.type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v2, dest);
 		string name = obj.name;
 		if (name != null)
@@ -868,22 +868,22 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(name, dest);
 		}
 		int v3 = obj.trigger_value;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v3, dest);
 		int v4 = obj.radius;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v4, dest);
 		int v5 = obj.object_id;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v5, dest);
 		int v6 = obj.group;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v6, dest);
 		int v7 = obj.object_level;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v7, dest);
 		int v8 = obj.object_number;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v8, dest);
 		// The skill list is a single string at field 10, sitting between integer fields. Keeping
 		// writes in field-number order matches how readers usually expect the data, although Read
@@ -895,21 +895,21 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(enemy_skills, dest);
 		}
 		int v9 = obj.buff_id;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v9, dest);
 		int v10 = obj.spawn;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v10, dest);
 		// The spawn, map and temp values are written even when zero, so a zero sent on the wire is
 		// indistinguishable from a default that was set deliberately.
 		int v11 = obj.map;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v11, dest);
 		int v12 = obj.temp;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v12, dest);
 		int v13 = obj.enemy_num;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(v13, dest);
 		string name_en = obj.name_en;
 		if (name_en != null)

@@ -3,7 +3,7 @@
 /// Read. If a number changes on one side only, the other side treats that field as unknown and
 /// keeps it as extension data.
 /// </summary>
-public sealed class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
+public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// The else branches sit far from their tests, so here is the field map: 1 id, 2 card_id, 3

@@ -17,37 +17,37 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         // A varint field header is (field << 3) | 0, so field 1 gives 0x08. An id of 300 then
         // follows as 0xAC 0x02, three bytes in total. A negative value written through WriteInt32
         // is sign-extended to ten varint bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.depot;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.construct;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.shop_num;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.vicechairman_depot;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.colonel_depot;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.cream_depot;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.reward;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.reward2;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = @object.reward3;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // Unknown fields kept by Read are re-emitted after the known fields, so a read-then-write
         // round trip keeps them. The cast requires the type to implement IExtensible, otherwise it
@@ -129,7 +129,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         int tmp;
         string str;
         tmp = @object.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.building_name;
         if(str != null) {
@@ -146,7 +146,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         tmp = @object.level;
         // level sits between the description and the localized strings. Placement goes by field
         // number, not by grouping in the type.
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.building_name_en;
         if(str != null) {
@@ -251,10 +251,10 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         int tmp;
         string str;
         tmp = @object.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.job;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.job_name;
         if(str != null) {
@@ -262,37 +262,37 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             ProtoWriter.WriteString(str, writer);
         }
         tmp = @object.expel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.agree;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.notice;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.mail;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.construct;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.boss;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.minerals;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.appoint;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.assignment;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.quit;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.dismiss;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.job_name_en;
         if(str != null) {
@@ -410,7 +410,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         int tmp;
         string str;
         tmp = @object.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.name;
         if(str != null) {
@@ -418,7 +418,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             ProtoWriter.WriteString(str, writer);
         }
         tmp = @object.maxlevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.icon;
         if(str != null) {
@@ -432,7 +432,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         }
         // type is always written, even when zero, the same as every int field here.
         tmp = @object.type;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         float tmpf;
         tmpf = @object.initial;
@@ -446,10 +446,10 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(tmpf, writer);
         tmp = @object.skill_type;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         tmp = @object.skill_id;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         str = @object.name_en;
         if(str != null) {

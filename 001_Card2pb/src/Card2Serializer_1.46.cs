@@ -287,19 +287,19 @@ public sealed partial class Card2Serializer_1 : TypeModel
         int id = obj.id;
         // Every int field is written even when it is zero; no field is omitted as a default. A
         // header byte is (field << 3) | wire type, so field 1 as Varint is 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int level = obj.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
         int need_construct = obj.need_construct;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(need_construct, writer);
         int need_time = obj.need_time;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(need_time, writer);
         int cd_gem = obj.cd_gem;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(cd_gem, writer);
         // Unknown fields kept from an earlier Read are appended last, after field 5.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -405,16 +405,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RewardBoss), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int boss_id = obj.boss_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(boss_id, writer);
         int boss_level = obj.boss_level;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(boss_level, writer);
         int reward_id = obj.reward_id;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(reward_id, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -506,19 +506,19 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BuyItem), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int item_id = obj.item_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(item_id, writer);
         int num = obj.num;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int cost_type = obj.cost_type;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(cost_type, writer);
         int cost_num = obj.cost_num;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(cost_num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -621,22 +621,22 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyBattleDragonDamage), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int fight_point_min = obj.fight_point_min;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fight_point_min, writer);
         int fight_point_max = obj.fight_point_max;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fight_point_max, writer);
         int damage = obj.damage;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(damage, writer);
         int damage_min = obj.damage_min;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(damage_min, writer);
         int damage_max = obj.damage_max;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(damage_max, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -751,7 +751,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpScore), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         // Skipping a null string here means an empty string and a null are encoded differently: an
         // empty string still emits its header and a zero length.
@@ -771,28 +771,28 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Fields 4 to 11 sit between the optional strings at 3 and 12. Writing stays in ascending
         // field-number order throughout.
         int level = obj.level;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
         int score = obj.score;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(score, writer);
         int add_value = obj.add_value;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(add_value, writer);
         int add_skill = obj.add_skill;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(add_skill, writer);
         int double_promotion = obj.double_promotion;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(double_promotion, writer);
         int promotion = obj.promotion;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(promotion, writer);
         int maintain = obj.maintain;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maintain, writer);
         int demote = obj.demote;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(demote, writer);
         string desc_en = obj.desc_en;
         if (desc_en != null)

@@ -299,7 +299,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Worked example: an id of 300 is written as the tag byte 0x08 followed by the varint 0xAC
         // 0x02. An id of 0 still costs two bytes, 0x08 0x00. A negative int32 is sign-extended, so
         // its value alone takes ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(id, dest);
         string name = obj.name;
         // When name is null the field is left out entirely. Reading it back never assigns name, so
@@ -310,22 +310,22 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(name, dest);
         }
         int season = obj.season;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(season, dest);
         int num3 = obj.type;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int dan = obj.dan;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(dan, dest);
         int min_rank = obj.min_rank;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(min_rank, dest);
         int max_rank = obj.max_rank;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(max_rank, dest);
         int reward_id = obj.reward_id;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(reward_id, dest);
         // Kept unknown fields are written after all known ones, so on a round trip they move to
         // the end of the record. Protocol-buffer readers accept fields in any order.
@@ -479,31 +479,31 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MineConfig), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(id, dest);
         int type = obj.type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(type, dest);
         int mine_level = obj.mine_level;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(mine_level, dest);
         int hold_time = obj.hold_time;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(hold_time, dest);
         int reward_id = obj.reward_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(reward_id, dest);
         int delay_cost = obj.delay_cost;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(delay_cost, dest);
         int speedup_cost = obj.speedup_cost;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(speedup_cost, dest);
         int protect_cost = obj.protect_cost;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(protect_cost, dest);
         int occupy_cost = obj.occupy_cost;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(occupy_cost, dest);
         // Unknown fields read earlier are re-emitted after field 9.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -666,10 +666,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(WorldBoss), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(id, dest);
         int season = obj.season;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(season, dest);
         string content = obj.content;
         // A null content is left out of the output, so reading it back keeps the new instance's
@@ -680,28 +680,28 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(content, dest);
         }
         int story_id = obj.story_id;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(story_id, dest);
         int level = obj.level;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(level, dest);
         int first_knife_reward = obj.first_knife_reward;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(first_knife_reward, dest);
         int mvp_reward = obj.mvp_reward;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(mvp_reward, dest);
         int sun_reward = obj.sun_reward;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(sun_reward, dest);
         int kill_reward = obj.kill_reward;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(kill_reward, dest);
         int delay_time = obj.delay_time;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(delay_time, dest);
         int appear_rand = obj.appear_rand;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(appear_rand, dest);
         string cutscenes = obj.cutscenes;
         // The null check works the same way for cutscenes: no field is emitted, and nothing is
@@ -979,16 +979,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SociatyReward), obj.GetType());
         }
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(id, dest);
         int level = obj.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(level, dest);
         int job = obj.job;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(job, dest);
         int reward_id = obj.reward_id;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(reward_id, dest);
         // Unknown fields captured while reading are appended after field 4.
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -193,7 +193,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
         int num = obj.id;
         // The header is (field << 3) | wire type. For field 1 as Varint that is (1 << 3) | 0 = 8,
         // a single byte.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // A negative int32 is written as a 10-byte varint, because it is sign-extended to 64 bits.
         // Non-negative values of 127 or less take one byte.
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -204,16 +204,16 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
         int num2 = obj.sex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         int num3 = obj.attack_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         int num4 = obj.attack_object;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         int num5 = obj.immunity_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         float num6 = obj.attack;
         // Fixed32 floats always take 4 bytes after the header. For field 7 the header is (7 << 3)
@@ -289,16 +289,16 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
         global::ProtoBuf.ProtoWriter.WriteSingle(num26, dest);
         // Fields 28 to 31 are always written as Varint, whatever their value.
         int num27 = obj.vocation_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num27, dest);
         int num28 = obj.race;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
         int num29 = obj.element_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num29, dest);
         int num30 = obj.is_boss;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num30, dest);
         string text2 = obj.sound;
         // Fields 32 to 37 follow the same rule as field 2: each one is written only when its
@@ -333,7 +333,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
             global::ProtoBuf.ProtoWriter.WriteString(text7, dest);
         }
         int num31 = obj.ai_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num31, dest);
         // The two batter_interval strings go out as fields 39 and 40. Their numbers must stay in
         // step with the reader for Enemy.
@@ -359,10 +359,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
         }
         // These flags are plain int32 varints and are written even when 0.
         int num32 = obj.is_shakescreen;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num32, dest);
         int num33 = obj.is_warning;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num33, dest);
         string text12 = obj.action_interval;
         if (text12 != null) {
@@ -372,7 +372,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
         // fieldofview is an int on the wire (Varint), while radius just below it is a Fixed32
         // float. Changing either type changes the wire type the reader must expect.
         int num34 = obj.fieldofview;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num34, dest);
         float num35 = obj.radius;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Fixed32, dest);
@@ -383,10 +383,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
             global::ProtoBuf.ProtoWriter.WriteString(text13, dest);
         }
         int num36 = obj.ai_mode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num36, dest);
         int num37 = obj.position;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num37, dest);
         float num38 = obj.hit_rate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Fixed32, dest);

@@ -18,7 +18,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBattleConfig), valueToSerialize.GetType());
         {
             int num = (int)valueToSerialize.min_sociaty_level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, destination);
             // Varint encoding of a signed int. For example, 300 becomes 0xAC 0x02, and the field-1
             // header before it is the single byte 0x08. A negative value is sign-extended to 64
             // bits and always takes ten bytes, so -1 costs ten bytes here.
@@ -26,79 +26,79 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         }
         {
             int num = (int)valueToSerialize.start_hour;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.keep_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_start_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_start_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_alive_again_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_alive_again_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_buff_keep_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_buff_keep_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.kill_score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.dead_product_times;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.dead_product_keep_time;
             // From field 16 on, the header no longer fits in one byte: (16 << 3) | 0 = 128, which
             // encodes as 0x80 0x01. Fields 1 through 15 each cost one header byte.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.dead_product_rate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.basic_construct;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         // A null string is left off the wire entirely. An empty string is still written as a
@@ -118,72 +118,72 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         }
         {
             int num = (int)valueToSerialize.recover_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.free_times;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_buff_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_buff_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_buff_total_times;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_buff_total_times;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_construct;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_construct;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_buff_add_score_rate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_buff_add_score_rate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.big_dragon_alive_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.little_dragon_alive_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         if (valueToSerialize.normal_vs_dragon_cost != null)
@@ -194,7 +194,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
             // empty list writes nothing, and a reader cannot tell it from null.
             foreach(int serialized1 in valueToSerialize.normal_vs_dragon_cost as System.Collections.Generic.List<int>)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, destination);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, destination);
                 ProtoBuf.ProtoWriter.WriteInt32(serialized1, destination);
             }
         }
@@ -204,28 +204,28 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
             // produce no output.
             foreach(int serialized1 in valueToSerialize.full_vs_dragon_cost as System.Collections.Generic.List<int>)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, destination);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, destination);
                 ProtoBuf.ProtoWriter.WriteInt32(serialized1, destination);
             }
         }
         {
             int num = (int)valueToSerialize.vs_dragon_construct;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.personal_number_limit;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.buy_times_price;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.buy_times_per_times;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         // Fields 44 to 47 are ordered by field number, which puts icons before names and the
@@ -257,17 +257,17 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         }
         {
             int num = (int)valueToSerialize.original_bomb_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.bomb_cd;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.original_morale;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         // Same rules as the other repeated members, using field 51. Element order is kept exactly
@@ -276,7 +276,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         {
             foreach(int serialized1 in valueToSerialize.refresh_player_money as System.Collections.Generic.List<int>)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, destination);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, destination);
                 ProtoBuf.ProtoWriter.WriteInt32(serialized1, destination);
             }
         }
@@ -284,13 +284,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         {
             foreach(int serialized1 in valueToSerialize.buy_bomb_diamond as System.Collections.Generic.List<int>)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, destination);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, destination);
                 ProtoBuf.ProtoWriter.WriteInt32(serialized1, destination);
             }
         }
         {
             int num = (int)valueToSerialize.access_rank_kill_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         // Same rules as the other repeated members, using field 54. Every element is written as a
@@ -299,58 +299,58 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         {
             foreach(int serialized1 in valueToSerialize.terminate_winning_streak_morale_rate as System.Collections.Generic.List<int>)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, destination);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, destination);
                 ProtoBuf.ProtoWriter.WriteInt32(serialized1, destination);
             }
         }
         {
             int num = (int)valueToSerialize.battle_level_morale_added_rate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.quick_battle_vip;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.construct;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.dieRefreah;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.strike;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.demolitions;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.remove;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.doubleDamage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.morale;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         {
             int num = (int)valueToSerialize.tower_construct;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Varint, destination);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.Variant, destination);
             ProtoBuf.ProtoWriter.WriteInt32(num, destination);
         }
         // Appends fields that were kept from an earlier read but are not declared here. This lets

@@ -215,10 +215,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FirstSpiritConfig), instance.GetType());
 		}
 		int spirit_type = instance.spirit_type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(spirit_type, dest);
 		int point = instance.point;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(point, dest);
 		// Unknown fields kept by Read are written last, after the known fields in ascending field
 		// order.
@@ -290,16 +290,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpSpiritConfig), instance.GetType());
 		}
 		int win_by_same_type = instance.win_by_same_type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(win_by_same_type, dest);
 		int win_by_another_type = instance.win_by_another_type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(win_by_another_type, dest);
 		int lose_by_same_type = instance.lose_by_same_type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(lose_by_same_type, dest);
 		int lose_by_another_type = instance.lose_by_another_type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(lose_by_another_type, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -407,7 +407,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 					int current = enumerator.Current;
 					// The header is repeated for every element. Without it, the reader would see a
 					// bare value with no field number.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -420,7 +420,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -433,7 +433,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -446,7 +446,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -459,7 +459,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -525,7 +525,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 									// block is exhausted. EndSubItem must follow, or the reader
 									// position would be wrong for the next field.
 									SubItemToken token = ProtoReader.StartSubItem(source);
-									while (ProtoReader.HasSubValue(WireType.Varint, source))
+									while (ProtoReader.HasSubValue(WireType.Variant, source))
 									{
 										items.Add(source.ReadInt32());
 									}
@@ -566,7 +566,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 							else
 							{
 								SubItemToken token = ProtoReader.StartSubItem(source);
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 								{
 									items.Add(source.ReadInt32());
 								}
@@ -605,7 +605,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 						else
 						{
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							while (ProtoReader.HasSubValue(WireType.Varint, source))
+							while (ProtoReader.HasSubValue(WireType.Variant, source))
 							{
 								items.Add(source.ReadInt32());
 							}
@@ -644,7 +644,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							items.Add(source.ReadInt32());
 						}
@@ -683,7 +683,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						items.Add(source.ReadInt32());
 					}
@@ -716,16 +716,16 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Sign), instance.GetType());
 		}
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		int month = instance.month;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(month, dest);
 		int day = instance.day;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(day, dest);
 		int reward_id = instance.reward_id;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(reward_id, dest);
 		string reward_info = instance.reward_info;
 		if (reward_info != null)
@@ -734,7 +734,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(reward_info, dest);
 		}
 		int vip = instance.vip;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(vip, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

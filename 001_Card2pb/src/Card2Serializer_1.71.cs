@@ -17,27 +17,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // costs bytes. For example, id = 0 takes two bytes: tag 0x08, then 0x00. A value of 300
         // takes three: 0x08, 0xAC, 0x02. Negative int32 values are sign-extended to 64 bits and
         // take ten bytes after the tag.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 
         long tmp13 = obj.user_id;
         // Field 2 is a 64-bit varint. Read pairs it with ReadInt64, and the two must change
         // together if the type of user_id ever changes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
 
         int tmp18 = obj.groups;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
 
         int tmp23 = obj.task_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
 
         int tmp28 = obj.isreceive;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
 
         int tmp33 = obj.current_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp33, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp33, writer);
 
         int tmp38 = obj.status;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp38, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp38, writer);
         // Unknown fields captured by Read are written last, after all known fields. A round trip
         // keeps their content, but not necessarily their original position in the byte stream.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -135,19 +135,19 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserStar))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStar), obj.GetType());
 
         int tmp8 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 
         long tmp13 = obj.user_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
 
         int tmp18 = obj.star_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
 
         int tmp23 = obj.star_level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
 
         int tmp28 = obj.star_reward;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
         // Extension data captured by Read is appended after field 5.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -218,7 +218,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserProduct))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserProduct), obj.GetType());
 
         int tmp8 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 
         string tmp13 = obj.platform;
         // A null string is left out of the output entirely. On read, that field then keeps
@@ -239,22 +239,22 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         if (tmp31 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp31, writer); }
 
         int tmp36 = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp36, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp36, writer);
 
         int tmp41 = obj.cost;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp41, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp41, writer);
 
         int tmp46 = obj.number;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp46, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp46, writer);
 
         int tmp50 = obj.present_number;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp50, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp50, writer);
 
         int tmp54 = obj.status;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp54, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp54, writer);
 
         int tmp58 = obj.priority;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp58, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp58, writer);
 
         string tmp63 = obj.description;
         if (tmp63 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp63, writer); }
@@ -273,16 +273,16 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         if (tmp80 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp80, writer); }
 
         int tmp86 = obj.addPointCharged;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp86, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp86, writer);
 
         int tmp91 = obj.addPointFree;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp91, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp91, writer);
 
         int tmp94 = obj.remain_count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp94, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp94, writer);
 
         int tmp97 = obj.count_reset_type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp97, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp97, writer);
         // Extension data captured by Read is appended after field 20, the highest known field
         // number.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -459,36 +459,36 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserFriend))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserFriend), obj.GetType());
 
         int tmp8 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 
         long tmp13 = obj.user_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
 
         // friend_id uses the same 64-bit encoding as user_id. Read must keep pairing field 3 with
         // ReadInt64.
         long tmp18 = obj.friend_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp18, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp18, writer);
 
         int tmp23 = obj.intimacy;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
 
         int tmp28 = obj.ctime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
 
         int tmp33 = obj.is_send;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp33, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp33, writer);
 
         int tmp38 = obj.send_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp38, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp38, writer);
 
         int tmp43 = obj.is_receive;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp43, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp43, writer);
 
         int tmp48 = obj.receive_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp48, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp48, writer);
 
         int tmp53 = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp53, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp53, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -590,19 +590,19 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserRune))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserRune), obj.GetType());
 
         int tmp8 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 
         long tmp13 = obj.user_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
 
         int tmp18 = obj.item_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
 
         int tmp23 = obj.number;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
 
         int tmp28 = obj.get_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 

@@ -165,7 +165,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             SubItemToken token2 = ProtoReader.StartSubItem(reader);
                             // Passing null gives each buff a fresh instance instead of merging
                             // into an earlier element.
-                            Card2pb.UserSociatyBattleBuff item = Read(null, reader);
+                            Card2pb.UserSociatyBattleBuff item = Read((Card2pb.UserSociatyBattleBuff)null, reader);
                             ProtoReader.EndSubItem(token2, reader);
                             list.Add(item);
                         }

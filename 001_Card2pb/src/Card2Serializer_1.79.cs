@@ -16,82 +16,82 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (obj.GetType() != typeof(UserSociatyBattleEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleEvent), obj.GetType());
         {
             int val = obj.time;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             // 64-bit ids may take up to ten varint bytes each.
             long val = obj.from_uid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
             ProtoWriter.WriteInt64(val, ctx);
         }
         {
             long val = obj.to_uid;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
             ProtoWriter.WriteInt64(val, ctx);
         }
         {
             int val = obj.is_win;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.enemy_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             // The numbers jump from 5 to 11; field numbers are the wire contract, and any field 6
             // to 10 met on read lands in extension data rather than in a member.
             int val = obj.from_sociaty_id;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.to_sociaty_id;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.score;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.construct;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.from_sociaty_area;
             // Field numbers 16 and up need a two-byte header: (16 << 3) | 0 = 128, which no longer
             // fits in one varint byte, while field 15 gives (15 << 3) = 120 and still fits in one.
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.to_sociaty_area;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.tower_sociaty_area;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.use_bomb;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.winning_streak;
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.over_winning_streak;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         // Unknown fields kept from an earlier read are written back after all known fields, so
@@ -196,23 +196,23 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (obj.GetType() != typeof(LoginBonusReward)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginBonusReward), obj.GetType());
         {
             int val = obj.day;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.group;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.reward_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             // Booleans go out as a varint 0 or 1, one byte after the header.
             bool val = obj.highlight;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
             ProtoWriter.WriteBoolean(val, ctx);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
@@ -263,22 +263,22 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (obj.GetType() != typeof(conditions)) TypeModel.ThrowUnexpectedSubtype(typeof(conditions), obj.GetType());
         {
             int val = obj.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.flag;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.condition;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.day;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
@@ -329,17 +329,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (obj.GetType() != typeof(UserSociatyBattleBuff)) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleBuff), obj.GetType());
         {
             int val = obj.buffId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.startTime;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.times;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
@@ -386,27 +386,27 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (obj.GetType() != typeof(UserSociatyBattleDragon)) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleDragon), obj.GetType());
         {
             int val = obj.count;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.alive;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.hpRate;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.deadTime;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         {
             int val = obj.startTime;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);

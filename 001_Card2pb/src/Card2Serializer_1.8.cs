@@ -154,10 +154,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		// Scalars are written even when zero, so field 1 is always present. Field 1 with varint
 		// wire type gives tag byte 0x08, since (1 << 3) | 0 = 8. A negative int32 is sign-extended
 		// and takes ten bytes as a varint.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = value.price;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		// Unknown fields kept from an earlier read go out after the known fields.
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -220,13 +220,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeCard), value.GetType());
 		}
 		int num = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = value.hp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = value.ep;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -301,7 +301,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeBuffRequest), value.GetType());
 		}
 		int num = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -349,7 +349,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeBuffResponse), value.GetType());
 		}
 		bool num = value.status;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// status is always written, so false still puts field 1 on the wire as a single zero byte.
 		ProtoWriter.WriteBoolean(num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -397,7 +397,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeResultRequest), value.GetType());
 		}
 		int num = value.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		List<Card2pb.ChallengeCard> cards = value.cards;
 		// A null list writes nothing for field 2, and so does an empty one, so a reader cannot
@@ -418,7 +418,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		// rank is written after the cards. Read dispatches by field number, so this order does not
 		// matter to it.
 		int num2 = value.rank;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -513,7 +513,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeRestartRequest), value.GetType());
 		}
 		int num = value.rank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -560,7 +560,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeRefreshRequest), value.GetType());
 		}
 		int num = value.rank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -607,7 +607,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChallengeRewardRequest), value.GetType());
 		}
 		int num = value.rank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -655,7 +655,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		}
 		bool num = value.status;
 		// status is always written, so false still appears on the wire.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(num, dest);
 		Card2pb.RandReward reward = value.reward;
 		if (reward != null)
@@ -738,7 +738,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		}
 		bool num = value.status;
 		// status is always written, so false still appears on the wire.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(num, dest);
 		List<Card2pb.UserCard> pvp_rand_card = value.pvp_rand_card;
 		if (pvp_rand_card != null)
@@ -834,12 +834,12 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChatInfo), value.GetType());
 		}
 		int num = value.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// user_id is 64-bit, so it is written with WriteInt64. Narrowing it to WriteInt32 would
 		// cut off the high bits.
 		long num2 = value.user_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num2, dest);
 		string nickname = value.nickname;
 		// A null string is left out entirely. An empty string is still written, as a zero-length
@@ -856,7 +856,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(head, dest);
 		}
 		int num3 = value.level;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		string content = value.content;
 		if (content != null)
@@ -866,7 +866,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		}
 		// time is a 32-bit varint, as are level, vip, card_id and pvp_dan.
 		int num4 = value.time;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 		string nickname2 = value.nickname2;
 		if (nickname2 != null)
@@ -875,17 +875,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
 			ProtoWriter.WriteString(nickname2, dest);
 		}
 		int num5 = value.vip;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num5, dest);
 		// user_id2 is 64-bit like user_id.
 		long num6 = value.user_id2;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num6, dest);
 		int num7 = value.card_id;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num7, dest);
 		int num8 = value.pvp_dan;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num8, dest);
 		// Extension data goes last, after field 12.
 		ProtoWriter.AppendExtensionData(value, dest);

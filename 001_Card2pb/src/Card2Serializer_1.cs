@@ -6,10 +6,10 @@ using Card2pb;
 public sealed partial class Card2Serializer_1 : TypeModel
 {
 /// <summary>
-/// Maps each message type handled by this model to a fixed index, one per type from 0 to 45. The
-/// capacity of 46 matches the entry count, so the dictionary never grows.
+/// Maps each message type handled by this model to its key in the Serialize and Deserialize
+/// switches, 0 to 426; the static constructor fills it.
 /// </summary>
-private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>(46) {{typeof (Skill), 0}, {typeof (CardState), 1}, {typeof (CollectCard), 2}, {typeof (FixCardResponse), 3}, {typeof (FixCardRequest), 4}, {typeof (UserCollect), 5}, {typeof (CardListResponse), 6}, {typeof (CardListRequest), 7}, {typeof (SellCardRequest), 8}, {typeof (SellCardResponse), 9}, {typeof (UpdateDeckRequest), 10}, {typeof (UpdateDeckResponse), 11}, {typeof (UpdateDeckV2Request), 12}, {typeof (UpdateDeckV2Response), 13}, {typeof (CardConfigsRequest), 14}, {typeof (CardConfigsResponse), 15}, {typeof (Attribute), 16}, {typeof (GemData), 17}, {typeof (MateData), 18}, {typeof (ActRewardRequest), 19}, {typeof (ActRewardResponse), 20}, {typeof (ActPackageRewardRequest), 21}, {typeof (ActPackageRewardResponse), 22}, {typeof (RandReward), 23}, {typeof (AbsorbRuneRequest), 24}, {typeof (AbsorbRuneResponse), 25}, {typeof (GetCardsGemRequest), 26}, {typeof (GetCardsGemResponse), 27}, {typeof (CardGem), 28}, {typeof (SellMultipleCardsRequest), 29}, {typeof (SellMultipleCardsResponse), 30}, {typeof (AccountBindRequest), 31}, {typeof (AccountBindResponse), 32}, {typeof (AccountIdRequest), 33}, {typeof (AccountStatusResponse), 34}, {typeof (BattleCardsPropertyRequest), 35}, {typeof (BattleCardsPropertyResponse), 36}, {typeof (SkillProperty), 37}, {typeof (CardProperty), 38}, {typeof (CardRandAdditionRequest), 39}, {typeof (CardRandAdditionResponse), 40}, {typeof (ReplayDirectoryRequest), 41}, {typeof (ReplayDirectoryResponse), 42}, {typeof (ReplayItem), 43}, {typeof (ReplayActionRequest), 44}, {typeof (ReplayActionResponse), 45}};
+private static readonly Dictionary<Type, int> knownTypes;
 /// <summary>
 /// Writes the fields of AbsorbRuneRequest in field-number order, then any stored unknown fields.
 /// </summary>

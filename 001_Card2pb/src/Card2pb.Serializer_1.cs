@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         int position = obj.position;
         // Written unconditionally, so position 0 still appears on the wire, unlike the
         // default-skipping fields of the leaderboard messages.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(position, writer);
         // End Field - position
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -65,7 +65,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - status
         bool status = obj.status;
         // Written even when false, so the reply always carries an explicit status.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(status, writer);
         // End Field - status
         // Begin Field - reward
@@ -147,7 +147,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Zero is the default and is left out; a reader that sees no field 1 leaves kind at 0, so
         // the value round-trips either way.
         if (kind != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(kind, writer);
         }
         // End Field - kind
@@ -203,28 +203,28 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - rank
         int rank = obj.rank;
         if (rank != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
         // End Field - rank
         // Begin Field - user_id
         long user_id = obj.user_id;
         if (user_id != default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, writer);
         }
         // End Field - user_id
         // Begin Field - level
         int level = obj.level;
         if (level != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         // End Field - level
         // Begin Field - vip
         int vip = obj.vip;
         if (vip != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(vip, writer);
         }
         // End Field - vip
@@ -251,49 +251,49 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - sex
         int sex = obj.sex;
         if (sex != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(sex, writer);
         }
         // End Field - sex
         // Begin Field - fight_point
         int fight_point = obj.fight_point;
         if (fight_point != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(fight_point, writer);
         }
         // End Field - fight_point
         // Begin Field - story_star
         int story_star = obj.story_star;
         if (story_star != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(story_star, writer);
         }
         // End Field - story_star
         // Begin Field - intimacy
         int intimacy = obj.intimacy;
         if (intimacy != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(intimacy, writer);
         }
         // End Field - intimacy
         // Begin Field - exp
         int exp = obj.exp;
         if (exp != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
         }
         // End Field - exp
         // Begin Field - damage
         int damage = obj.damage;
         if (damage != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(damage, writer);
         }
         // End Field - damage
         // Begin Field - time
         int time = obj.time;
         if (time != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(time, writer);
         }
         // End Field - time
@@ -315,7 +315,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - gold_rush_week_wave
         int gold_rush_week_wave = obj.gold_rush_week_wave;
         if (gold_rush_week_wave != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(gold_rush_week_wave, writer);
         }
         // End Field - gold_rush_week_wave
@@ -334,7 +334,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - lucky_wheel_rank
         int lucky_wheel_rank = obj.lucky_wheel_rank;
         if (lucky_wheel_rank != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(lucky_wheel_rank, writer);
         }
         // End Field - lucky_wheel_rank
@@ -350,7 +350,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - area
         int area = obj.area;
         if (area != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(area, writer);
         }
         // End Field - area
@@ -366,28 +366,28 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - pvp_dan
         int pvp_dan = obj.pvp_dan;
         if (pvp_dan != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(pvp_dan, writer);
         }
         // End Field - pvp_dan
         // Begin Field - kill_num
         int kill_num = obj.kill_num;
         if (kill_num != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(kill_num, writer);
         }
         // End Field - kill_num
         // Begin Field - sociaty_score
         int sociaty_score = obj.sociaty_score;
         if (sociaty_score != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(sociaty_score, writer);
         }
         // End Field - sociaty_score
         // Begin Field - sociaty_kill_num
         int sociaty_kill_num = obj.sociaty_kill_num;
         if (sociaty_kill_num != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(sociaty_kill_num, writer);
         }
         // End Field - sociaty_kill_num
@@ -898,21 +898,21 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Begin Field - user_id
         long user_id = obj.user_id;
         if (user_id != default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, writer);
         }
         // End Field - user_id
         // Begin Field - kind
         int kind = obj.kind;
         if (kind != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(kind, writer);
         }
         // End Field - kind
         // Begin Field - area
         int area = obj.area;
         if (area != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(area, writer);
         }
         // End Field - area

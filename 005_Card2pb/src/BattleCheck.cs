@@ -17,10 +17,9 @@ namespace Card2pb
             get { return _type; }
             set { _type = value; }
         }
-        private long _enemies;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"enemies", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(long))]
-        public long enemies
+        private List<long> _enemies = new List<long>();
+        [global::ProtoBuf.ProtoMember(2, Name = @"enemies", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public List<long> enemies
         {
             get { return _enemies; }
             set { _enemies = value; }

@@ -38,10 +38,9 @@ namespace Card2pb
             get { return _fight_point; }
             set { _fight_point = value; }
         }
-        private CardBaseInfo _userCard;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"userCard", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public CardBaseInfo userCard
+        private List<CardBaseInfo> _userCard = new List<CardBaseInfo>();
+        [global::ProtoBuf.ProtoMember(5, Name = @"userCard", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<CardBaseInfo> userCard
         {
             get { return _userCard; }
             set { _userCard = value; }

@@ -9,10 +9,10 @@ namespace Card2pb
     {
         public GameUserInfo() {}
 
-        private UserEquipGoods _userInfo;
+        private UserInfo _userInfo;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"userInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public UserEquipGoods userInfo
+        public UserInfo userInfo
         {
             get { return _userInfo; }
             set { _userInfo = value; }

@@ -47,10 +47,9 @@ namespace Card2pb
     {
         public GetBattleCheckResponse() {}
 
-        private OneBattleCheckData _data;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public OneBattleCheckData data
+        private List<OneBattleCheckData> _data = new List<OneBattleCheckData>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<OneBattleCheckData> data
         {
             get { return _data; }
             set { _data = value; }

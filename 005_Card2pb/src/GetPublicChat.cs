@@ -33,16 +33,18 @@ namespace Card2pb
             get { return _chat_info; }
             set { _chat_info = value; }
         }
-        private List<string> _sys_info = new List<string>();
-        [global::ProtoBuf.ProtoMember(2, Name = @"sys_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public List<string> sys_info
+        private string _sys_info;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"sys_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string sys_info
         {
             get { return _sys_info; }
             set { _sys_info = value; }
         }
-        private List<SystemNotice> _system_notice = new List<SystemNotice>();
-        [global::ProtoBuf.ProtoMember(3, Name = @"system_notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public List<SystemNotice> system_notice
+        private SystemNotice _system_notice;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"system_notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public SystemNotice system_notice
         {
             get { return _system_notice; }
             set { _system_notice = value; }

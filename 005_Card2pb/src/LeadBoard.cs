@@ -27,10 +27,9 @@ namespace Card2pb
     {
         public LeadBoardResponse() {}
 
-        private LeadBoardUser _users;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"users", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public LeadBoardUser users
+        private List<LeadBoardUser> _users = new List<LeadBoardUser>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"users", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<LeadBoardUser> users
         {
             get { return _users; }
             set { _users = value; }

@@ -113,10 +113,9 @@ namespace Card2pb
             get { return _time; }
             set { _time = value; }
         }
-        private CardBaseInfo _cards;
-        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public CardBaseInfo cards
+        private List<CardBaseInfo> _cards = new List<CardBaseInfo>();
+        [global::ProtoBuf.ProtoMember(14, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<CardBaseInfo> cards
         {
             get { return _cards; }
             set { _cards = value; }
@@ -129,10 +128,9 @@ namespace Card2pb
             get { return _gold_rush_week_wave; }
             set { _gold_rush_week_wave = value; }
         }
-        private UserEquip _equips;
-        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"equips", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public UserEquip equips
+        private List<UserEquip> _equips = new List<UserEquip>();
+        [global::ProtoBuf.ProtoMember(16, Name = @"equips", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<UserEquip> equips
         {
             get { return _equips; }
             set { _equips = value; }

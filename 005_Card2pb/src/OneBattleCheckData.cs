@@ -23,10 +23,9 @@ namespace Card2pb
             get { return _user_id; }
             set { _user_id = value; }
         }
-        private long _enemies;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"enemies", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(long))]
-        public long enemies
+        private List<long> _enemies = new List<long>();
+        [global::ProtoBuf.ProtoMember(3, Name = @"enemies", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public List<long> enemies
         {
             get { return _enemies; }
             set { _enemies = value; }
@@ -38,26 +37,23 @@ namespace Card2pb
             get { return _time; }
             set { _time = value; }
         }
-        private PlayerProperty _my_property;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"my_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PlayerProperty my_property
+        private List<PlayerProperty> _my_property = new List<PlayerProperty>();
+        [global::ProtoBuf.ProtoMember(5, Name = @"my_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PlayerProperty> my_property
         {
             get { return _my_property; }
             set { _my_property = value; }
         }
-        private PlayerProperty _player_property;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"player_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PlayerProperty player_property
+        private List<PlayerProperty> _player_property = new List<PlayerProperty>();
+        [global::ProtoBuf.ProtoMember(6, Name = @"player_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PlayerProperty> player_property
         {
             get { return _player_property; }
             set { _player_property = value; }
         }
-        private EnemyProperty _enemy_Property;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"enemy_Property", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public EnemyProperty enemy_Property
+        private List<EnemyProperty> _enemy_Property = new List<EnemyProperty>();
+        [global::ProtoBuf.ProtoMember(7, Name = @"enemy_Property", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<EnemyProperty> enemy_Property
         {
             get { return _enemy_Property; }
             set { _enemy_Property = value; }

@@ -23,9 +23,9 @@ namespace Card2pb
             get { return _key; }
             set { _key = value; }
         }
-        private List<conditions> _condition = new List<conditions>();
+        private List<Condition> _condition = new List<Condition>();
         [global::ProtoBuf.ProtoMember(3, Name = @"condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public List<conditions> condition
+        public List<Condition> condition
         {
             get { return _condition; }
             set { _condition = value; }

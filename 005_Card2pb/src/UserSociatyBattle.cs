@@ -41,18 +41,16 @@ namespace Card2pb
             get { return _scene; }
             set { _scene = value; }
         }
-        private UserSociatyBattleUserDead _opponentUserDead;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"opponentUserDead", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public UserSociatyBattleUserDead opponentUserDead
+        private List<UserSociatyBattleUserDead> _opponentUserDead = new List<UserSociatyBattleUserDead>();
+        [global::ProtoBuf.ProtoMember(5, Name = @"opponentUserDead", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<UserSociatyBattleUserDead> opponentUserDead
         {
             get { return _opponentUserDead; }
             set { _opponentUserDead = value; }
         }
-        private UserSociatyBattleEvent _events;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"events", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public UserSociatyBattleEvent events
+        private List<UserSociatyBattleEvent> _events = new List<UserSociatyBattleEvent>();
+        [global::ProtoBuf.ProtoMember(6, Name = @"events", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<UserSociatyBattleEvent> events
         {
             get { return _events; }
             set { _events = value; }

@@ -9,10 +9,9 @@ namespace Card2pb
     {
         public friendPvpRankResponse() {}
 
-        private PvpRankData _friendrankdata;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"friendrankdata", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PvpRankData friendrankdata
+        private List<PvpRankData> _friendrankdata = new List<PvpRankData>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"friendrankdata", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<PvpRankData> friendrankdata
         {
             get { return _friendrankdata; }
             set { _friendrankdata = value; }

@@ -44,10 +44,9 @@ namespace Card2pb
             get { return _userCount; }
             set { _userCount = value; }
         }
-        private long _allStoryId;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"allStoryId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(long))]
-        public long allStoryId
+        private List<long> _allStoryId = new List<long>();
+        [global::ProtoBuf.ProtoMember(6, Name = @"allStoryId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public List<long> allStoryId
         {
             get { return _allStoryId; }
             set { _allStoryId = value; }

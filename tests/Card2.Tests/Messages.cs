@@ -17,7 +17,7 @@ namespace Card2.Tests
         public static IEnumerable<PropertyInfo> Members(Type type)
         {
             return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null);
+                .Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null && p.GetCustomAttribute<ProtoIgnoreAttribute>() == null);
         }
 
         public static object Filled(Type type, int depth = 0)

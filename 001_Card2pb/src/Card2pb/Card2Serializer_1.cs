@@ -1,7 +1,6 @@
 // ReSharper disable InconsistentNaming
 
-namespace Card2pb
-{
+using Card2pb;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -670,6 +669,4 @@ public sealed partial class Card2Serializer_1 : TypeModel
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
-}
-
 }

@@ -5,8 +5,6 @@ using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class Card2Serializer_1 : TypeModel
     {
         private static void Write(Card2pb.SevenDay value, ProtoWriter writer)
@@ -696,5 +694,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
