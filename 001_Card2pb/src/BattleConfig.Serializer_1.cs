@@ -6,7 +6,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// scalar field appears twice, the later value wins. If a list field appears twice, the later
     /// values are appended to the same list.
     /// </summary>
-    private static global::Card2pb.SociatyBattleConfig Read(global::Card2pb.SociatyBattleConfig instance, global::ProtoBuf.ProtoReader input) {
+    internal static global::Card2pb.SociatyBattleConfig Read(global::Card2pb.SociatyBattleConfig instance, global::ProtoBuf.ProtoReader input) {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
         while((num = input.ReadFieldHeader()) > 0) { switch(num) {
@@ -347,7 +347,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Writes the fields in ascending number order, 1 through 7. The int fields are always written,
     /// even when zero, so a zero value is present on the wire rather than implied.
     /// </summary>
-    private static void Write(Card2pb.PvpScoreConfig instance__, ProtoBuf.ProtoWriter writer__) {
+    internal static void Write(Card2pb.PvpScoreConfig instance__, ProtoBuf.ProtoWriter writer__) {
         
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written with only the base fields.

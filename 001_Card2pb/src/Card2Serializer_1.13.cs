@@ -418,7 +418,7 @@ continue;
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipProgramSaveRequset(), source);
 return (global::Card2pb.EquipProgramSaveRequset)obj;
 }
-private static void Write(global::Card2pb.Condition obj, global::ProtoBuf.ProtoWriter dest) {
+internal static void Write(global::Card2pb.Condition obj, global::ProtoBuf.ProtoWriter dest) {
 if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.Condition))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Condition), ((object)obj).GetType());
 string val0 = (string)obj.type;
 if (val0 != null) {
@@ -428,7 +428,7 @@ int val1 = (int)obj.value;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
 }
-private static global::Card2pb.Condition Read(global::Card2pb.Condition obj, global::ProtoBuf.ProtoReader source) {
+internal static global::Card2pb.Condition Read(global::Card2pb.Condition obj, global::ProtoBuf.ProtoReader source) {
 int num;
 while ((num = source.ReadFieldHeader()) > 0)
 switch (num) {

@@ -678,7 +678,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Fields are written in numeric order 1 to 6, then unknown fields. task (field 2) and
 	/// condition (field 3) both hold Condition and differ only by field number.
 	/// </summary>
-	private static void Write(Card2pb.Growths obj, ProtoWriter writer)
+	internal static void Write(Card2pb.Growths obj, ProtoWriter writer)
 	{
 		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.Growths)) == false)
 		{
@@ -738,7 +738,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		ProtoWriter.WriteInt32(nextlevel, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
-	private static Card2pb.Growths Read(Card2pb.Growths obj, ProtoReader reader)
+	internal static Card2pb.Growths Read(Card2pb.Growths obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)

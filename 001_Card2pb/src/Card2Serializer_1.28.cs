@@ -850,7 +850,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Four int fields are always written, while the two string fields appear only when non-null.
     /// There is no Read for this type among these methods.
     /// </summary>
-    private static void Write(Card2pb.ConditionConfig obj, ProtoWriter writer)
+    internal static void Write(Card2pb.ConditionConfig obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.ConditionConfig))
         {

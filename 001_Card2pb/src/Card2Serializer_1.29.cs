@@ -7,7 +7,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 	/// Writes a LuckyWheel as fields 1 to 11 in ascending order; scalar fields are always written,
 	/// even when zero, so a reader never falls back on a default for them.
 	/// </summary>
-	private static void Write(Card2pb.LuckyWheel wheel, ProtoWriter writer)
+	internal static void Write(Card2pb.LuckyWheel wheel, ProtoWriter writer)
 	{
 		// Only the exact type is accepted; a derived instance would carry members this writer
 		// knows nothing about, so it is rejected instead of silently truncated.
@@ -73,7 +73,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 	/// Reads into the given instance when one is passed, merging onto its current values; otherwise
 	/// an instance is created on the first field, or after the loop for an empty message.
 	/// </summary>
-	private static Card2pb.LuckyWheel Read(Card2pb.LuckyWheel wheel, ProtoReader reader)
+	internal static Card2pb.LuckyWheel Read(Card2pb.LuckyWheel wheel, ProtoReader reader)
 	{
 		int field;
 		// A zero header means the end of this message or sub-item, so the loop stops there.
@@ -181,7 +181,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 	/// Writes the three integer fields unconditionally and each string only when it is non-null, so
 	/// a null name is sent as absent while an empty string is sent as present.
 	/// </summary>
-	private static void Write(Card2pb.OperBigTypeInfo info, ProtoWriter writer)
+	internal static void Write(Card2pb.OperBigTypeInfo info, ProtoWriter writer)
 	{
 		if (info.GetType() != typeof(Card2pb.OperBigTypeInfo))
 		{
@@ -221,7 +221,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 		ProtoWriter.AppendExtensionData(info, writer);
 	}
 
-	private static Card2pb.OperBigTypeInfo Read(Card2pb.OperBigTypeInfo info, ProtoReader reader)
+	internal static Card2pb.OperBigTypeInfo Read(Card2pb.OperBigTypeInfo info, ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)

@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// from an earlier read. Int fields are always written, so a zero amount still costs a header
     /// and a one-byte value.
     /// </summary>
-    private static void Write(RandReward message, ProtoWriter writer) {
+    internal static void Write(RandReward message, ProtoWriter writer) {
         // Only the exact RandReward type is accepted; a subclass is rejected because its extra
         // members have no field numbers here and would be silently lost.
         if (message.GetType() != typeof(RandReward)) {
@@ -169,7 +169,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// existing message are appended to, not replaced, and int fields take the last value seen on
     /// the wire.
     /// </summary>
-    private static RandReward Read(RandReward message, ProtoReader reader) {
+    internal static RandReward Read(RandReward message, ProtoReader reader) {
         int field;
         // A header of zero means the end of the stream or of the enclosing sub-item, which ends
         // the loop.
@@ -477,7 +477,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// Writes a Skill as its id plus any unknown fields kept from reading. The id is always
     /// written, even when it is zero.
     /// </summary>
-    private static void Write(Skill message, ProtoWriter writer) {
+    internal static void Write(Skill message, ProtoWriter writer) {
         // A subclass of Skill is rejected for the same reason as in the RandReward writer.
         if (message.GetType() != typeof(Skill)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(Skill), message.GetType());
@@ -491,7 +491,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// Same read pattern as RandReward: the instance is created on the first field, a repeated id
     /// keeps the last value, and empty input returns a new Skill.
     /// </summary>
-    private static Skill Read(Skill message, ProtoReader reader) {
+    internal static Skill Read(Skill message, ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (message == null) {

@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// here always carries all of them. Only the two string fields can be left out. Fields go out
     /// in ascending field-number order.
     /// </summary>
-    private static void
+    internal static void
     Write(Card2pb.UserEquip value, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact UserEquip type is accepted. A subclass throws here instead of being
@@ -229,7 +229,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// instance is created when the first field is seen. If a field number appears twice, the later
     /// occurrence wins because each assignment overwrites the earlier one.
     /// </summary>
-    private static Card2pb.UserEquip
+    internal static Card2pb.UserEquip
     Read(Card2pb.UserEquip value, ProtoBuf.ProtoReader source)
     {
         int field;

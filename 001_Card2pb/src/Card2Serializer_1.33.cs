@@ -8,7 +8,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// left out when they hold their default value. A reader that receives no such field keeps
     /// whatever its target object already held.
     /// </summary>
-    private static void Write(Card2pb.UserEquipGoods value, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserEquipGoods value, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted, and a derived instance throws here. This method knows
         // only the fields of UserEquipGoods, so any fields added by a subclass would otherwise be
@@ -224,7 +224,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// current value. If a field number appears more than once, each occurrence overwrites the one
     /// before, so the last one wins.
     /// </summary>
-    private static Card2pb.UserEquipGoods Read(Card2pb.UserEquipGoods value, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserEquipGoods Read(Card2pb.UserEquipGoods value, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -565,7 +565,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// are written only when non-zero. The same exact-type rule applies, so a derived instance
     /// throws.
     /// </summary>
-    private static void Write(Card2pb.RandRewardDetail value, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.RandRewardDetail value, ProtoBuf.ProtoWriter writer)
     {
         if ((object) ((object) value).GetType() != (object) typeof (global::Card2pb.RandRewardDetail))
             TypeModel.ThrowUnexpectedSubtype(typeof (global::Card2pb.RandRewardDetail), ((object) value).GetType());
@@ -625,7 +625,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Reads a RandRewardDetail with the same rules as the UserEquipGoods reader. Fields are merged
     /// into a non-null value, the last occurrence of a field wins, and unknown fields are kept.
     /// </summary>
-    private static Card2pb.RandRewardDetail Read(Card2pb.RandRewardDetail value, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.RandRewardDetail Read(Card2pb.RandRewardDetail value, ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)

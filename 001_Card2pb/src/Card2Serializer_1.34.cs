@@ -4,7 +4,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes a UserCard field by field in ascending field-number order. Apart from extension data,
     /// the output depends only on the instance's current values.
     /// </summary>
-    private static void Write(global::Card2pb.UserCard instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.UserCard instance, global::ProtoBuf.ProtoWriter dest)
     {
         // The exact-type check rejects any subclass of UserCard rather than silently writing only
         // the base fields. The card list in PvpRankData is written through this method, so the
@@ -227,7 +227,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads a UserCard, either filling the instance that was passed in or creating one on demand.
     /// Each case must read with the same type that Write uses for that field number.
     /// </summary>
-    private static global::Card2pb.UserCard Read(global::Card2pb.UserCard instance, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.UserCard Read(global::Card2pb.UserCard instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the current
@@ -656,7 +656,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes a rank record. Strings and the card list are optional on the wire, and every integer
     /// field is always present.
     /// </summary>
-    private static void Write(global::Card2pb.PvpRankData instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.PvpRankData instance, global::ProtoBuf.ProtoWriter dest)
     {
         // The exact-type check rejects any subclass of PvpRankData rather than writing only the
         // fields this method knows about.

@@ -8,7 +8,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// seen, so a caller may pass null. An existing instance keeps any field the stream does not
 	/// mention.
 	/// </summary>
-	private static Card2pb.PvpRankData Read(Card2pb.PvpRankData instance, ProtoBuf.ProtoReader source)
+	internal static Card2pb.PvpRankData Read(Card2pb.PvpRankData instance, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		// A header of zero or less marks the end of this message or sub-message and ends the loop.
@@ -192,7 +192,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// Writes a SkillLevel as six varint fields in field-number order, then any stored unknown
 	/// fields.
 	/// </summary>
-	private static void Write(Card2pb.SkillLevel instance, ProtoBuf.ProtoWriter dest)
+	internal static void Write(Card2pb.SkillLevel instance, ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted here, and a derived type throws.
 		if (((object)instance).GetType() != typeof(Card2pb.SkillLevel))
@@ -228,7 +228,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// Same pattern as the PvpRankData reader: a caller may pass null, and an empty message returns
 	/// a new SkillLevel.
 	/// </summary>
-	private static Card2pb.SkillLevel Read(Card2pb.SkillLevel instance, ProtoBuf.ProtoReader source)
+	internal static Card2pb.SkillLevel Read(Card2pb.SkillLevel instance, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -323,7 +323,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// Writes a SkillEffect with ints as varints and floats as Fixed32. The reader must use the
 	/// same wire type for each field number, so changing a member's type breaks existing data.
 	/// </summary>
-	private static void Write(Card2pb.SkillEffect instance, ProtoBuf.ProtoWriter dest)
+	internal static void Write(Card2pb.SkillEffect instance, ProtoBuf.ProtoWriter dest)
 	{
 		if (((object)instance).GetType() != typeof(Card2pb.SkillEffect))
 		{

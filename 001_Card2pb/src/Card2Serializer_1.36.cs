@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Fields absent from the stream keep the values that instance already had. When instance is
     /// null, one is created on first use, so the result is never null.
     /// </summary>
-    private static global::Card2pb.SkillEffect Read(global::Card2pb.SkillEffect instance, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.SkillEffect Read(global::Card2pb.SkillEffect instance, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         string text;
@@ -285,7 +285,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// These numbers must match the cases in the Item reader; a value written under a number the
     /// reader does not list ends up in extension data instead of its property.
     /// </summary>
-    private static void Write(global::Card2pb.Item instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.Item instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact Item type is accepted and a derived type throws, because this method
         // writes only Item's own fields and anything a subtype adds would be lost.
@@ -397,7 +397,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Fills an Item the same way as the SkillEffect reader. It merges into a supplied instance,
     /// otherwise creates one lazily, and never returns null.
     /// </summary>
-    private static global::Card2pb.Item Read(global::Card2pb.Item instance, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.Item Read(global::Card2pb.Item instance, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         string text;

@@ -5,7 +5,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// fields are always written, including zero values. The string fields are written only when
     /// they are non-null.
     /// </summary>
-    private static void Write(Card2pb.StarSign obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.StarSign obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact StarSign type is accepted, because this writer knows only StarSign's own
         // fields. A derived instance would lose its extra members, so it is rejected through
@@ -220,7 +220,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// last one wins. When a non-null obj is passed in, its values are merged into rather than
     /// reset, and any field absent from the input keeps its prior value.
     /// </summary>
-    private static Card2pb.StarSign Read(Card2pb.StarSign obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.StarSign Read(Card2pb.StarSign obj, ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)

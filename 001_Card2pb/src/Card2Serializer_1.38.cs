@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Renumbering, reusing or retyping one makes previously written data decode into the wrong
     /// member or fail.
     /// </summary>
-    private static void Write(Card2pb.Card card, ProtoWriter writer)
+    internal static void Write(Card2pb.Card card, ProtoWriter writer)
     {
         // This writer emits exactly the fields of Card, so a derived type's extra members would be
         // silently lost. Any subtype is rejected instead. A null card already fails here with a

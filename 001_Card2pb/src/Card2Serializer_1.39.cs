@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// the wire contract: renumbering any case makes existing data land in the wrong member or fall
     /// into the default branch.
     /// </summary>
-    private static global::Card2pb.Card Read(global::Card2pb.Card obj, ProtoReader source)
+    internal static global::Card2pb.Card Read(global::Card2pb.Card obj, ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
@@ -511,7 +511,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a CardStarConfig as fields 1 to 4 followed by any unknown fields kept from an earlier
     /// read.
     /// </summary>
-    private static void Write(global::Card2pb.CardStarConfig obj, ProtoWriter dest)
+    internal static void Write(global::Card2pb.CardStarConfig obj, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass's extra members are not known to this writer
         // and would be silently dropped, so it throws instead.
@@ -544,7 +544,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Same pattern as the Card reader: it merges into a non-null obj, creates the instance on the
     /// first field, keeps unknown fields, and the last occurrence of a repeated field wins.
     /// </summary>
-    private static global::Card2pb.CardStarConfig Read(global::Card2pb.CardStarConfig obj, ProtoReader source)
+    internal static global::Card2pb.CardStarConfig Read(global::Card2pb.CardStarConfig obj, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a CardGrow as four varint ints in fields 1 to 4, then ten floats in fields 5 to 14,
     /// then any unknown fields it holds.
     /// </summary>
-    private static void Write(CardGrow instance, ProtoWriter dest)
+    internal static void Write(CardGrow instance, ProtoWriter dest)
     {
         // Only the exact type is written. A subclass could carry members this writer cannot
         // encode, so it goes to ThrowUnexpectedSubtype instead of being written as a bare
@@ -67,7 +67,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Varint fields 1 to 4 and float fields 5 to 14 map to members, and every other field is kept
     /// as extension data.
     /// </summary>
-    private static CardGrow Read(CardGrow instance, ProtoReader source)
+    internal static CardGrow Read(CardGrow instance, ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. A
@@ -264,7 +264,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// its unknown fields. The exact-type and non-null rules are the same as in the CardGrow
     /// writer.
     /// </summary>
-    private static void Write(UserLevel instance, ProtoWriter dest)
+    internal static void Write(UserLevel instance, ProtoWriter dest)
     {
         if (object.ReferenceEquals(instance.GetType(), typeof(UserLevel)))
         {
@@ -294,7 +294,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Reads a UserLevel. The lazy creation, merge, last-value-wins and empty-input rules are the
     /// same as in the CardGrow reader. Field numbers other than 1 to 7 are kept as extension data.
     /// </summary>
-    private static UserLevel Read(UserLevel instance, ProtoReader source)
+    internal static UserLevel Read(UserLevel instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -400,7 +400,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a Shop as fourteen varint fields in ascending order, always including zeros, and then
     /// its unknown fields.
     /// </summary>
-    private static void Write(Shop instance, ProtoWriter dest)
+    internal static void Write(Shop instance, ProtoWriter dest)
     {
         if (object.ReferenceEquals(instance.GetType(), typeof(Shop)))
         {
@@ -447,7 +447,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Reads a Shop. The creation, merge and empty-input rules are the same as in the other
     /// readers. Field numbers other than 1 to 14 are kept as extension data.
     /// </summary>
-    private static Shop Read(Shop instance, ProtoReader source)
+    internal static Shop Read(Shop instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -632,7 +632,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a Task. Integer fields are always written, text fields only when non-null, and
     /// unknown fields come last.
     /// </summary>
-    private static void Write(Task instance, ProtoWriter dest)
+    internal static void Write(Task instance, ProtoWriter dest)
     {
         if (object.ReferenceEquals(instance.GetType(), typeof(Task)))
         {

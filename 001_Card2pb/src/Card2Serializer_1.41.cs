@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// merged into it, and any field the stream does not contain keeps its current value. The
     /// method never returns null.
     /// </summary>
-    private static Task Read(Task task, ProtoReader source)
+    internal static Task Read(Task task, ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns zero at the end of the message, which ends the loop. Fields may
@@ -384,7 +384,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// are not null. The instance must not be null, because GetType on a null reference throws
     /// before anything is written.
     /// </summary>
-    private static void Write(PvpStage instance, ProtoWriter dest)
+    internal static void Write(PvpStage instance, ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived type could carry members this method does not
         // write, and those would silently vanish, so the subtype is rejected.
@@ -461,7 +461,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// fields keep their current values, a repeated field ends with its last value, and the result
     /// is never null.
     /// </summary>
-    private static PvpStage Read(PvpStage instance, ProtoReader source)
+    internal static PvpStage Read(PvpStage instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -680,7 +680,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// row of all zeros still takes ten bytes: five one-byte headers, each followed by a one-byte
     /// zero.
     /// </summary>
-    private static void Write(ShopRefresh instance, ProtoWriter dest)
+    internal static void Write(ShopRefresh instance, ProtoWriter dest)
     {
         // This rejects derived types for the same reason as the tier writer: their extra members
         // would be dropped.
@@ -712,7 +712,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// spendnumber. Fields not present in the stream keep their current values, and the result is
     /// never null.
     /// </summary>
-    private static ShopRefresh Read(ShopRefresh instance, ProtoReader source)
+    internal static ShopRefresh Read(ShopRefresh instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -813,7 +813,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes one arena ranking reward. Integers are always written. The four name strings are
     /// written only when not null.
     /// </summary>
-    private static void Write(RewardArena instance, ProtoWriter dest)
+    internal static void Write(RewardArena instance, ProtoWriter dest)
     {
         // This rejects derived types so that no unwritten members are silently dropped.
         if (instance.GetType() != typeof(RewardArena))
@@ -876,7 +876,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// min_rank, 6 max_rank, 7 reward_id, 8 name_en, 9 name_tw and 10 name_th. The merge and null
     /// rules match the other readers.
     /// </summary>
-    private static RewardArena Read(RewardArena instance, ProtoReader source)
+    internal static RewardArena Read(RewardArena instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -1060,7 +1060,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// written. A level that is all zeros except the name still costs 76 bytes: 14 fields below 16
     /// at two bytes each, plus 16 fields from 16 to 31 at three bytes each.
     /// </summary>
-    private static void Write(Vip instance, ProtoWriter dest)
+    internal static void Write(Vip instance, ProtoWriter dest)
     {
         // This rejects derived types so that members this method does not list are never dropped
         // without notice.

@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// are integer perk values. Any other field number is stored as extension data. These field
 	/// numbers are the wire contract and must stay in step with whatever writes Vip data.
 	/// </summary>
-	private static Card2pb.Vip Read(Card2pb.Vip value, ProtoReader source)
+	internal static Card2pb.Vip Read(Card2pb.Vip value, ProtoReader source)
 	{
 		checked
 		{
@@ -477,7 +477,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// the wire and reads back as whatever a new instance holds for it. Each number here must match
 	/// the corresponding branch in the ChallengeBuffConfig Read.
 	/// </summary>
-	private static void Write(Card2pb.ChallengeBuffConfig obj, ProtoWriter dest)
+	internal static void Write(Card2pb.ChallengeBuffConfig obj, ProtoWriter dest)
 	{
 		Type type = obj.GetType();
 		// Only the exact type is accepted. A subclass would throw here, because this writer only
@@ -580,7 +580,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// 15 map to the same members that Write emits. Anything else is kept as extension data, so a
 	/// later Write can re-emit it.
 	/// </summary>
-	private static Card2pb.ChallengeBuffConfig Read(Card2pb.ChallengeBuffConfig value, ProtoReader source)
+	internal static Card2pb.ChallengeBuffConfig Read(Card2pb.ChallengeBuffConfig value, ProtoReader source)
 	{
 		checked
 		{
@@ -846,7 +846,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// which is above 127 and so takes two bytes. Each number must match its branch in the
 	/// StoryEvent Read.
 	/// </summary>
-	private static void Write(Card2pb.StoryEvent obj, ProtoWriter dest)
+	internal static void Write(Card2pb.StoryEvent obj, ProtoWriter dest)
 	{
 		Type type = obj.GetType();
 		// Rejects subclasses for the same reason as the other writers: only the exact type's
@@ -939,7 +939,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// known fields, and any other number is kept as extension data. Unlike the Vip reader, every
 	/// branch here ends with continue, but the effect is the same.
 	/// </summary>
-	private static Card2pb.StoryEvent Read(Card2pb.StoryEvent value, ProtoReader source)
+	internal static Card2pb.StoryEvent Read(Card2pb.StoryEvent value, ProtoReader source)
 	{
 		checked
 		{

@@ -5,7 +5,7 @@ using Card2pb;
 
 public sealed partial class Card2Serializer_1 : TypeModel
 {
-	private static void Write(StoryMine obj, ProtoWriter writer)
+	internal static void Write(StoryMine obj, ProtoWriter writer)
 	{
 		// A subclass is rejected rather than written with this type's fixed field layout, since
 		// its extra members would have no field numbers here.
@@ -74,7 +74,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// values, and a field number seen twice ends with its last value. A null obj is created only
 	/// when the first field arrives, or after the loop if none does.
 	/// </summary>
-	private static StoryMine Read(StoryMine obj, ProtoReader reader)
+	internal static StoryMine Read(StoryMine obj, ProtoReader reader)
 	{
 		int num;
 		// ReadFieldHeader returns zero or less at the end of this message, which ends the loop.
@@ -222,7 +222,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return obj;
 	}
 
-	private static void Write(Relation obj, ProtoWriter writer)
+	internal static void Write(Relation obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(Relation))
 		{
@@ -308,7 +308,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static Relation Read(Relation obj, ProtoReader reader)
+	internal static Relation Read(Relation obj, ProtoReader reader)
 	{
 		int num;
 		// Same merge rules as the StoryMine reader: lazy creation, last value wins, and unhandled
@@ -534,7 +534,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return obj;
 	}
 
-	private static void Write(PvpMonthReward obj, ProtoWriter writer)
+	internal static void Write(PvpMonthReward obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(PvpMonthReward))
 		{
@@ -562,7 +562,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static PvpMonthReward Read(PvpMonthReward obj, ProtoReader reader)
+	internal static PvpMonthReward Read(PvpMonthReward obj, ProtoReader reader)
 	{
 		int num;
 		// The same merge rules apply here. Only fields 1 to 4 are known, and anything else ends up
@@ -641,7 +641,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return obj;
 	}
 
-	private static void Write(RewardStarFortune obj, ProtoWriter writer)
+	internal static void Write(RewardStarFortune obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(RewardStarFortune))
 		{
@@ -674,7 +674,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static RewardStarFortune Read(RewardStarFortune obj, ProtoReader reader)
+	internal static RewardStarFortune Read(RewardStarFortune obj, ProtoReader reader)
 	{
 		int num;
 		// The same merge rules apply. Fields 3 and 6 are strings, and a null read leaves the
@@ -771,7 +771,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return obj;
 	}
 
-	private static void Write(CardColorGrowConfig obj, ProtoWriter writer)
+	internal static void Write(CardColorGrowConfig obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(CardColorGrowConfig))
 		{

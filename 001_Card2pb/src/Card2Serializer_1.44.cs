@@ -13,7 +13,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// life_recover_add, 21 level, 22 desc_en, 23 desc_tw, 24 desc_th. Any other number goes to
 	/// extension data. Fields 8 to 20 are read as floats.
 	/// </summary>
-	private static Card2pb.CardColorGrowConfig Read(Card2pb.CardColorGrowConfig obj, ProtoBuf.ProtoReader source)
+	internal static Card2pb.CardColorGrowConfig Read(Card2pb.CardColorGrowConfig obj, ProtoBuf.ProtoReader source)
 	{
 		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
@@ -352,7 +352,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// obj must not be null, because GetType below would throw.
 	/// </summary>
-	private static void Write(Card2pb.Rune obj, ProtoBuf.ProtoWriter dest)
+	internal static void Write(Card2pb.Rune obj, ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact Rune type is accepted. An instance of a subclass throws here instead of
 		// being written.
@@ -444,7 +444,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// name_en, 10 describe_en, 11 name_tw, 12 describe_tw, 13 name_th, 14 describe_th. Any other
 	/// number goes to extension data. An empty message yields a default Rune.
 	/// </summary>
-	private static Card2pb.Rune Read(Card2pb.Rune obj, ProtoBuf.ProtoReader source)
+	internal static Card2pb.Rune Read(Card2pb.Rune obj, ProtoBuf.ProtoReader source)
 	{
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -668,7 +668,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// obj must not be null. An instance of a subclass throws. All seven integer fields are always
 	/// written, even when zero. music is written only when non-null.
 	/// </summary>
-	private static void Write(Card2pb.MagicBox obj, ProtoBuf.ProtoWriter dest)
+	internal static void Write(Card2pb.MagicBox obj, ProtoBuf.ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(Card2pb.MagicBox))
 		{
@@ -710,7 +710,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// duration, 8 music. Any other number goes to extension data. An empty message yields a
 	/// default MagicBox.
 	/// </summary>
-	private static Card2pb.MagicBox Read(Card2pb.MagicBox obj, ProtoBuf.ProtoReader source)
+	internal static Card2pb.MagicBox Read(Card2pb.MagicBox obj, ProtoBuf.ProtoReader source)
 	{
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -835,7 +835,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// reward_id, limit_times, original_price and price are always written, zero included. name,
 	/// icon, tip_desc and desc are written only when non-null.
 	/// </summary>
-	private static void Write(Card2pb.VipShop obj, ProtoBuf.ProtoWriter dest)
+	internal static void Write(Card2pb.VipShop obj, ProtoBuf.ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(Card2pb.VipShop))
 		{
@@ -892,7 +892,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// original_price, 10 price. Any other number goes to extension data. An empty message yields a
 	/// default VipShop.
 	/// </summary>
-	private static Card2pb.VipShop Read(Card2pb.VipShop obj, ProtoBuf.ProtoReader source)
+	internal static Card2pb.VipShop Read(Card2pb.VipShop obj, ProtoBuf.ProtoReader source)
 	{
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)

@@ -8,7 +8,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// zero still costs two bytes on the wire (header plus 0x00). The field numbers here must match
     /// the case labels in the matching Read.
     /// </summary>
-    private static void Write(Card2pb.SociatyBasic @object, ProtoWriter writer) {
+    internal static void Write(Card2pb.SociatyBasic @object, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would have its extra members silently
         // dropped, so it is rejected instead of being written as the base shape.
         if(@object.GetType() != typeof(Card2pb.SociatyBasic)) ThrowUnexpectedSubtype(typeof(Card2pb.SociatyBasic), @object.GetType());
@@ -58,7 +58,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// When obj is non-null the stream is merged into it, and fields missing from the stream keep
     /// their current values. If a field number repeats, the last occurrence wins.
     /// </summary>
-    private static Card2pb.SociatyBasic Read(Card2pb.SociatyBasic obj, ProtoReader reader) {
+    internal static Card2pb.SociatyBasic Read(Card2pb.SociatyBasic obj, ProtoReader reader) {
         int field;
         // A header of 0 ends the message, which is why field numbers start at 1.
         while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
@@ -124,7 +124,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// Strings are written only when non-null. An empty string is still written as a header plus a
     /// zero length byte, so null and "" stay distinct on the wire.
     /// </summary>
-    private static void Write(Card2pb.SociatyBuilding @object, ProtoWriter writer) {
+    internal static void Write(Card2pb.SociatyBuilding @object, ProtoWriter writer) {
         if(@object.GetType() != typeof(Card2pb.SociatyBuilding)) ThrowUnexpectedSubtype(typeof(Card2pb.SociatyBuilding), @object.GetType());
         int tmp;
         string str;
@@ -180,7 +180,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         }
         ProtoWriter.AppendExtensionData((IExtensible)@object, writer);
     }
-    private static Card2pb.SociatyBuilding Read(Card2pb.SociatyBuilding obj, ProtoReader reader) {
+    internal static Card2pb.SociatyBuilding Read(Card2pb.SociatyBuilding obj, ProtoReader reader) {
         int field;
         string tmp;
         while((field = reader.ReadFieldHeader()) > 0) { switch(field) {
@@ -246,7 +246,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// Writes fourteen int fields unconditionally and four job name strings only when non-null, in
     /// ascending field-number order.
     /// </summary>
-    private static void Write(Card2pb.SociatyRight @object, ProtoWriter writer) {
+    internal static void Write(Card2pb.SociatyRight @object, ProtoWriter writer) {
         if(@object.GetType() != typeof(Card2pb.SociatyRight)) ThrowUnexpectedSubtype(typeof(Card2pb.SociatyRight), @object.GetType());
         int tmp;
         string str;
@@ -313,7 +313,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         }
         ProtoWriter.AppendExtensionData((IExtensible)@object, writer);
     }
-    private static Card2pb.SociatyRight Read(Card2pb.SociatyRight obj, ProtoReader reader) {
+    internal static Card2pb.SociatyRight Read(Card2pb.SociatyRight obj, ProtoReader reader) {
         int field;
         string tmp;
         // Same merge rules as the other readers: absent fields keep their values, and repeated
@@ -405,7 +405,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// Mixes varint ints, optional strings and two Fixed32 floats. Unlike SociatyBuilding, the
     /// localized fields alternate name and desc per language (11 to 16).
     /// </summary>
-    private static void Write(Card2pb.SociatyInstitute @object, ProtoWriter writer) {
+    internal static void Write(Card2pb.SociatyInstitute @object, ProtoWriter writer) {
         if(@object.GetType() != typeof(Card2pb.SociatyInstitute)) ThrowUnexpectedSubtype(typeof(Card2pb.SociatyInstitute), @object.GetType());
         int tmp;
         string str;

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using System;
 public sealed partial class Card2Serializer_1 : TypeModel
 {
-    private static Card2pb.SociatyInstitute Read(Card2pb.SociatyInstitute obj, ProtoReader reader)
+    internal static Card2pb.SociatyInstitute Read(Card2pb.SociatyInstitute obj, ProtoReader reader)
     {
         int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of this message, which ends the loop. If
@@ -273,7 +273,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Writes fields 1 to 5 in field-number order, each as a varint. The caller must pass a
 	/// non-null obj, because GetType is called on it first.
 	/// </summary>
-	private static void Write(Card2pb.SociatyBuildingLevel obj, ProtoWriter writer)
+	internal static void Write(Card2pb.SociatyBuildingLevel obj, ProtoWriter writer)
     {
         // The comparison is by exact type identity, so a derived instance is rejected. Only this
         // type's fields are written, and a subtype's extra state would otherwise be dropped
@@ -311,7 +311,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// need_time and cd_gem. Renumbering on one side only would send values into the wrong members
 	/// or into extension data.
 	/// </summary>
-	private static Card2pb.SociatyBuildingLevel Read(Card2pb.SociatyBuildingLevel obj, ProtoReader reader)
+	internal static Card2pb.SociatyBuildingLevel Read(Card2pb.SociatyBuildingLevel obj, ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -398,7 +398,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Fields 1 to 4 are written as varints in number order. This must stay aligned with
 	/// Read(RewardBoss) below.
 	/// </summary>
-	private static void Write(Card2pb.RewardBoss obj, ProtoWriter writer)
+	internal static void Write(Card2pb.RewardBoss obj, ProtoWriter writer)
     {
         if ((object)obj.GetType() != typeof(Card2pb.RewardBoss))
         {
@@ -424,7 +424,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Same lazy-create and merge rules as the other readers. Fields 1 to 4 are known; anything
 	/// else is kept as extension data.
 	/// </summary>
-	private static Card2pb.RewardBoss Read(Card2pb.RewardBoss obj, ProtoReader reader)
+	internal static Card2pb.RewardBoss Read(Card2pb.RewardBoss obj, ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -499,7 +499,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Field 3 is the member num, which is a different thing from the local of the same name in
 	/// Read(BuyItem). Fields 1 to 5 are all varints.
 	/// </summary>
-	private static void Write(Card2pb.BuyItem obj, ProtoWriter writer)
+	internal static void Write(Card2pb.BuyItem obj, ProtoWriter writer)
     {
         if ((object)obj.GetType() != typeof(Card2pb.BuyItem))
         {
@@ -527,7 +527,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Field numbers 1 to 5 must match Write(BuyItem) above. A stream with none of them still
 	/// produces a default BuyItem.
 	/// </summary>
-	private static Card2pb.BuyItem Read(Card2pb.BuyItem obj, ProtoReader reader)
+	internal static Card2pb.BuyItem Read(Card2pb.BuyItem obj, ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -614,7 +614,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// The six int fields are written unconditionally, as min/max pairs and a damage value, in
 	/// field order 1 to 6. No check is made that a min is below its max.
 	/// </summary>
-	private static void Write(Card2pb.SociatyBattleDragonDamage obj, ProtoWriter writer)
+	internal static void Write(Card2pb.SociatyBattleDragonDamage obj, ProtoWriter writer)
     {
         if ((object)obj.GetType() != typeof(Card2pb.SociatyBattleDragonDamage))
         {
@@ -645,7 +645,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Fields 1 to 6 are read back in any order they appear. A member whose field is absent keeps
 	/// whatever the constructor or the passed-in object held.
 	/// </summary>
-	private static Card2pb.SociatyBattleDragonDamage Read(Card2pb.SociatyBattleDragonDamage obj, ProtoReader reader)
+	internal static Card2pb.SociatyBattleDragonDamage Read(Card2pb.SociatyBattleDragonDamage obj, ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -744,7 +744,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Int fields are always written. String fields are written only when they are non-null, so a
 	/// null string produces no bytes at all and reads back as the type's default.
 	/// </summary>
-	private static void Write(Card2pb.PvpScore obj, ProtoWriter writer)
+	internal static void Write(Card2pb.PvpScore obj, ProtoWriter writer)
     {
         if ((object)obj.GetType() != typeof(Card2pb.PvpScore))
         {

@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Field numbers 1 and 4 to 11 are int32, and 2, 3 and 12 to 17 are strings. The method never
     /// returns null, even for an empty record.
     /// </summary>
-    private static PvpScore Read(PvpScore value, ProtoReader source)
+    internal static PvpScore Read(PvpScore value, ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 once this record's data is used up, so the loop stops there.
@@ -287,7 +287,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// unknown fields. The int32 fields are always written, zero included. The string field is
     /// written only when it is not null.
     /// </summary>
-    private static void Write(RewardPvpScoreArena obj, ProtoWriter dest)
+    internal static void Write(RewardPvpScoreArena obj, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know about, so it throws instead of silently dropping them.
@@ -338,7 +338,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// id, 2 name, 3 season, 4 type, 5 dan, 6 min_rank, 7 max_rank, 8 reward_id. If a number
     /// changes on one side only, that data ends up in extension data instead of its member.
     /// </summary>
-    private static RewardPvpScoreArena Read(RewardPvpScoreArena value, ProtoReader source)
+    internal static RewardPvpScoreArena Read(RewardPvpScoreArena value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -471,7 +471,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Every field is written even when zero. Each one takes at least a one-byte tag plus a
     /// one-byte value, so a record is never shorter than 18 bytes.
     /// </summary>
-    private static void Write(MineConfig obj, ProtoWriter dest)
+    internal static void Write(MineConfig obj, ProtoWriter dest)
     {
         // Rejects subclasses so that no unknown members are silently left out of the output.
         if (obj.GetType() != typeof(MineConfig))
@@ -514,7 +514,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// that repeats keeps its last value. Fields missing from the stream leave the existing members
     /// untouched.
     /// </summary>
-    private static MineConfig Read(MineConfig value, ProtoReader source)
+    internal static MineConfig Read(MineConfig value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -657,7 +657,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// written only when not null. All field numbers stay at or below 15, so every tag fits in one
     /// byte.
     /// </summary>
-    private static void Write(WorldBoss obj, ProtoWriter dest)
+    internal static void Write(WorldBoss obj, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass throws instead of being written with only
         // its base members.
@@ -739,7 +739,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// rest are int32. A repeated field number keeps its last value, and the method always returns
     /// an instance.
     /// </summary>
-    private static WorldBoss Read(WorldBoss value, ProtoReader source)
+    internal static WorldBoss Read(WorldBoss value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -971,7 +971,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// zero, followed by any kept unknown fields. With all four values below 128, the known part
     /// takes exactly eight bytes.
     /// </summary>
-    private static void Write(SociatyReward obj, ProtoWriter dest)
+    internal static void Write(SociatyReward obj, ProtoWriter dest)
     {
         // Rejects subclasses, whose extra members this writer could not represent.
         if (obj.GetType() != typeof(SociatyReward))
@@ -999,7 +999,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// writer: 1 id, 2 level, 3 job, 4 reward_id. Fields missing from the stream leave existing
     /// members unchanged.
     /// </summary>
-    private static SociatyReward Read(SociatyReward value, ProtoReader source)
+    internal static SociatyReward Read(SociatyReward value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// numbers are the stored format: renumbering or reusing one makes existing data load into the
     /// wrong member.
     /// </summary>
-    private static void Write(Card2pb.Brow obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.Brow obj, ProtoBuf.ProtoWriter writer)
     {
         // The exact-type check rejects subclasses. Only Brow's own members are written, so a
         // derived object's extra state would otherwise be dropped without any error.
@@ -72,7 +72,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// When obj is passed in, the input is merged into it. Fields absent from the input keep their
     /// current values, and a field repeated in the input ends with its last value.
     /// </summary>
-    private static Card2pb.Brow Read(Card2pb.Brow obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.Brow Read(Card2pb.Brow obj, ProtoBuf.ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns zero at the end of the message, which ends the loop.
@@ -157,7 +157,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// and desc_th 8. That order differs from the other tables, and each table's numbers must be
     /// kept as they are.
     /// </summary>
-    private static void Write(Card2pb.PvpScoreCross obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.PvpScoreCross obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.PvpScoreCross))
         {
@@ -208,7 +208,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Reads a bracket with the same merge, lazy-creation and unknown-field rules as the Brow
     /// reader.
     /// </summary>
-    private static Card2pb.PvpScoreCross Read(Card2pb.PvpScoreCross obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.PvpScoreCross Read(Card2pb.PvpScoreCross obj, ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -278,7 +278,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a card transfer rule as fields 1 to 9. The growth values are strings and may be
     /// omitted, while the star, card and item columns are always written.
     /// </summary>
-    private static void Write(Card2pb.CardTransfer obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.CardTransfer obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.CardTransfer))
         {
@@ -324,7 +324,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Reads a transfer rule. An absent growth string stays null on a fresh instance, while absent
     /// integers stay zero.
     /// </summary>
-    private static Card2pb.CardTransfer Read(Card2pb.CardTransfer obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.CardTransfer Read(Card2pb.CardTransfer obj, ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -389,7 +389,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a mine cart as fields 1 to 13. The four name texts sit at 10 to 13, after all the
     /// numeric columns.
     /// </summary>
-    private static void Write(Card2pb.SociatyMineCar obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.SociatyMineCar obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.SociatyMineCar))
         {
@@ -456,7 +456,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Reads a mine cart. Field numbers here must match the writer above one for one, or a value
     /// lands in the wrong member.
     /// </summary>
-    private static Card2pb.SociatyMineCar Read(Card2pb.SociatyMineCar obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.SociatyMineCar Read(Card2pb.SociatyMineCar obj, ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -546,7 +546,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// texts, rather than sitting beside their other-language versions. Here name_en precedes
     /// name_tw, the reverse of the bracket table.
     /// </summary>
-    private static void Write(Card2pb.SociatyMineSkill obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.SociatyMineSkill obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.SociatyMineSkill))
         {

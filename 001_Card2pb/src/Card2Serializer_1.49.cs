@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// their current values. A field that appears twice ends with the last value read. The loop
 		/// stops when ReadFieldHeader returns 0 at the end of the message.
 		/// </summary>
-		private static global::Card2pb.SociatyMineSkill Read(global::Card2pb.SociatyMineSkill value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
+		internal static global::Card2pb.SociatyMineSkill Read(global::Card2pb.SociatyMineSkill value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
 			int tmp;
 			switch(source.FieldNumber)
 			{
@@ -276,7 +276,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// written without its extra members. Every numeric field is written even when it is zero,
 		/// so the output always carries fields 1 to 8.
 		/// </summary>
-		private static void Write(global::Card2pb.CardAdvance value, ProtoWriter dest) { if(value.GetType() != typeof(global::Card2pb.CardAdvance)) ThrowUnexpectedSubtype(typeof(global::Card2pb.CardAdvance), value.GetType());
+		internal static void Write(global::Card2pb.CardAdvance value, ProtoWriter dest) { if(value.GetType() != typeof(global::Card2pb.CardAdvance)) ThrowUnexpectedSubtype(typeof(global::Card2pb.CardAdvance), value.GetType());
 			int tmp = value.id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Int32 values go out as varints. Values 0 to 127 take one byte, while any negative
@@ -316,7 +316,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// updated in place, missing fields keep their values, and a repeated field ends with the
 		/// last one read.
 		/// </summary>
-		private static global::Card2pb.CardAdvance Read(global::Card2pb.CardAdvance value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
+		internal static global::Card2pb.CardAdvance Read(global::Card2pb.CardAdvance value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
 			int tmp;
 			float tmp3;
 			switch(source.FieldNumber)
@@ -416,7 +416,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// empty string is still written, as a zero-length field. After a round trip, a null field
 		/// comes back as whatever the constructor sets.
 		/// </summary>
-		private static void Write(global::Card2pb.BountyTask value, ProtoWriter dest) { if(value.GetType() != typeof(global::Card2pb.BountyTask)) ThrowUnexpectedSubtype(typeof(global::Card2pb.BountyTask), value.GetType());
+		internal static void Write(global::Card2pb.BountyTask value, ProtoWriter dest) { if(value.GetType() != typeof(global::Card2pb.BountyTask)) ThrowUnexpectedSubtype(typeof(global::Card2pb.BountyTask), value.GetType());
 			int tmp = value.id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
@@ -482,7 +482,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// Reads BountyTask with the same lazy creation, merge and unknown-field rules. A string
 		/// field that is absent or read as null keeps its earlier value.
 		/// </summary>
-		private static global::Card2pb.BountyTask Read(global::Card2pb.BountyTask value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
+		internal static global::Card2pb.BountyTask Read(global::Card2pb.BountyTask value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
 			int tmp;
 			switch(source.FieldNumber)
 			{
@@ -661,7 +661,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// Uses the same exact-type check and write rules as the other writers. Integers are always
 		/// written, and value_type only when non-null.
 		/// </summary>
-		private static void Write(global::Card2pb.EquipChain value, ProtoWriter dest) { if(value.GetType() != typeof(global::Card2pb.EquipChain)) ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipChain), value.GetType());
+		internal static void Write(global::Card2pb.EquipChain value, ProtoWriter dest) { if(value.GetType() != typeof(global::Card2pb.EquipChain)) ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipChain), value.GetType());
 			int tmp = value.id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp, dest);
@@ -698,7 +698,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 		/// Reads EquipChain with the same merge, lazy creation and unknown-field rules as the other
 		/// readers.
 		/// </summary>
-		private static global::Card2pb.EquipChain Read(global::Card2pb.EquipChain value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
+		internal static global::Card2pb.EquipChain Read(global::Card2pb.EquipChain value, ProtoReader source) { while (source.ReadFieldHeader() > 0) {
 			int tmp;
 			switch(source.FieldNumber)
 			{

@@ -5,7 +5,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 	/// written, zero included. String fields are written only when not null, so to a reader a null
 	/// string and an absent field look the same.
 	/// </summary>
-	private static void Write(global::Card2pb.EquipGoods obj, global::ProtoBuf.ProtoWriter dest) {
+	internal static void Write(global::Card2pb.EquipGoods obj, global::ProtoBuf.ProtoWriter dest) {
 		// Only the exact EquipGoods type is accepted. A derived instance throws instead of being
 		// written as its base, because this model has no subtype fields to record the real type.
 		if (object.ReferenceEquals(obj.GetType(), typeof(global::Card2pb.EquipGoods))==false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipGoods), obj.GetType());
@@ -108,7 +108,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 	/// their current values. When obj is null, the object is created at the first field, or at the
 	/// end if there were no fields.
 	/// </summary>
-	private static global::Card2pb.EquipGoods Read(global::Card2pb.EquipGoods obj, global::ProtoBuf.ProtoReader source) {
+	internal static global::Card2pb.EquipGoods Read(global::Card2pb.EquipGoods obj, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		// ReadFieldHeader returns zero at the end of the message, which ends the loop. Fields may
 		// arrive in any order, and a repeated field number overwrites the earlier value.
@@ -212,7 +212,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 	/// All three fields are ints written unconditionally. Each record therefore costs at least
 	/// three one-byte headers and three varints, six bytes, even when every value is zero.
 	/// </summary>
-	private static void Write(global::Card2pb.ActiveConfig obj, global::ProtoBuf.ProtoWriter dest) {
+	internal static void Write(global::Card2pb.ActiveConfig obj, global::ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(global::Card2pb.ActiveConfig))==false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ActiveConfig), obj.GetType());
 		int val = obj.id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -228,7 +228,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 	/// <summary>
 	/// Uses the same merge, lazy-creation and unknown-field rules as the EquipGoods reader.
 	/// </summary>
-	private static global::Card2pb.ActiveConfig Read(global::Card2pb.ActiveConfig obj, global::ProtoBuf.ProtoReader source) {
+	internal static global::Card2pb.ActiveConfig Read(global::Card2pb.ActiveConfig obj, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
 			case 1: if(obj == null) { obj = new global::Card2pb.ActiveConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -251,7 +251,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 	/// 2n+1 and 2n+2. For example, site 4 uses 9 and 10 and site 9 uses 19 and 20. gold and
 	/// user_level follow at 21 and 22.
 	/// </summary>
-	private static void Write(global::Card2pb.Formation obj, global::ProtoBuf.ProtoWriter dest) {
+	internal static void Write(global::Card2pb.Formation obj, global::ProtoBuf.ProtoWriter dest) {
 		if (object.ReferenceEquals(obj.GetType(), typeof(global::Card2pb.Formation))==false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Formation), obj.GetType());
 		int val = obj.id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// and site_5_value is 12. Field 21 is gold and field 22 is user_level. A caller may pass an
 	/// existing instance to merge into, or null to have one created.
 	/// </summary>
-	private static Card2pb.Formation Read(Card2pb.Formation instance, ProtoReader source)
+	internal static Card2pb.Formation Read(Card2pb.Formation instance, ProtoReader source)
 	{
 		for (;;)
 		{
@@ -395,7 +395,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Writes a CummonProbability as fields 1 to 5, in number order: id, group, itemtype, itemid
 	/// and weight.
 	/// </summary>
-	private static void Write(Card2pb.CummonProbability instance, ProtoWriter dest)
+	internal static void Write(Card2pb.CummonProbability instance, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A derived instance would have fields this method does
 		// not know, so it throws instead of silently writing a partial record.
@@ -432,7 +432,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Reads a CummonProbability. The field mapping is the same as in the matching Write: 1 id, 2
 	/// group, 3 itemtype, 4 itemid, 5 weight.
 	/// </summary>
-	private static Card2pb.CummonProbability Read(Card2pb.CummonProbability instance, ProtoReader source)
+	internal static Card2pb.CummonProbability Read(Card2pb.CummonProbability instance, ProtoReader source)
 	{
 		for (;;)
 		{
@@ -538,7 +538,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// 12 reward_id, 13 integral and 14 icon. Fields 15 to 18 are content, content_en, content_tw
 	/// and content_th.
 	/// </summary>
-	private static void Write(Card2pb.SevenDayConfig instance, ProtoWriter dest)
+	internal static void Write(Card2pb.SevenDayConfig instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(Card2pb.SevenDayConfig))
 		{
@@ -639,7 +639,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Reads a SevenDayConfig using the same field numbers as the matching Write. Fields 5 to 8 and
 	/// 14 to 18 are strings, and the rest are int32 values.
 	/// </summary>
-	private static Card2pb.SevenDayConfig Read(Card2pb.SevenDayConfig instance, ProtoReader source)
+	internal static Card2pb.SevenDayConfig Read(Card2pb.SevenDayConfig instance, ProtoReader source)
 	{
 		for (;;)
 		{
@@ -957,7 +957,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// texts run tw, th, en: 15 and 16 are title_tw and content_tw, 17 and 18 are title_th and
 	/// content_th, and 19 and 20 are title_en and content_en.
 	/// </summary>
-	private static void Write(Card2pb.Title instance, ProtoWriter dest)
+	internal static void Write(Card2pb.Title instance, ProtoWriter dest)
 	{
 		// Throws for a derived type, because only the fields of Title itself are known here.
 		if (instance.GetType() != typeof(Card2pb.Title))

@@ -5,7 +5,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// is written only when it is not null, so an empty string is still emitted while a null one
     /// leaves no trace on the wire.
     /// </summary>
-    private static void Write(Card2pb.StoryStage a, ProtoBuf.ProtoWriter b) {
+    internal static void Write(Card2pb.StoryStage a, ProtoBuf.ProtoWriter b) {
         // Only the exact StoryStage type is accepted; a subclass would throw here instead of
         // having its extra members silently dropped, because this writer knows only the StoryStage
         // fields.
@@ -218,7 +218,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// StoryStage is created on the first field. When a is given, fields missing from the input
     /// keep their current values. If the same field number appears twice, the later value wins.
     /// </summary>
-    private static global::Card2pb.StoryStage Read(global::Card2pb.StoryStage a, ProtoBuf.ProtoReader b) {
+    internal static global::Card2pb.StoryStage Read(global::Card2pb.StoryStage a, ProtoBuf.ProtoReader b) {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or stream. That ends the loop; it is
         // not an error.
@@ -689,7 +689,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Serializes one StoryScene as protobuf fields 1 to 17 plus kept unknown fields. As with
     /// StoryStage, integers and floats are always written and strings only when not null.
     /// </summary>
-    private static void Write(Card2pb.StoryScene a, ProtoBuf.ProtoWriter b) {
+    internal static void Write(Card2pb.StoryScene a, ProtoBuf.ProtoWriter b) {
         // The exact-type check has the same role as in the StoryStage writer: subtypes throw
         // rather than lose their members.
         if(((object)((object)a).GetType()) != typeof(global::Card2pb.StoryScene)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryScene),((object)a).GetType());

@@ -6,7 +6,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
     /// Reads one StoryScene message and returns it. If obj is passed in, its fields are overwritten
     /// in place; if obj is null, a new instance is made. The result is never null.
     /// </summary>
-    private static global::Card2pb.StoryScene Read(global::Card2pb.StoryScene obj, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.StoryScene Read(global::Card2pb.StoryScene obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 or less at the end of the message, so the loop stops there.
@@ -183,7 +183,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
     /// null name or other string field is left out; every int and float is written even when it is
     /// 0, except field 9.
     /// </summary>
-    private static void Write(global::Card2pb.Enemy obj, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.Enemy obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact Enemy type is accepted. A subclass would carry members this writer does
         // not know, so it throws instead of writing a partial record.

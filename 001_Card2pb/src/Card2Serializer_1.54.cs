@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class Card2Serializer_1 : TypeModel {
-    private static Card2pb.Enemy Read(Card2pb.Enemy enemy, ProtoReader reader) {
+    internal static Card2pb.Enemy Read(Card2pb.Enemy enemy, ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             // The object is created only when the first field arrives, so a caller-supplied
@@ -249,7 +249,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         }
         return enemy;
     }
-    private static void Write(Card2pb.StoryEnemy storyEnemy, ProtoWriter writer) {
+    internal static void Write(Card2pb.StoryEnemy storyEnemy, ProtoWriter writer) {
         // Only the exact StoryEnemy type is accepted. A subclass is rejected rather than being
         // written silently without its extra members.
         if (storyEnemy.GetType() != typeof(Card2pb.StoryEnemy)) {
@@ -338,7 +338,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         // a read-write cycle even though they have no members here.
         ProtoWriter.AppendExtensionData(storyEnemy, writer);
     }
-    private static Card2pb.StoryEnemy Read(Card2pb.StoryEnemy storyEnemy, ProtoReader reader) {
+    internal static Card2pb.StoryEnemy Read(Card2pb.StoryEnemy storyEnemy, ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (storyEnemy == null) {

@@ -4,7 +4,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes one StoryStarup record in ascending field order. Field numbers 1 to 9 must match the
     /// cases in Read and stay fixed, because stored data is decoded by number, not by member name.
     /// </summary>
-    private static void Write(global::Card2pb.StoryStarup obj, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.StoryStarup obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived instance would lose any members this field
         // list does not cover, so it is rejected with an exception before any byte is written.
@@ -76,7 +76,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads one StoryStarup record. obj may be null or an existing instance to fill; fields absent
     /// from the input keep whatever value obj already had.
     /// </summary>
-    private static global::Card2pb.StoryStarup Read(global::Card2pb.StoryStarup obj, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.StoryStarup Read(global::Card2pb.StoryStarup obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns zero or less at the end of the message, which ends the loop.
@@ -179,7 +179,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes one StoryFog record with fields 1 to 3. The numbers must agree with the cases in the
     /// Read below.
     /// </summary>
-    private static void Write(global::Card2pb.StoryFog obj, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.StoryFog obj, global::ProtoBuf.ProtoWriter dest)
     {
         // The same exact-type rule as the other Write methods applies: a subtype throws before any
         // output.
@@ -204,7 +204,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads one StoryFog record into obj, or into a new instance when obj is null. Any number
     /// other than 1 to 3 is kept as extension data.
     /// </summary>
-    private static global::Card2pb.StoryFog Read(global::Card2pb.StoryFog obj, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.StoryFog Read(global::Card2pb.StoryFog obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -243,7 +243,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes one StoryTip record with fields 1 to 15. The pass, icon_title and icon_content texts
     /// repeat for the en, tw and th suffixes; each is written only when it is not null.
     /// </summary>
-    private static void Write(global::Card2pb.StoryTip obj, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.StoryTip obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType()!=typeof(global::Card2pb.StoryTip)){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryTip),obj.GetType());}
         int num15 = obj.id;
@@ -364,7 +364,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads one StoryTip record. Each of the fifteen cases must carry the same number as its Write
     /// counterpart; otherwise text lands in the wrong member without any error.
     /// </summary>
-    private static global::Card2pb.StoryTip Read(global::Card2pb.StoryTip obj, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.StoryTip Read(global::Card2pb.StoryTip obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -524,7 +524,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// all fields at zero still encodes as five one-byte headers each followed by a one-byte zero,
     /// ten bytes in all, plus any extension data.
     /// </summary>
-    private static void Write(global::Card2pb.GoldRush obj, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(global::Card2pb.GoldRush obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType()!=typeof(global::Card2pb.GoldRush)){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.GoldRush),obj.GetType());}
         int num43 = obj.id;
@@ -548,7 +548,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads one GoldRush record. Any number other than 1 to 5 is kept as extension data, and an
     /// empty input returns an instance with every field at its default.
     /// </summary>
-    private static global::Card2pb.GoldRush Read(global::Card2pb.GoldRush obj, global::ProtoBuf.ProtoReader source)
+    internal static global::Card2pb.GoldRush Read(global::Card2pb.GoldRush obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

@@ -2,7 +2,7 @@ using System;
 
 public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 {
-    private static void Write(Card2pb.Equip obj, global::ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.Equip obj, global::ProtoBuf.ProtoWriter writer)
     {
 		// Only an exact Equip is accepted. A derived type is rejected here instead of being
 		// written with its extra members silently lost.
@@ -234,7 +234,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// partial message updates only what it contains. Fields may arrive in any order, and when a
     /// field number repeats, the last value wins.
     /// </summary>
-    private static global::Card2pb.Equip Read(global::Card2pb.Equip obj, global::ProtoBuf.ProtoReader reader)
+    internal static global::Card2pb.Equip Read(global::Card2pb.Equip obj, global::ProtoBuf.ProtoReader reader)
     {
 		int field;
 		// ReadFieldHeader returns zero at the end of the message or input, which ends the loop.
@@ -694,7 +694,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// EquipStrengthen follows the same contract as Equip. Only the exact type is accepted, all six
     /// int fields are written even when zero, and any kept unknown fields follow at the end.
     /// </summary>
-    private static void Write(Card2pb.EquipStrengthen obj, global::ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.EquipStrengthen obj, global::ProtoBuf.ProtoWriter writer)
     {
 		// The exact-type check matches the Equip writer. A subclass of EquipStrengthen fails here
 		// rather than being written as its base.
@@ -725,7 +725,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// their current value, unknown field numbers go into extension data, and an empty message
     /// still yields a fresh instance.
     /// </summary>
-    private static global::Card2pb.EquipStrengthen Read(global::Card2pb.EquipStrengthen obj, global::ProtoBuf.ProtoReader reader)
+    internal static global::Card2pb.EquipStrengthen Read(global::Card2pb.EquipStrengthen obj, global::ProtoBuf.ProtoReader reader)
     {
 		int field;
 		// Field headers are read until zero, as in the Equip reader. The six known numbers are
@@ -815,7 +815,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// relation between min_low, max_low, min and max is checked here, so the values are stored
     /// exactly as the object holds them.
     /// </summary>
-    private static void Write(Card2pb.EquipWashing obj, global::ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.EquipWashing obj, global::ProtoBuf.ProtoWriter writer)
     {
 		// The same exact-type rule applies to EquipWashing. Only fields 1 to 8 and kept extension
 		// data are written.

@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// instance is created only when the first field arrives or at the end. If a field number
     /// repeats, the last value read wins.
     /// </summary>
-    private static Card2pb.EquipWashing Read(Card2pb.EquipWashing obj, ProtoBuf.ProtoReader source)
+    internal static Card2pb.EquipWashing Read(Card2pb.EquipWashing obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of this message or group, which ends the loop. Each
@@ -146,7 +146,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Field numbers 1 to 6 must stay the same as in the matching Read, or values land in the wrong
     /// members.
     /// </summary>
-    private static void Write(Card2pb.EquipSuit obj, ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.EquipSuit obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type = obj.GetType();
 		// Only the exact type is accepted. A subclass would lose its extra members, because only
@@ -185,7 +185,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Same merge and lazy-creation rules as the EquipWashing reader. Field numbers 1 to 6 map
     /// one-to-one to the members written by the EquipSuit writer.
     /// </summary>
-    private static Card2pb.EquipSuit Read(Card2pb.EquipSuit obj, ProtoBuf.ProtoReader source)
+    internal static Card2pb.EquipSuit Read(Card2pb.EquipSuit obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -281,7 +281,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// zero-length value. So on read, a null member stays at whatever the constructor set, while an
     /// empty one comes back as empty.
     /// </summary>
-    private static void Write(Card2pb.EquipJewel obj, ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.EquipJewel obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type = obj.GetType();
 		if (type != typeof(global::Card2pb.EquipJewel))
@@ -394,7 +394,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Same merge rules as the other readers. Fields 1 to 20 must match the EquipJewel writer, and
     /// the localized name/describe pairs sit at 10–13 and 19–20.
     /// </summary>
-    private static Card2pb.EquipJewel Read(Card2pb.EquipJewel obj, ProtoBuf.ProtoReader source)
+    internal static Card2pb.EquipJewel Read(Card2pb.EquipJewel obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -675,7 +675,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Strings desc, desc_en and consume are skipped when null, and every int field is always
     /// written. Field 10 holds obj.num, which is a record field and unrelated to any loop counter.
     /// </summary>
-    private static void Write(Card2pb.EquipStarConfig obj, ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.EquipStarConfig obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type = obj.GetType();
 		if (type != typeof(global::Card2pb.EquipStarConfig))
@@ -731,7 +731,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// The loop variable num holds the field number, so field 10's value is read into num2 before
     /// being stored in obj.num.
     /// </summary>
-    private static Card2pb.EquipStarConfig Read(Card2pb.EquipStarConfig obj, ProtoBuf.ProtoReader source)
+    internal static Card2pb.EquipStarConfig Read(Card2pb.EquipStarConfig obj, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -893,7 +893,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// from EquipWashing, where min_low is 5, while here it is 7, so the two layouts are not
     /// interchangeable.
     /// </summary>
-    private static void Write(Card2pb.EquipWashingSkill obj, ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.EquipWashingSkill obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type = obj.GetType();
 		if (type != typeof(global::Card2pb.EquipWashingSkill))

@@ -6,7 +6,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// ten known fields are varint int32 under numbers 1 to 10. Fields absent from the data leave
     /// obj's current values as they are, so a reused instance is updated rather than reset.
     /// </summary>
-    private static Card2pb.EquipWashingSkill Read(Card2pb.EquipWashingSkill obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.EquipWashingSkill Read(Card2pb.EquipWashingSkill obj, ProtoBuf.ProtoReader reader)
      {
         int num;
         // ReadFieldHeader gives 0 at the end of the message, which ends the loop. Fields may
@@ -92,7 +92,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// wire types must match the Read below and any stored data. Renumbering one makes old data
     /// land in the wrong member or in extension data.
     /// </summary>
-    private static void Write(Card2pb.EquipGoodsConfig obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.EquipGoodsConfig obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. An instance of a subclass throws instead of being
         // written with its extra members left out.
@@ -153,7 +153,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Merges into obj the same way as the other Read methods. Numbers 1 to 12 and their wire types
     /// must stay in step with the Write above.
     /// </summary>
-    private static Card2pb.EquipGoodsConfig Read(Card2pb.EquipGoodsConfig obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.EquipGoodsConfig Read(Card2pb.EquipGoodsConfig obj, ProtoBuf.ProtoReader reader)
      {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -240,7 +240,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Four varint int32 fields, 1 to 4, are always written, followed by any kept unknown fields.
     /// </summary>
-    private static void Write(Card2pb.EquipChainConfig obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.EquipChainConfig obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.EquipChainConfig)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipChainConfig), obj.GetType()); }
         int num = obj.id;
@@ -262,7 +262,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Merges into obj. Numbers 1 to 4 must stay in step with the Write above, and unknown numbers
     /// go to extension data.
     /// </summary>
-    private static Card2pb.EquipChainConfig Read(Card2pb.EquipChainConfig obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.EquipChainConfig Read(Card2pb.EquipChainConfig obj, ProtoBuf.ProtoReader reader)
      {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -304,7 +304,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// RandRewardPack has nine string fields (2, 3, 4 and 9 to 14), each skipped when null. It also
     /// has five int fields (1 and 5 to 8), which are always written, even when zero.
     /// </summary>
-    private static void Write(Card2pb.RandRewardPack obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.RandRewardPack obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.RandRewardPack)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RandRewardPack), obj.GetType()); }
         int num = obj.id;
@@ -373,7 +373,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Each number must use the reader call that matches the wire type Write gives it. Reading a
     /// length-delimited field as a varint, or the reverse, would misread the rest of the stream.
     /// </summary>
-    private static Card2pb.RandRewardPack Read(Card2pb.RandRewardPack obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.RandRewardPack Read(Card2pb.RandRewardPack obj, ProtoBuf.ProtoReader reader)
      {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -487,7 +487,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// below uses the same numbers for the same member names, so a change to one layout should be
     /// mirrored in the other.
     /// </summary>
-    private static void Write(Card2pb.DrawReward obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.DrawReward obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.DrawReward)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.DrawReward), obj.GetType()); }
         int num = obj.id;
@@ -514,7 +514,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Merges into obj. Numbers 1 to 6 must stay in step with the Write above, and unknown numbers
     /// are kept as extension data.
     /// </summary>
-    private static Card2pb.DrawReward Read(Card2pb.DrawReward obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.DrawReward Read(Card2pb.DrawReward obj, ProtoBuf.ProtoReader reader)
      {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -566,7 +566,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Same layout as DrawReward: six varint int32 fields, 1 to 6, always written, then any kept
     /// unknown fields.
     /// </summary>
-    private static void Write(Card2pb.ChestReward obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.ChestReward obj, ProtoBuf.ProtoWriter writer)
     {
         // A subclass of ChestReward throws here rather than being written as its base type.
         if (obj.GetType() != typeof(Card2pb.ChestReward)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ChestReward), obj.GetType()); }

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class Card2Serializer_1 : TypeModel {
-	private static Card2pb.ChestReward Read(Card2pb.ChestReward chestReward, ProtoReader protoReader) {
+	internal static Card2pb.ChestReward Read(Card2pb.ChestReward chestReward, ProtoReader protoReader) {
 		int i;
 		// The loop ends when ReadFieldHeader returns zero at the end of the message. The switch
 		// maps field 1 to case 4, fields 2 and 3 to themselves, fields 4 to 6 to cases 5 to 7, and

@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// null. A list becomes one header per element, so a null list and an empty list both write
 	/// nothing and read back the same. Each number below is fixed by what readers expect.
 	/// </summary>
-	private static void Write(Card2pb.BaseConfig value, ProtoWriter dest)
+	internal static void Write(Card2pb.BaseConfig value, ProtoWriter dest)
 	{
 		// The fields below belong to BaseConfig only, so a subclass would lose its extra members.
 		// ThrowUnexpectedSubtype rejects it instead of writing a partial message.

@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           /// the same field may arrive more than once. If the reader throws partway through, a
           /// passed-in obj keeps every field stored before the failure and none after it.
           /// </summary>
-          private static global::Card2pb.BaseConfig Read(global::Card2pb.BaseConfig obj, ProtoBuf.ProtoReader source)
+          internal static global::Card2pb.BaseConfig Read(global::Card2pb.BaseConfig obj, ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the data, or at the end of the

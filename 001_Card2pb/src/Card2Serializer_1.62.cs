@@ -1,5 +1,5 @@
 public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
-    private static void Write(Card2pb.PvpConfig obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.PvpConfig obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws, because this writer knows
         // only the declared fields and would drop any others without notice.
         if (((object)(obj)).GetType() != typeof(Card2pb.PvpConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpConfig), ((object)(obj)).GetType());
@@ -95,7 +95,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// value seen and lists are appended to. A new instance is created only at the first field, and
     /// it is registered with NoteObject before any member is filled.
     /// </summary>
-    private static Card2pb.PvpConfig Read(Card2pb.PvpConfig obj, ProtoBuf.ProtoReader source) {
+    internal static Card2pb.PvpConfig Read(Card2pb.PvpConfig obj, ProtoBuf.ProtoReader source) {
         int num;
         // A header of zero marks the end of the current message or sub-item and ends the loop.
         while ((num = source.ReadFieldHeader()) > 0) {
@@ -261,7 +261,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Both refresh times are always written, even when zero. Levels follow as one framed nested
     /// message per element under field 3.
     /// </summary>
-    private static void Write(Card2pb.MysteryShopConfig obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.MysteryShopConfig obj, ProtoBuf.ProtoWriter dest) {
         if (((object)(obj)).GetType() != typeof(Card2pb.MysteryShopConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MysteryShopConfig), ((object)(obj)).GetType());
         int tmp4 = obj.mystery_refreshtime1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -288,7 +288,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// This follows the same merge rules as the PvpConfig reader. Fields 1 and 2 overwrite, field 3
     /// appends, and unknown fields are kept.
     /// </summary>
-    private static Card2pb.MysteryShopConfig Read(Card2pb.MysteryShopConfig obj, ProtoBuf.ProtoReader source) {
+    internal static Card2pb.MysteryShopConfig Read(Card2pb.MysteryShopConfig obj, ProtoBuf.ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             int tmp9;
@@ -352,7 +352,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// The four integers are always written. Name and icon are written only when they are non-null.
     /// Fields go out in ascending order from 1 to 6.
     /// </summary>
-    private static void Write(Card2pb.QiyuModulesConfig obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.QiyuModulesConfig obj, ProtoBuf.ProtoWriter dest) {
         if (((object)(obj)).GetType() != typeof(Card2pb.QiyuModulesConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.QiyuModulesConfig), ((object)(obj)).GetType());
         int tmp4 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -382,7 +382,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// The integer temporary is shared by fields 1, 4, 5 and 6. Each branch assigns it before use,
     /// so no value carries over between fields.
     /// </summary>
-    private static Card2pb.QiyuModulesConfig Read(Card2pb.QiyuModulesConfig obj, ProtoBuf.ProtoReader source) {
+    internal static Card2pb.QiyuModulesConfig Read(Card2pb.QiyuModulesConfig obj, ProtoBuf.ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             int tmp9;
@@ -458,7 +458,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// A null list and an empty list both produce no bytes. After a round trip, the list holds
     /// whatever the reading side's object started with.
     /// </summary>
-    private static void Write(Card2pb.EquipConfig obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.EquipConfig obj, ProtoBuf.ProtoWriter dest) {
         if (((object)(obj)).GetType() != typeof(Card2pb.EquipConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipConfig), ((object)(obj)).GetType());
         System.Collections.Generic.List<Card2pb.Strengthen> tmp4 = obj.strengthen;
         if (tmp4 != null) {
@@ -494,7 +494,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Strengthen and synthesis entries append to any lists already on obj, so reading twice into
     /// one object doubles the entries.
     /// </summary>
-    private static Card2pb.EquipConfig Read(Card2pb.EquipConfig obj, ProtoBuf.ProtoReader source) {
+    internal static Card2pb.EquipConfig Read(Card2pb.EquipConfig obj, ProtoBuf.ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             if (num == 1) {
@@ -559,7 +559,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// The card id is always written. Icon, background and description are written only when
     /// non-null.
     /// </summary>
-    private static void Write(Card2pb.FirstCardConfig obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.FirstCardConfig obj, ProtoBuf.ProtoWriter dest) {
         if (((object)(obj)).GetType() != typeof(Card2pb.FirstCardConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FirstCardConfig), ((object)(obj)).GetType());
         int tmp4 = obj.card_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -585,7 +585,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// A missing string field leaves the member as constructed rather than setting it to an empty
     /// string.
     /// </summary>
-    private static Card2pb.FirstCardConfig Read(Card2pb.FirstCardConfig obj, ProtoBuf.ProtoReader source) {
+    internal static Card2pb.FirstCardConfig Read(Card2pb.FirstCardConfig obj, ProtoBuf.ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             int tmp9;
@@ -644,7 +644,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Exp is always written and icon only when it is set.
     /// </summary>
-    private static void Write(Card2pb.PvpDanToExp obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.PvpDanToExp obj, ProtoBuf.ProtoWriter dest) {
         if (((object)(obj)).GetType() != typeof(Card2pb.PvpDanToExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpDanToExp), ((object)(obj)).GetType());
         int tmp4 = obj.exp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -660,7 +660,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Fields other than 1 and 2 go to extension data, so a record written with more fields keeps
     /// them here.
     /// </summary>
-    private static Card2pb.PvpDanToExp Read(Card2pb.PvpDanToExp obj, ProtoBuf.ProtoReader source) {
+    internal static Card2pb.PvpDanToExp Read(Card2pb.PvpDanToExp obj, ProtoBuf.ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             if (num == 1) {
@@ -697,7 +697,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// The two repeated nested lists come first, followed by a single integer, in field order 1, 2,
     /// 3.
     /// </summary>
-    private static void Write(Card2pb.SociatyInstituteConfig obj, ProtoBuf.ProtoWriter dest) {
+    internal static void Write(Card2pb.SociatyInstituteConfig obj, ProtoBuf.ProtoWriter dest) {
         if (((object)(obj)).GetType() != typeof(Card2pb.SociatyInstituteConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyInstituteConfig), ((object)(obj)).GetType());
         System.Collections.Generic.List<Card2pb.InstituteReward> tmp4 = obj.institutereward;
         if (tmp4 != null) {

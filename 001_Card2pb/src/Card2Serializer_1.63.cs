@@ -5,7 +5,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads a SociatyInstituteConfig, filling obj when one is passed in and creating one on demand
     /// otherwise. Fields 1 and 2 are repeated nested messages, and field 3 is a single integer.
     /// </summary>
-    private static global::Card2pb.SociatyInstituteConfig Read(global::Card2pb.SociatyInstituteConfig obj, global::ProtoBuf.ProtoReader reader)
+    internal static global::Card2pb.SociatyInstituteConfig Read(global::Card2pb.SociatyInstituteConfig obj, global::ProtoBuf.ProtoReader reader)
     {
         // ReadFieldHeader returns zero at the end of the current message or sub-item, and that
         // ends the loop.
@@ -98,7 +98,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes the twenty integer fields of a SociatyTreeConfig in field-number order, followed by
     /// any extension data kept on the object.
     /// </summary>
-    private static void Write(global::Card2pb.SociatyTreeConfig obj, global::ProtoBuf.ProtoWriter writer)
+    internal static void Write(global::Card2pb.SociatyTreeConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted, and a derived instance throws, because the fields
         // written below are only those of this type.
@@ -178,7 +178,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads a SociatyTreeConfig field by field. Fields may arrive in any order, and a field that
     /// is absent leaves the member unchanged.
     /// </summary>
-    private static global::Card2pb.SociatyTreeConfig Read(global::Card2pb.SociatyTreeConfig obj, global::ProtoBuf.ProtoReader reader)
+    internal static global::Card2pb.SociatyTreeConfig Read(global::Card2pb.SociatyTreeConfig obj, global::ProtoBuf.ProtoReader reader)
     {
         int read;
         while ((read = reader.ReadFieldHeader()) > 0)
@@ -279,7 +279,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes a SociatyBossConfig. Fields 1 and 5 are integer lists in unpacked form, and the rest
     /// are single integers.
     /// </summary>
-    private static void Write(global::Card2pb.SociatyBossConfig obj, global::ProtoBuf.ProtoWriter writer)
+    internal static void Write(global::Card2pb.SociatyBossConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (((object)obj).GetType() != typeof(global::Card2pb.SociatyBossConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBossConfig), ((object)obj).GetType());
         {
@@ -345,7 +345,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads a SociatyBossConfig. The two integer lists accept both the packed and the unpacked
     /// encoding.
     /// </summary>
-    private static global::Card2pb.SociatyBossConfig Read(global::Card2pb.SociatyBossConfig obj, global::ProtoBuf.ProtoReader reader)
+    internal static global::Card2pb.SociatyBossConfig Read(global::Card2pb.SociatyBossConfig obj, global::ProtoBuf.ProtoReader reader)
     {
         int read;
         while ((read = reader.ReadFieldHeader()) > 0)
@@ -459,7 +459,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Writes an EquipWashingConfig. Field 8 is a repeated nested EquipInheritCostTable, and each
     /// one is written through its own Write overload.
     /// </summary>
-    private static void Write(global::Card2pb.EquipWashingConfig obj, global::ProtoBuf.ProtoWriter writer)
+    internal static void Write(global::Card2pb.EquipWashingConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (((object)obj).GetType() != typeof(global::Card2pb.EquipWashingConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipWashingConfig), ((object)obj).GetType());
         int num4 = obj.story_id;
@@ -508,7 +508,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// Reads an EquipWashingConfig. Each entry of field 8 becomes a new EquipInheritCostTable
     /// appended to inherit_cost_table.
     /// </summary>
-    private static global::Card2pb.EquipWashingConfig Read(global::Card2pb.EquipWashingConfig obj, global::ProtoBuf.ProtoReader reader)
+    internal static global::Card2pb.EquipWashingConfig Read(global::Card2pb.EquipWashingConfig obj, global::ProtoBuf.ProtoReader reader)
     {
         int read;
         while ((read = reader.ReadFieldHeader()) > 0)

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class Card2Serializer_1 : TypeModel {
-    private static void Write(Card2pb.EquipJewelConfig config, ProtoWriter writer) {
+    internal static void Write(Card2pb.EquipJewelConfig config, ProtoWriter writer) {
         // Only the exact type is accepted. A derived type would have members this writer never
         // emits, so it is rejected instead.
         if (config.GetType() != typeof(Card2pb.EquipJewelConfig)) {
@@ -50,7 +50,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
     /// A passed-in instance is merged into. Fields present in the stream overwrite it, and absent
     /// ones stay as they were.
     /// </summary>
-    private static Card2pb.EquipJewelConfig Read(Card2pb.EquipJewelConfig config, ProtoReader reader) {
+    internal static Card2pb.EquipJewelConfig Read(Card2pb.EquipJewelConfig config, ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             // The object is created and registered with the reader on the first field, before any
@@ -94,7 +94,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         return config;
     }
 
-    private static void Write(Card2pb.FacebookConfig config, ProtoWriter writer) {
+    internal static void Write(Card2pb.FacebookConfig config, ProtoWriter writer) {
         if (config.GetType() != typeof(Card2pb.FacebookConfig)) {
             ThrowUnexpectedSubtype(typeof(Card2pb.FacebookConfig), config.GetType());
         }
@@ -128,7 +128,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.AppendExtensionData(config, writer);
     }
 
-    private static Card2pb.FacebookConfig Read(Card2pb.FacebookConfig config, ProtoReader reader) {
+    internal static Card2pb.FacebookConfig Read(Card2pb.FacebookConfig config, ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (config == null) {

@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel{
         /// so a reader sees them only if they arrive through extension data. Scalars are written
         /// even when zero, so the output always carries a header and value for each one.
         /// </summary>
-        private static void Write(global::Card2pb.SociatyBattleConfig valueToSerialize, ProtoBuf.ProtoWriter destination){
+        internal static void Write(global::Card2pb.SociatyBattleConfig valueToSerialize, ProtoBuf.ProtoWriter destination){
         // Only the exact type is accepted. A derived instance would have its extra members
         // silently dropped, so it throws instead. The check comes before any byte is written, so a
         // rejected object leaves the destination untouched.

@@ -8,7 +8,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Merges into the given instance when one is passed; otherwise the instance is created on the
     /// first field read, or after the loop when there are no fields, so this never returns null.
     /// </summary>
-    private static Card2pb.PvpScoreConfig Read(Card2pb.PvpScoreConfig instance, global::ProtoBuf.ProtoReader source)
+    internal static Card2pb.PvpScoreConfig Read(Card2pb.PvpScoreConfig instance, global::ProtoBuf.ProtoReader source)
     {
         int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item. Each case
@@ -107,7 +107,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// instance must not be null, because GetType would throw. Only the exact type is accepted, so
     /// any subclass is rejected rather than written without its extra members.
     /// </summary>
-    private static void Write(Card2pb.MineAllConfig instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.MineAllConfig instance, global::ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(Card2pb.MineAllConfig))
             ThrowUnexpectedSubtype(typeof(Card2pb.MineAllConfig), instance.GetType());
@@ -164,7 +164,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // position, so this order only affects byte layout.
         ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Card2pb.MineAllConfig Read(Card2pb.MineAllConfig instance, global::ProtoBuf.ProtoReader source)
+    internal static Card2pb.MineAllConfig Read(Card2pb.MineAllConfig instance, global::ProtoBuf.ProtoReader source)
     {
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
@@ -229,7 +229,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoReader.NoteObject(instance = new Card2pb.MineAllConfig(), source);
         return instance;
     }
-    private static void Write(Card2pb.WorldBossConfig instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.WorldBossConfig instance, global::ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(Card2pb.WorldBossConfig))
             ThrowUnexpectedSubtype(typeof(Card2pb.WorldBossConfig), instance.GetType());
@@ -266,7 +266,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteInt32(num5, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Card2pb.WorldBossConfig Read(Card2pb.WorldBossConfig instance, global::ProtoBuf.ProtoReader source)
+    internal static Card2pb.WorldBossConfig Read(Card2pb.WorldBossConfig instance, global::ProtoBuf.ProtoReader source)
     {
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
@@ -309,7 +309,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoReader.NoteObject(instance = new Card2pb.WorldBossConfig(), source);
         return instance;
     }
-    private static void Write(Card2pb.SociatyMineConfig instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.SociatyMineConfig instance, global::ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(Card2pb.SociatyMineConfig))
             ThrowUnexpectedSubtype(typeof(Card2pb.SociatyMineConfig), instance.GetType());
@@ -361,7 +361,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteInt32(num12, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Card2pb.SociatyMineConfig Read(Card2pb.SociatyMineConfig instance, global::ProtoBuf.ProtoReader source)
+    internal static Card2pb.SociatyMineConfig Read(Card2pb.SociatyMineConfig instance, global::ProtoBuf.ProtoReader source)
     {
         int field;
         while((field = source.ReadFieldHeader()) > 0) switch(field)
@@ -440,7 +440,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoReader.NoteObject(instance = new Card2pb.SociatyMineConfig(), source);
         return instance;
     }
-    private static void Write(Card2pb.SociatyRobStarConfig instance, global::ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.SociatyRobStarConfig instance, global::ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(Card2pb.SociatyRobStarConfig))
             ThrowUnexpectedSubtype(typeof(Card2pb.SociatyRobStarConfig), instance.GetType());

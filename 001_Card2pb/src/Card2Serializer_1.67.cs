@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// ReadFieldHeader returns 0 at the end of the message or sub-item. Fields may arrive in any
 	/// order. A scalar field that appears twice keeps the last value read.
 	/// </summary>
-	private static Card2pb.SociatyRobStarConfig Read(Card2pb.SociatyRobStarConfig instance, ProtoReader source)
+	internal static Card2pb.SociatyRobStarConfig Read(Card2pb.SociatyRobStarConfig instance, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)
@@ -206,7 +206,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// followed by one 0x00 byte. A negative value is emitted as a 10-byte varint, as the wire
 	/// format requires for int32.
 	/// </summary>
-	private static void Write(Card2pb.FirstSpiritConfig instance, ProtoWriter dest)
+	internal static void Write(Card2pb.FirstSpiritConfig instance, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer never emits,
 		// so it throws instead.
@@ -229,7 +229,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Same pattern as the other readers. Fields 1 and 2 are read, anything else is kept as
 	/// extension data, and a default instance is returned for empty input.
 	/// </summary>
-	private static Card2pb.FirstSpiritConfig Read(Card2pb.FirstSpiritConfig instance, ProtoReader source)
+	internal static Card2pb.FirstSpiritConfig Read(Card2pb.FirstSpiritConfig instance, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)
@@ -283,7 +283,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Writes all four counters unconditionally, in field order 1 to 4, followed by preserved
 	/// unknown fields.
 	/// </summary>
-	private static void Write(Card2pb.PvpSpiritConfig instance, ProtoWriter dest)
+	internal static void Write(Card2pb.PvpSpiritConfig instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(Card2pb.PvpSpiritConfig))
 		{
@@ -308,7 +308,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Any field other than 1 to 4 is kept as extension data. Missing fields keep whatever value
 	/// the instance already held.
 	/// </summary>
-	private static Card2pb.PvpSpiritConfig Read(Card2pb.PvpSpiritConfig instance, ProtoReader source)
+	internal static Card2pb.PvpSpiritConfig Read(Card2pb.PvpSpiritConfig instance, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)
@@ -391,7 +391,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// refresh_time = [5, 10] writes field 1 twice. A null list and an empty list both write
 	/// nothing, so after a fresh read either comes back as null.
 	/// </summary>
-	private static void Write(Card2pb.BountyTaskConfig instance, ProtoWriter dest)
+	internal static void Write(Card2pb.BountyTaskConfig instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(Card2pb.BountyTaskConfig))
 		{
@@ -471,7 +471,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Each list field accepts both encodings of repeated int32: one varint per header, or a packed
 	/// length-delimited block. Entries are appended to any list the instance already has.
 	/// </summary>
-	private static Card2pb.BountyTaskConfig Read(Card2pb.BountyTaskConfig instance, ProtoReader source)
+	internal static Card2pb.BountyTaskConfig Read(Card2pb.BountyTaskConfig instance, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)
@@ -709,7 +709,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// reward_info is the only field that can be absent: it is skipped when null. All integer
 	/// fields are always written, even when zero.
 	/// </summary>
-	private static void Write(Card2pb.Sign instance, ProtoWriter dest)
+	internal static void Write(Card2pb.Sign instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(Card2pb.Sign))
 		{
@@ -743,7 +743,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Fields 1 to 6 map to the Sign members. Other numbers are preserved as extension data, and an
 	/// empty input still yields a new Sign.
 	/// </summary>
-	private static Card2pb.Sign Read(Card2pb.Sign instance, ProtoReader source)
+	internal static Card2pb.Sign Read(Card2pb.Sign instance, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)

@@ -13,7 +13,7 @@ using ProtoBuf.Meta;
         /// only when they are non-null. An empty list writes nothing, just like a null list, so a
         /// reader cannot tell the two apart.
         /// </summary>
-        private static void Write(Card2pb.UserInfo userInfo, ProtoWriter dest)
+        internal static void Write(Card2pb.UserInfo userInfo, ProtoWriter dest)
         {
             // Only an exact UserInfo is accepted. A subclass could carry members that this method
             // never writes, so the library throws instead of dropping them silently. The check

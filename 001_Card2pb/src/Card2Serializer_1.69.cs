@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// stream keep their current values. Field numbers with no branch here are kept as extension
     /// data instead of being dropped.
     /// </summary>
-    private static Card2pb.UserInfo Read(Card2pb.UserInfo instance, ProtoBuf.ProtoReader source)
+    internal static Card2pb.UserInfo Read(Card2pb.UserInfo instance, ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 once the current message, or the enclosing sub-item, has no

@@ -514,7 +514,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Field 2 is skipped: numbering goes 1 then 3 to 9. A field 2 arriving from a peer falls into
     /// the default branch on read and is kept as unknown data.
     /// </summary>
-    private static void Write(Card2pb.CardBaseInfo instance, ProtoBuf.ProtoWriter dest)
+    internal static void Write(Card2pb.CardBaseInfo instance, ProtoBuf.ProtoWriter dest)
     {
         if (((object)instance).GetType() != typeof(global::Card2pb.CardBaseInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardBaseInfo), ((object)instance).GetType());
@@ -546,7 +546,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.CardBaseInfo Read(Card2pb.CardBaseInfo __pbn__instance, ProtoBuf.ProtoReader source)
+    internal static Card2pb.CardBaseInfo Read(Card2pb.CardBaseInfo __pbn__instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class Card2Serializer_1 : TypeModel {
-    private static void Write(global::Card2pb.UserStory obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserStory obj, ProtoWriter writer)
     {
             // Only the exact type is accepted. A derived instance would have its extra members
             // silently dropped, so it is rejected rather than written as the base type.
@@ -65,7 +65,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserStory Read(global::Card2pb.UserStory obj, ProtoReader reader)
+    internal static global::Card2pb.UserStory Read(global::Card2pb.UserStory obj, ProtoReader reader)
     {
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, and that ends the loop.
@@ -158,7 +158,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserCardScrap obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserCardScrap obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserCardScrap)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserCardScrap), obj.GetType());
         { // id
@@ -189,7 +189,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserCardScrap Read(global::Card2pb.UserCardScrap obj, ProtoReader reader)
+    internal static global::Card2pb.UserCardScrap Read(global::Card2pb.UserCardScrap obj, ProtoReader reader)
     {
         int fieldNumber;
         // Same scheme as UserStory: lazy creation, last value wins for scalars, and unknown fields
@@ -231,7 +231,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserStoryChapterReward obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserStoryChapterReward obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserStoryChapterReward)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserStoryChapterReward), obj.GetType());
         { // id
@@ -267,7 +267,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserStoryChapterReward Read(global::Card2pb.UserStoryChapterReward obj, ProtoReader reader)
+    internal static global::Card2pb.UserStoryChapterReward Read(global::Card2pb.UserStoryChapterReward obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -312,7 +312,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserItem obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserItem obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserItem)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserItem), obj.GetType());
         { // id
@@ -343,7 +343,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserItem Read(global::Card2pb.UserItem obj, ProtoReader reader)
+    internal static global::Card2pb.UserItem Read(global::Card2pb.UserItem obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -383,7 +383,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         return obj;
     }
 
-    private static void Write(global::Card2pb.Activity obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.Activity obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.Activity)) ThrowUnexpectedSubtype(typeof(global::Card2pb.Activity), obj.GetType());
         { // id
@@ -497,7 +497,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.Activity Read(global::Card2pb.Activity obj, ProtoReader reader)
+    internal static global::Card2pb.Activity Read(global::Card2pb.Activity obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {

@@ -6,7 +6,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// matching cases in Read form the wire contract. Renumbering a field makes previously stored
     /// or sent data decode into the wrong member.
     /// </summary>
-    private static void Write(Card2pb.UserGrow obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserGrow obj, ProtoBuf.ProtoWriter writer)
     {
         // This serializer handles only the exact UserGrow type. A subclass instance throws here
         // rather than being written, because no subtype fields are known to this model.
@@ -47,7 +47,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Reads one UserGrow message. A non-null obj is filled in place and returned. Otherwise a new
     /// instance is created, so the result is never null.
     /// </summary>
-    private static Card2pb.UserGrow Read(Card2pb.UserGrow obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserGrow Read(Card2pb.UserGrow obj, ProtoBuf.ProtoReader reader)
     {
         int tmp;
         // ReadFieldHeader returns zero at the end of this message, which ends the loop. Fields may
@@ -129,7 +129,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Writes UserStar fields 1 to 5, all as varints and all unconditionally. Any change to a
     /// number or wire type here must be mirrored in Read.
     /// </summary>
-    private static void Write(Card2pb.UserStar obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserStar obj, ProtoBuf.ProtoWriter writer)
     {
         // Same exact-type rule as the other writers: a subclass of UserStar is rejected.
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserStar))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStar), obj.GetType());
@@ -157,7 +157,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// passed-in object, unknown numbers go to extension data, and an empty message produces a
     /// fresh default UserStar.
     /// </summary>
-    private static Card2pb.UserStar Read(Card2pb.UserStar obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserStar Read(Card2pb.UserStar obj, ProtoBuf.ProtoReader reader)
     {
         int tmp;
         while ((tmp = reader.ReadFieldHeader()) > 0) switch (tmp)
@@ -213,7 +213,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// numbers are always written. Fields go out in ascending number order, so identical objects
     /// produce identical bytes apart from any extension data.
     /// </summary>
-    private static void Write(Card2pb.UserProduct obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserProduct obj, ProtoBuf.ProtoWriter writer)
     {
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserProduct))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserProduct), obj.GetType());
 
@@ -292,7 +292,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Reads one UserProduct message. Eleven numeric fields and nine string fields are handled. A
     /// string field whose read yields null keeps the previous value of a passed-in object.
     /// </summary>
-    private static Card2pb.UserProduct Read(Card2pb.UserProduct obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserProduct Read(Card2pb.UserProduct obj, ProtoBuf.ProtoReader reader)
     {
         int tmp;
         while ((tmp = reader.ReadFieldHeader()) > 0) switch (tmp)
@@ -454,7 +454,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Writes UserFriend fields 1 to 10. Two of them are 64-bit varints, user_id (2) and friend_id
     /// (3); the rest are int32 varints.
     /// </summary>
-    private static void Write(Card2pb.UserFriend obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserFriend obj, ProtoBuf.ProtoWriter writer)
     {
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserFriend))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserFriend), obj.GetType());
 
@@ -496,7 +496,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Reads one UserFriend message with the same merge, lazy creation and extension rules as the
     /// other readers here.
     /// </summary>
-    private static Card2pb.UserFriend Read(Card2pb.UserFriend obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserFriend Read(Card2pb.UserFriend obj, ProtoBuf.ProtoReader reader)
     {
         int tmp;
         while ((tmp = reader.ReadFieldHeader()) > 0) switch (tmp)
@@ -585,7 +585,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes UserRune fields 1 to 5. Only user_id (2) is 64-bit; the rest are int32 varints.
     /// </summary>
-    private static void Write(Card2pb.UserRune obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserRune obj, ProtoBuf.ProtoWriter writer)
     {
         if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserRune))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserRune), obj.GetType());
 
@@ -606,7 +606,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.UserRune Read(Card2pb.UserRune obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserRune Read(Card2pb.UserRune obj, ProtoBuf.ProtoReader reader)
     {
         int tmp;
         while ((tmp = reader.ReadFieldHeader()) > 0) switch (tmp)

@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Fills the passed message, or creates one on the first field seen. Fields may arrive in any
 	/// order, and a repeated scalar field keeps the last value read.
 	/// </summary>
-	private static Card2pb.UserSociatyHistory Read(Card2pb.UserSociatyHistory message, ProtoReader reader)
+	internal static Card2pb.UserSociatyHistory Read(Card2pb.UserSociatyHistory message, ProtoReader reader)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop;
@@ -131,7 +131,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return message;
 	}
 
-	private static void Write(Card2pb.UserSociatyInstitute message, ProtoWriter writer)
+	internal static void Write(Card2pb.UserSociatyInstitute message, ProtoWriter writer)
 	{
 		// Exact type match is required because this writer emits only this type's own fields; a
 		// derived instance would lose its extra data, so it is rejected instead of being written
@@ -167,7 +167,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Mirrors the institute Write: fields 1 to 5 map to id, sociaty_id, skill_id, exp and level,
 	/// and anything else is kept as extension data.
 	/// </summary>
-	private static Card2pb.UserSociatyInstitute Read(Card2pb.UserSociatyInstitute message, ProtoReader reader)
+	internal static Card2pb.UserSociatyInstitute Read(Card2pb.UserSociatyInstitute message, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -263,7 +263,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// All four scalars are always emitted, so an empty tree record still costs four key/value
 	/// pairs, at least eight bytes.
 	/// </summary>
-	private static void Write(Card2pb.UserSociatyTree message, ProtoWriter writer)
+	internal static void Write(Card2pb.UserSociatyTree message, ProtoWriter writer)
 	{
 		if (message.GetType() != typeof(Card2pb.UserSociatyTree))
 		{
@@ -288,7 +288,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Fields 1 to 4 map to id, sociaty_id, level and exp; this order differs from the institute
 	/// record, where exp comes before level.
 	/// </summary>
-	private static Card2pb.UserSociatyTree Read(Card2pb.UserSociatyTree message, ProtoReader reader)
+	internal static Card2pb.UserSociatyTree Read(Card2pb.UserSociatyTree message, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -370,7 +370,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Output order is ascending by field number: sub-messages, then both rank lists, then the
 	/// scalars, then unknown fields.
 	/// </summary>
-	private static void Write(Card2pb.UserSociatyBoss message, ProtoWriter writer)
+	internal static void Write(Card2pb.UserSociatyBoss message, ProtoWriter writer)
 	{
 		if (message.GetType() != typeof(Card2pb.UserSociatyBoss))
 		{
@@ -451,7 +451,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Same merge rules as the other readers: scalars take the last value, sub-messages merge, and
 	/// lists append.
 	/// </summary>
-	private static Card2pb.UserSociatyBoss Read(Card2pb.UserSociatyBoss message, ProtoReader reader)
+	internal static Card2pb.UserSociatyBoss Read(Card2pb.UserSociatyBoss message, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -645,7 +645,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Field 2 is the only 64-bit value here; a reader must take it as Int64, or ids above the
 	/// Int32 range would be cut off.
 	/// </summary>
-	private static void Write(Card2pb.UserJewel message, ProtoWriter writer)
+	internal static void Write(Card2pb.UserJewel message, ProtoWriter writer)
 	{
 		if (message.GetType() != typeof(Card2pb.UserJewel))
 		{
@@ -673,7 +673,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Every field is optional on input; any that are absent keep the value already in the message,
 	/// or the type's default when a new one is created.
 	/// </summary>
-	private static Card2pb.UserJewel Read(Card2pb.UserJewel message, ProtoReader reader)
+	internal static Card2pb.UserJewel Read(Card2pb.UserJewel message, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -769,7 +769,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// Writes four optional sub-messages, two repeated lists and five scalars. Any of the nested
 	/// objects may be null and is then left out entirely.
 	/// </summary>
-	private static void Write(Card2pb.UserSociatyBattle message, ProtoWriter writer)
+	internal static void Write(Card2pb.UserSociatyBattle message, ProtoWriter writer)
 	{
 		if (message.GetType() != typeof(Card2pb.UserSociatyBattle))
 		{

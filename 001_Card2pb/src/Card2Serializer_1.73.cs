@@ -7,7 +7,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads one RandRewardObject. If an instance is passed in, fields are merged into it. Fields 1
 	/// to 9 may arrive in any order, and a repeated field keeps its last value.
 	/// </summary>
-	private static Card2pb.RandRewardObject Read(Card2pb.RandRewardObject instance, ProtoReader source) {
+	internal static Card2pb.RandRewardObject Read(Card2pb.RandRewardObject instance, ProtoReader source) {
 		int num;
 		// ReadFieldHeader returns zero at the end of this message, so the loop needs no length up
 		// front. The same loop shape is used by every Read in this class.
@@ -134,7 +134,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Writes the known HeadConfig fields in ascending field number, then any retained unknown
 	/// fields.
 	/// </summary>
-	private static void Write(Card2pb.HeadConfig instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.HeadConfig instance, ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass throws here instead of being written as its
 		// base type and silently losing its extra members.
 		bool flag = instance.GetType() != typeof(Card2pb.HeadConfig);
@@ -164,7 +164,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads a HeadConfig, merging into a passed-in instance the same way as the other Read
 	/// methods.
 	/// </summary>
-	private static Card2pb.HeadConfig Read(Card2pb.HeadConfig instance, ProtoReader source) {
+	internal static Card2pb.HeadConfig Read(Card2pb.HeadConfig instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -211,7 +211,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes drawRefresh. price is always written, while time and day are skipped when null.
 	/// </summary>
-	private static void Write(Card2pb.drawRefresh instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.drawRefresh instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.drawRefresh);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.drawRefresh), instance.GetType());
@@ -237,7 +237,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads drawRefresh. Field 1 is an int; fields 2 and 3 are strings that only overwrite when
 	/// non-null.
 	/// </summary>
-	private static Card2pb.drawRefresh Read(Card2pb.drawRefresh instance, ProtoReader source) {
+	internal static Card2pb.drawRefresh Read(Card2pb.drawRefresh instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -296,7 +296,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes drawPosType. position is always written, while icon and name are skipped when null.
 	/// </summary>
-	private static void Write(Card2pb.drawPosType instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.drawPosType instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.drawPosType);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.drawPosType), instance.GetType());
@@ -321,7 +321,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Reads drawPosType. Field 1 is position; fields 2 and 3 are icon and name.
 	/// </summary>
-	private static Card2pb.drawPosType Read(Card2pb.drawPosType instance, ProtoReader source) {
+	internal static Card2pb.drawPosType Read(Card2pb.drawPosType instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -381,7 +381,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Writes GoldRushConfig. All five ints are always written, so even an all-zero object costs 10
 	/// bytes: a one-byte key and a one-byte zero for each field, plus any extension data.
 	/// </summary>
-	private static void Write(Card2pb.GoldRushConfig instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.GoldRushConfig instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.GoldRushConfig);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GoldRushConfig), instance.GetType());
@@ -407,7 +407,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads GoldRushConfig. Fields 1 to 5 map to min_level, max_level, story_id, virtue_level and
 	/// batch.
 	/// </summary>
-	private static Card2pb.GoldRushConfig Read(Card2pb.GoldRushConfig instance, ProtoReader source) {
+	internal static Card2pb.GoldRushConfig Read(Card2pb.GoldRushConfig instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -484,7 +484,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Writes PvpOnlineTime. The strings take fields 1 and 2 and are skipped when null. start_day,
 	/// field 3, is always written.
 	/// </summary>
-	private static void Write(Card2pb.PvpOnlineTime instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.PvpOnlineTime instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.PvpOnlineTime);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpOnlineTime), instance.GetType());
@@ -510,7 +510,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads PvpOnlineTime. Unlike most types here, fields 1 and 2 are strings and field 3 is the
 	/// int.
 	/// </summary>
-	private static Card2pb.PvpOnlineTime Read(Card2pb.PvpOnlineTime instance, ProtoReader source) {
+	internal static Card2pb.PvpOnlineTime Read(Card2pb.PvpOnlineTime instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -569,7 +569,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes Mysterylevel. Both ints are always written.
 	/// </summary>
-	private static void Write(Card2pb.Mysterylevel instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.Mysterylevel instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.Mysterylevel);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Mysterylevel), instance.GetType());
@@ -585,7 +585,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Reads Mysterylevel: field 1 is level, field 2 is score.
 	/// </summary>
-	private static Card2pb.Mysterylevel Read(Card2pb.Mysterylevel instance, ProtoReader source) {
+	internal static Card2pb.Mysterylevel Read(Card2pb.Mysterylevel instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -627,7 +627,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes Strengthen. quality is a varint, and precent is a 32-bit float.
 	/// </summary>
-	private static void Write(Card2pb.Strengthen instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.Strengthen instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.Strengthen);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Strengthen), instance.GetType());
@@ -646,7 +646,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads Strengthen. Field 2 must be read as a float to match the Fixed32 encoding used by
 	/// Write.
 	/// </summary>
-	private static Card2pb.Strengthen Read(Card2pb.Strengthen instance, ProtoReader source) {
+	internal static Card2pb.Strengthen Read(Card2pb.Strengthen instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -690,7 +690,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes Synthesis. Both ints are always written.
 	/// </summary>
-	private static void Write(Card2pb.Synthesis instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.Synthesis instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.Synthesis);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Synthesis), instance.GetType());
@@ -706,7 +706,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Reads Synthesis: field 1 is quality, field 2 is price.
 	/// </summary>
-	private static Card2pb.Synthesis Read(Card2pb.Synthesis instance, ProtoReader source) {
+	internal static Card2pb.Synthesis Read(Card2pb.Synthesis instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -748,7 +748,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes InstituteReward. All five ints are always written in field order 1 to 5.
 	/// </summary>
-	private static void Write(Card2pb.InstituteReward instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.InstituteReward instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.InstituteReward);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.InstituteReward), instance.GetType());
@@ -773,7 +773,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Reads InstituteReward. Fields 1 to 5 map to type, exp, construct, sociatyconstruct and cost.
 	/// </summary>
-	private static Card2pb.InstituteReward Read(Card2pb.InstituteReward instance, ProtoReader source) {
+	internal static Card2pb.InstituteReward Read(Card2pb.InstituteReward instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {
@@ -848,7 +848,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// <summary>
 	/// Writes InstituteLockNum. The local num here holds the value of field 2, not a field number.
 	/// </summary>
-	private static void Write(Card2pb.InstituteLockNum instance, ProtoWriter dest) {
+	internal static void Write(Card2pb.InstituteLockNum instance, ProtoWriter dest) {
 		bool flag = instance.GetType() != typeof(Card2pb.InstituteLockNum);
 		if (flag) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.InstituteLockNum), instance.GetType());
@@ -869,7 +869,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
 	/// Reads InstituteLockNum. The loop variable num holds the field number, so field 2's value
 	/// goes through num2 to keep the two apart.
 	/// </summary>
-	private static Card2pb.InstituteLockNum Read(Card2pb.InstituteLockNum instance, ProtoReader source) {
+	internal static Card2pb.InstituteLockNum Read(Card2pb.InstituteLockNum instance, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num != 1) {

@@ -4,7 +4,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// header is the field number shifted left by 3, ORed with the wire type. For example, quality
     /// 5 and cost_gem 300 encode as 08 05 10 AC 02.
     /// </summary>
-    private static void Write(Card2pb.EquipInheritCostTable row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.EquipInheritCostTable row, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance could carry members this writer does
         // not know, so it throws instead of writing a partial row.
         if (row.GetType() != typeof(Card2pb.EquipInheritCostTable)) {
@@ -27,7 +27,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// fields may arrive in any order, and a field number that appears twice keeps the last value
     /// read.
     /// </summary>
-    private static Card2pb.EquipInheritCostTable Read(Card2pb.EquipInheritCostTable row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.EquipInheritCostTable Read(Card2pb.EquipInheritCostTable row, ProtoBuf.ProtoReader reader) {
         int field;
         // ReadFieldHeader returns 0 at the end of this message, which ends the loop.
         while ((field = reader.ReadFieldHeader()) > 0) {
@@ -66,7 +66,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Uses the same field numbers and wire types as BossBattleType and RobType. Each of the three
     /// has its own writer and reader, so changing one layout does not change the others.
     /// </summary>
-    private static void Write(Card2pb.BattleType row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.BattleType row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.BattleType)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleType), row.GetType());
         }
@@ -84,7 +84,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Follows the same merge and empty-input rules as the EquipInheritCostTable reader; only the
     /// fields differ.
     /// </summary>
-    private static Card2pb.BattleType Read(Card2pb.BattleType row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.BattleType Read(Card2pb.BattleType row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -115,7 +115,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.PvpCrossCost row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.PvpCrossCost row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.PvpCrossCost)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpCrossCost), row.GetType());
         }
@@ -125,7 +125,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.time, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.PvpCrossCost Read(Card2pb.PvpCrossCost row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.PvpCrossCost Read(Card2pb.PvpCrossCost row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -150,7 +150,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.Lockline row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.Lockline row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.Lockline)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Lockline), row.GetType());
         }
@@ -162,7 +162,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.vip, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.Lockline Read(Card2pb.Lockline row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.Lockline Read(Card2pb.Lockline row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -190,7 +190,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.MineDelayConfig row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.MineDelayConfig row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.MineDelayConfig)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MineDelayConfig), row.GetType());
         }
@@ -200,7 +200,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.vip, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.MineDelayConfig Read(Card2pb.MineDelayConfig row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.MineDelayConfig Read(Card2pb.MineDelayConfig row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -225,7 +225,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.BossBattleType row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.BossBattleType row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.BossBattleType)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BossBattleType), row.GetType());
         }
@@ -239,7 +239,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.fight_point_rate, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.BossBattleType Read(Card2pb.BossBattleType row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.BossBattleType Read(Card2pb.BossBattleType row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -270,7 +270,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.RobType row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.RobType row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.RobType)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RobType), row.GetType());
         }
@@ -284,7 +284,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.fight_point_rate, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.RobType Read(Card2pb.RobType row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.RobType Read(Card2pb.RobType row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -315,7 +315,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.Guide row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.Guide row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.Guide)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Guide), row.GetType());
         }
@@ -329,7 +329,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.num, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.Guide Read(Card2pb.Guide row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.Guide Read(Card2pb.Guide row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -360,7 +360,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         return row;
     }
-    private static void Write(Card2pb.Fortune row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.Fortune row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.Fortune)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Fortune), row.GetType());
         }
@@ -385,7 +385,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.Fortune Read(Card2pb.Fortune row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.Fortune Read(Card2pb.Fortune row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -431,7 +431,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Four int fields, all written even when zero.
     /// </summary>
-    private static void Write(Card2pb.Activitystage row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.Activitystage row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.Activitystage)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Activitystage), row.GetType());
         }
@@ -445,7 +445,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.type, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.Activitystage Read(Card2pb.Activitystage row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.Activitystage Read(Card2pb.Activitystage row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {
@@ -480,7 +480,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Three int fields, all written even when zero. Unknown fields are replayed last, as with the
     /// other tables.
     /// </summary>
-    private static void Write(Card2pb.Growstage row, ProtoBuf.ProtoWriter writer) {
+    internal static void Write(Card2pb.Growstage row, ProtoBuf.ProtoWriter writer) {
         if (row.GetType() != typeof(Card2pb.Growstage)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Growstage), row.GetType());
         }
@@ -492,7 +492,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(row.current_time, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(row, writer);
     }
-    private static Card2pb.Growstage Read(Card2pb.Growstage row, ProtoBuf.ProtoReader reader) {
+    internal static Card2pb.Growstage Read(Card2pb.Growstage row, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (row == null) {

@@ -4,7 +4,7 @@ using System;
 
 public sealed partial class Card2Serializer_1 : TypeModel
 { 
-	private static void Write(Card2pb.ShopBaseItem obj, ProtoWriter dest)
+	internal static void Write(Card2pb.ShopBaseItem obj, ProtoWriter dest)
 	{
 		// Only the exact type is accepted, because this method writes ShopBaseItem's own fields
 		// and nothing more. A derived instance would otherwise lose its extra members without any
@@ -97,7 +97,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// When obj is given, fields from the stream are merged into it and fields not present keep
 	/// their values. When obj is null, an instance is created. The result is never null.
 	/// </summary>
-	private static Card2pb.ShopBaseItem Read(Card2pb.ShopBaseItem obj, ProtoReader source)
+	internal static Card2pb.ShopBaseItem Read(Card2pb.ShopBaseItem obj, ProtoReader source)
 	{
 		// ReadFieldHeader returns 0 at the end of the stream or of the current sub-message, which
 		// ends the loop.
@@ -242,7 +242,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// <summary>
 	/// Lineup has three int fields, which are always written. Unknown fields come last.
 	/// </summary>
-	private static void Write(Card2pb.Lineup obj, ProtoWriter dest)
+	internal static void Write(Card2pb.Lineup obj, ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(Card2pb.Lineup)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Lineup), obj.GetType());
 		int num = obj.id;
@@ -260,7 +260,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// <summary>
 	/// This follows the same merge and lazy-creation rules as the ShopBaseItem reader.
 	/// </summary>
-	private static Card2pb.Lineup Read(Card2pb.Lineup obj, ProtoReader source)
+	internal static Card2pb.Lineup Read(Card2pb.Lineup obj, ProtoReader source)
 	{
 		while(source.ReadFieldHeader() > 0)
 		{
@@ -295,7 +295,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// <summary>
 	/// All three strings are optional on the wire. The two ints are always written, even when zero.
 	/// </summary>
-	private static void Write(Card2pb.Bulletin obj, ProtoWriter dest)
+	internal static void Write(Card2pb.Bulletin obj, ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(Card2pb.Bulletin)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Bulletin), obj.GetType());
 		string text = obj.title;
@@ -329,7 +329,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// A missing string field leaves the current property value untouched when merging into an
 	/// existing obj.
 	/// </summary>
-	private static Card2pb.Bulletin Read(Card2pb.Bulletin obj, ProtoReader source)
+	internal static Card2pb.Bulletin Read(Card2pb.Bulletin obj, ProtoReader source)
 	{
 		while(source.ReadFieldHeader() > 0)
 		{
@@ -383,7 +383,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// <summary>
 	/// Field 4 is a nested RandReward. Every other field is a scalar or a string.
 	/// </summary>
-	private static void Write(Card2pb.FortuneInfo obj, ProtoWriter dest)
+	internal static void Write(Card2pb.FortuneInfo obj, ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(Card2pb.FortuneInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FortuneInfo), obj.GetType());
 		int num = obj.fortune_star_id;
@@ -436,7 +436,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// This follows the same merge rules as the other readers, and field 4 recurses into a nested
 	/// message.
 	/// </summary>
-	private static Card2pb.FortuneInfo Read(Card2pb.FortuneInfo obj, ProtoReader source)
+	internal static Card2pb.FortuneInfo Read(Card2pb.FortuneInfo obj, ProtoReader source)
 	{
 		while(source.ReadFieldHeader() > 0)
 		{
@@ -520,7 +520,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// <summary>
 	/// ZhiXian has four int fields. All of them are written, even when zero.
 	/// </summary>
-	private static void Write(Card2pb.ZhiXian obj, ProtoWriter dest)
+	internal static void Write(Card2pb.ZhiXian obj, ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(Card2pb.ZhiXian)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ZhiXian), obj.GetType());
 		int num = obj.chapter_id;
@@ -542,7 +542,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// A field that is missing leaves the existing value as it was, or 0 on a newly created
 	/// instance.
 	/// </summary>
-	private static Card2pb.ZhiXian Read(Card2pb.ZhiXian obj, ProtoReader source)
+	internal static Card2pb.ZhiXian Read(Card2pb.ZhiXian obj, ProtoReader source)
 	{
 		while(source.ReadFieldHeader() > 0)
 		{
@@ -583,7 +583,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// BoxInfo has four ints that are always written, then three optional strings that are skipped
 	/// when null.
 	/// </summary>
-	private static void Write(Card2pb.BoxInfo obj, ProtoWriter dest)
+	internal static void Write(Card2pb.BoxInfo obj, ProtoWriter dest)
 	{
 		if(obj.GetType() != typeof(Card2pb.BoxInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BoxInfo), obj.GetType());
 		int num = obj.box_id;

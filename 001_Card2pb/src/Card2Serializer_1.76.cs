@@ -3,7 +3,7 @@ using System.Collections.Generic;
 public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 {
     // read Card2pb.BoxInfo from reader into obj
-    private static Card2pb.BoxInfo Read(Card2pb.BoxInfo obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.BoxInfo Read(Card2pb.BoxInfo obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
@@ -127,7 +127,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.TicketReward from obj to writer
-    private static void Write(Card2pb.TicketReward obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.TicketReward obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. Members declared on a subclass would not be written, so
         // the write throws instead.
@@ -161,7 +161,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.TicketReward from reader into obj
-    private static Card2pb.TicketReward Read(Card2pb.TicketReward obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.TicketReward Read(Card2pb.TicketReward obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -230,7 +230,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.Institutedouble from obj to writer
-    private static void Write(Card2pb.Institutedouble obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.Institutedouble obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.Institutedouble))
         {
@@ -259,7 +259,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.Institutedouble from reader into obj
-    private static Card2pb.Institutedouble Read(Card2pb.Institutedouble obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.Institutedouble Read(Card2pb.Institutedouble obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -331,7 +331,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.InstituteCd from obj to writer
-    private static void Write(Card2pb.InstituteCd obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.InstituteCd obj, ProtoBuf.ProtoWriter writer)
     {
         // InstituteCd has two plain integer fields, both written on every call.
         if (obj.GetType() != typeof(Card2pb.InstituteCd))
@@ -348,7 +348,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.InstituteCd from reader into obj
-    private static Card2pb.InstituteCd Read(Card2pb.InstituteCd obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.InstituteCd Read(Card2pb.InstituteCd obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -395,7 +395,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.LoginBonus from obj to writer
-    private static void Write(Card2pb.LoginBonus obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.LoginBonus obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.LoginBonus))
         {
@@ -450,7 +450,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.LoginBonus from reader into obj
-    private static Card2pb.LoginBonus Read(Card2pb.LoginBonus obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.LoginBonus Read(Card2pb.LoginBonus obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -597,7 +597,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.Banner from obj to writer
-    private static void Write(Card2pb.Banner obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.Banner obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.Banner))
         {
@@ -620,7 +620,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.Banner from reader into obj
-    private static Card2pb.Banner Read(Card2pb.Banner obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.Banner Read(Card2pb.Banner obj, ProtoBuf.ProtoReader reader)
     {
         // Banner has no integer fields, so both known fields are read with ReadString.
         int fieldNumber;
@@ -673,7 +673,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.BountyTasks from obj to writer
-    private static void Write(Card2pb.BountyTasks obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.BountyTasks obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.BountyTasks))
         {
@@ -700,7 +700,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.BountyTasks from reader into obj
-    private static Card2pb.BountyTasks Read(Card2pb.BountyTasks obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.BountyTasks Read(Card2pb.BountyTasks obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -776,7 +776,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // write Card2pb.UserSevenDayConfig from obj to writer
-    private static void Write(Card2pb.UserSevenDayConfig obj, ProtoBuf.ProtoWriter writer)
+    internal static void Write(Card2pb.UserSevenDayConfig obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.UserSevenDayConfig))
         {
@@ -825,7 +825,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
 
     // read Card2pb.UserSevenDayConfig from reader into obj
-    private static Card2pb.UserSevenDayConfig Read(Card2pb.UserSevenDayConfig obj, ProtoBuf.ProtoReader reader)
+    internal static Card2pb.UserSevenDayConfig Read(Card2pb.UserSevenDayConfig obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)

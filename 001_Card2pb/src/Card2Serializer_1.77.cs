@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class Card2Serializer_1 : TypeModel
 {
-    private static void Write(UserSociatyBossSetting obj, ProtoWriter writer)
+    internal static void Write(UserSociatyBossSetting obj, ProtoWriter writer)
     {
         // This writer covers only the exact type's own fields, so a derived instance would lose
         // its extra members on the wire. It throws rather than write it partly.
@@ -76,7 +76,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static UserSociatyBossSetting Read(UserSociatyBossSetting obj, ProtoReader reader)
+    internal static UserSociatyBossSetting Read(UserSociatyBossSetting obj, ProtoReader reader)
     {
         int num1;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
@@ -265,7 +265,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(UserSociatyBossPersonal obj, ProtoWriter writer)
+    internal static void Write(UserSociatyBossPersonal obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(UserSociatyBossPersonal))
             TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBossPersonal), obj.GetType());
@@ -293,7 +293,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static UserSociatyBossPersonal Read(UserSociatyBossPersonal obj, ProtoReader reader)
+    internal static UserSociatyBossPersonal Read(UserSociatyBossPersonal obj, ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -371,7 +371,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(UserSociatyBossSociatyRank obj, ProtoWriter writer)
+    internal static void Write(UserSociatyBossSociatyRank obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(UserSociatyBossSociatyRank))
             TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBossSociatyRank), obj.GetType());
@@ -404,7 +404,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static UserSociatyBossSociatyRank Read(
+    internal static UserSociatyBossSociatyRank Read(
       UserSociatyBossSociatyRank obj,
       ProtoReader reader)
     {
@@ -484,7 +484,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(UserSociatyBossPersonalRank obj, ProtoWriter writer)
+    internal static void Write(UserSociatyBossPersonalRank obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(UserSociatyBossPersonalRank))
             TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBossPersonalRank), obj.GetType());
@@ -520,7 +520,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static UserSociatyBossPersonalRank Read(
+    internal static UserSociatyBossPersonalRank Read(
       UserSociatyBossPersonalRank obj,
       ProtoReader reader)
     {
@@ -612,7 +612,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(UserSociatyBattleMySociaty obj, ProtoWriter writer)
+    internal static void Write(UserSociatyBattleMySociaty obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(UserSociatyBattleMySociaty))
             TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleMySociaty), obj.GetType());

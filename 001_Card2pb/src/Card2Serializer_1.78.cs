@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// A field that appears more than once overwrites scalars and appends to lists. The method
     /// never returns null, even for an empty message.
     /// </summary>
-    static Card2pb.UserSociatyBattleMySociaty Read(Card2pb.UserSociatyBattleMySociaty obj, ProtoReader reader)
+    internal static Card2pb.UserSociatyBattleMySociaty Read(Card2pb.UserSociatyBattleMySociaty obj, ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the enclosing message or sub-item. The loop
@@ -352,7 +352,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes one player's personal battle counters. Every scalar is written, even when it is zero,
     /// so the reader always sees each field.
     /// </summary>
-    static void Write(Card2pb.UserSociatyBattlePersonal obj, ProtoWriter writer)
+    internal static void Write(Card2pb.UserSociatyBattlePersonal obj, ProtoWriter writer)
     {
         // Only the exact type is accepted. Fields a subclass might add are unknown to this method
         // and would otherwise be silently lost.
@@ -412,7 +412,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Merges a personal counters message into obj, or into a new instance. Unknown fields go to
     /// extension data, and the result is never null.
     /// </summary>
-    static Card2pb.UserSociatyBattlePersonal Read(Card2pb.UserSociatyBattlePersonal obj, ProtoReader reader)
+    internal static Card2pb.UserSociatyBattlePersonal Read(Card2pb.UserSociatyBattlePersonal obj, ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
@@ -535,7 +535,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes the battle scene. Scalars are always written. Each dragon is written only when it is
     /// set.
     /// </summary>
-    static void Write(Card2pb.UserSociatyBattleScene obj, ProtoWriter writer)
+    internal static void Write(Card2pb.UserSociatyBattleScene obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.UserSociatyBattleScene))
         {
@@ -579,7 +579,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    static Card2pb.UserSociatyBattleScene Read(Card2pb.UserSociatyBattleScene obj, ProtoReader reader)
+    internal static Card2pb.UserSociatyBattleScene Read(Card2pb.UserSociatyBattleScene obj, ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {
@@ -681,7 +681,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes a player's death record: a 64-bit user_id, then deadTimes and deadProductTime. All
     /// three are always written.
     /// </summary>
-    static void Write(Card2pb.UserSociatyBattleUserDead obj, ProtoWriter writer)
+    internal static void Write(Card2pb.UserSociatyBattleUserDead obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.UserSociatyBattleUserDead))
         {
@@ -703,7 +703,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Merges a death record. user_id is read as Int64 to match its writer, and a mismatch in width
     /// would change large identifiers. An empty message yields a default record.
     /// </summary>
-    static Card2pb.UserSociatyBattleUserDead Read(Card2pb.UserSociatyBattleUserDead obj, ProtoReader reader)
+    internal static Card2pb.UserSociatyBattleUserDead Read(Card2pb.UserSociatyBattleUserDead obj, ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) {

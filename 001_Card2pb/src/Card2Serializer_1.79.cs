@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// byte. A negative int is sign-extended to 64 bits and takes ten bytes: -1 becomes ten bytes,
     /// while 300 takes two.
     /// </summary>
-    private static void Write(UserSociatyBattleEvent obj, ProtoWriter ctx)
+    internal static void Write(UserSociatyBattleEvent obj, ProtoWriter ctx)
     {
         // Only the exact type is accepted; a derived instance would have its extra members
         // silently dropped, so it is rejected with an exception instead.
@@ -103,7 +103,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Merges into obj when one is passed in. Members whose fields are absent keep their previous
     /// values, and a field repeated in the stream is overwritten, so the last occurrence wins.
     /// </summary>
-    private static UserSociatyBattleEvent Read(UserSociatyBattleEvent obj, ProtoReader ctx)
+    internal static UserSociatyBattleEvent Read(UserSociatyBattleEvent obj, ProtoReader ctx)
     {
         int num;
         // ReadFieldHeader returns zero at the end of the message, which ends the loop.
@@ -191,7 +191,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes the four fields in number order, then any kept unknown fields. The exact-type rule
     /// from the battle event applies here too.
     /// </summary>
-    private static void Write(LoginBonusReward obj, ProtoWriter ctx)
+    internal static void Write(LoginBonusReward obj, ProtoWriter ctx)
     {
         if (obj.GetType() != typeof(LoginBonusReward)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginBonusReward), obj.GetType());
         {
@@ -221,7 +221,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Follows the same read rules as the battle event: lazy creation, merge into a passed-in
     /// instance, last value wins, unknown fields kept, and never returns null.
     /// </summary>
-    private static LoginBonusReward Read(LoginBonusReward obj, ProtoReader ctx)
+    internal static LoginBonusReward Read(LoginBonusReward obj, ProtoReader ctx)
     {
         int num;
         while ((num = ctx.ReadFieldHeader()) > 0)
@@ -258,7 +258,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Writes all four fields even when they are zero, then the kept unknown fields. Only the exact
     /// type is accepted.
     /// </summary>
-    private static void Write(conditions obj, ProtoWriter ctx)
+    internal static void Write(conditions obj, ProtoWriter ctx)
     {
         if (obj.GetType() != typeof(conditions)) TypeModel.ThrowUnexpectedSubtype(typeof(conditions), obj.GetType());
         {
@@ -287,7 +287,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Fields may arrive in any order; unknown numbers are stored rather than rejected, and an
     /// empty message still produces an instance.
     /// </summary>
-    private static conditions Read(conditions obj, ProtoReader ctx)
+    internal static conditions Read(conditions obj, ProtoReader ctx)
     {
         int num;
         while ((num = ctx.ReadFieldHeader()) > 0)
@@ -324,7 +324,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// The three buff fields are always written, so an empty buff still costs six bytes: three
     /// one-byte headers and three one-byte zeros.
     /// </summary>
-    private static void Write(UserSociatyBattleBuff obj, ProtoWriter ctx)
+    internal static void Write(UserSociatyBattleBuff obj, ProtoWriter ctx)
     {
         if (obj.GetType() != typeof(UserSociatyBattleBuff)) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleBuff), obj.GetType());
         {
@@ -348,7 +348,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// Same read rules as the other messages: absent fields keep the passed-in values and repeated
     /// fields take the last value.
     /// </summary>
-    private static UserSociatyBattleBuff Read(UserSociatyBattleBuff obj, ProtoReader ctx)
+    internal static UserSociatyBattleBuff Read(UserSociatyBattleBuff obj, ProtoReader ctx)
     {
         int num;
         while ((num = ctx.ReadFieldHeader()) > 0)
@@ -381,7 +381,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// All five fields are written unconditionally, followed by any kept unknown fields. Only the
     /// exact type is accepted.
     /// </summary>
-    private static void Write(UserSociatyBattleDragon obj, ProtoWriter ctx)
+    internal static void Write(UserSociatyBattleDragon obj, ProtoWriter ctx)
     {
         if (obj.GetType() != typeof(UserSociatyBattleDragon)) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleDragon), obj.GetType());
         {
@@ -414,7 +414,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// <summary>
     /// Same read rules as the other messages, including creating an instance for an empty message.
     /// </summary>
-    private static UserSociatyBattleDragon Read(UserSociatyBattleDragon obj, ProtoReader ctx)
+    internal static UserSociatyBattleDragon Read(UserSociatyBattleDragon obj, ProtoReader ctx)
     {
         int num;
         while ((num = ctx.ReadFieldHeader()) > 0)

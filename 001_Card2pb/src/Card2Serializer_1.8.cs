@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public sealed partial class Card2Serializer_1 : TypeModel
 {
-	private static Card2pb.EnemyInfo Read(Card2pb.EnemyInfo value, ProtoReader source)
+	internal static Card2pb.EnemyInfo Read(Card2pb.EnemyInfo value, ProtoReader source)
 	{
 		int field;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
@@ -142,7 +142,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return value;
 	}
 
-	private static void Write(Card2pb.BuffPrice value, ProtoWriter dest)
+	internal static void Write(Card2pb.BuffPrice value, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A derived instance throws here instead of being written
 		// without its extra members.
@@ -163,7 +163,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
-	private static Card2pb.BuffPrice Read(Card2pb.BuffPrice value, ProtoReader source)
+	internal static Card2pb.BuffPrice Read(Card2pb.BuffPrice value, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)
@@ -213,7 +213,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		return value;
 	}
 
-	private static void Write(Card2pb.ChallengeCard value, ProtoWriter dest)
+	internal static void Write(Card2pb.ChallengeCard value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(Card2pb.ChallengeCard))
 		{
@@ -231,7 +231,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
-	private static Card2pb.ChallengeCard Read(Card2pb.ChallengeCard value, ProtoReader source)
+	internal static Card2pb.ChallengeCard Read(Card2pb.ChallengeCard value, ProtoReader source)
 	{
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)

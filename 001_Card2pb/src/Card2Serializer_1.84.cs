@@ -49,7 +49,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static global::Card2pb.ConditionConfig Read(global::Card2pb.ConditionConfig obj, ProtoReader reader)
+    internal static global::Card2pb.ConditionConfig Read(global::Card2pb.ConditionConfig obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -775,7 +775,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.LuckyWheelRankReward obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.LuckyWheelRankReward obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.LuckyWheelRankReward)) ThrowUnexpectedSubtype(typeof(global::Card2pb.LuckyWheelRankReward), obj.GetType());
         if(obj.desc != null)
@@ -792,7 +792,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.LuckyWheelRankReward Read(global::Card2pb.LuckyWheelRankReward obj, ProtoReader reader)
+    internal static global::Card2pb.LuckyWheelRankReward Read(global::Card2pb.LuckyWheelRankReward obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -820,13 +820,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.MineLine obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.MineLine obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.MineLine)) ThrowUnexpectedSubtype(typeof(global::Card2pb.MineLine), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.MineLine Read(global::Card2pb.MineLine obj, ProtoReader reader)
+    internal static global::Card2pb.MineLine Read(global::Card2pb.MineLine obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -841,7 +841,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.Operation obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.Operation obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.Operation)) ThrowUnexpectedSubtype(typeof(global::Card2pb.Operation), obj.GetType());
         { // id
@@ -922,7 +922,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.Operation Read(global::Card2pb.Operation obj, ProtoReader reader)
+    internal static global::Card2pb.Operation Read(global::Card2pb.Operation obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1010,7 +1010,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.OperStatus obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.OperStatus obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.OperStatus)) ThrowUnexpectedSubtype(typeof(global::Card2pb.OperStatus), obj.GetType());
         { // oper_num
@@ -1031,7 +1031,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.OperStatus Read(global::Card2pb.OperStatus obj, ProtoReader reader)
+    internal static global::Card2pb.OperStatus Read(global::Card2pb.OperStatus obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1061,7 +1061,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.RandRewardObject obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.RandRewardObject obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.RandRewardObject)) ThrowUnexpectedSubtype(typeof(global::Card2pb.RandRewardObject), obj.GetType());
         { // object_id
@@ -1112,7 +1112,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static void Write(global::Card2pb.RewardInfo obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.RewardInfo obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.RewardInfo)) ThrowUnexpectedSubtype(typeof(global::Card2pb.RewardInfo), obj.GetType());
         if(obj.startTime != null)
@@ -1194,7 +1194,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.RewardInfo Read(global::Card2pb.RewardInfo obj, ProtoReader reader)
+    internal static global::Card2pb.RewardInfo Read(global::Card2pb.RewardInfo obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1289,13 +1289,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.RewardIntegralConfig obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.RewardIntegralConfig obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.RewardIntegralConfig)) ThrowUnexpectedSubtype(typeof(global::Card2pb.RewardIntegralConfig), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.RewardIntegralConfig Read(global::Card2pb.RewardIntegralConfig obj, ProtoReader reader)
+    internal static global::Card2pb.RewardIntegralConfig Read(global::Card2pb.RewardIntegralConfig obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1310,7 +1310,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.ScoreInfo obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.ScoreInfo obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.ScoreInfo)) ThrowUnexpectedSubtype(typeof(global::Card2pb.ScoreInfo), obj.GetType());
         { // score
@@ -1327,7 +1327,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.ScoreInfo Read(global::Card2pb.ScoreInfo obj, ProtoReader reader)
+    internal static global::Card2pb.ScoreInfo Read(global::Card2pb.ScoreInfo obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1376,7 +1376,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.StoryChapter obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.StoryChapter obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.StoryChapter)) ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryChapter), obj.GetType());
         { // id
@@ -1502,7 +1502,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.StoryChapter Read(global::Card2pb.StoryChapter obj, ProtoReader reader)
+    internal static global::Card2pb.StoryChapter Read(global::Card2pb.StoryChapter obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1658,7 +1658,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static global::Card2pb.Title Read(global::Card2pb.Title obj, ProtoReader reader)
+    internal static global::Card2pb.Title Read(global::Card2pb.Title obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1815,13 +1815,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserEquipPokedex obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserEquipPokedex obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserEquipPokedex)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserEquipPokedex), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserEquipPokedex Read(global::Card2pb.UserEquipPokedex obj, ProtoReader reader)
+    internal static global::Card2pb.UserEquipPokedex Read(global::Card2pb.UserEquipPokedex obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1836,13 +1836,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserEquipScrap obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserEquipScrap obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserEquipScrap)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserEquipScrap), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserEquipScrap Read(global::Card2pb.UserEquipScrap obj, ProtoReader reader)
+    internal static global::Card2pb.UserEquipScrap Read(global::Card2pb.UserEquipScrap obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1857,7 +1857,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserGoldRush obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserGoldRush obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserGoldRush)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserGoldRush), obj.GetType());
         { // id
@@ -1898,7 +1898,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserGoldRush Read(global::Card2pb.UserGoldRush obj, ProtoReader reader)
+    internal static global::Card2pb.UserGoldRush Read(global::Card2pb.UserGoldRush obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1948,13 +1948,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserMail obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserMail obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserMail)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserMail), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserMail Read(global::Card2pb.UserMail obj, ProtoReader reader)
+    internal static global::Card2pb.UserMail Read(global::Card2pb.UserMail obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -1969,7 +1969,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserSociaty obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserSociaty obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserSociaty)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociaty), obj.GetType());
         { // id
@@ -2120,7 +2120,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserSociaty Read(global::Card2pb.UserSociaty obj, ProtoReader reader)
+    internal static global::Card2pb.UserSociaty Read(global::Card2pb.UserSociaty obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -2280,7 +2280,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static global::Card2pb.UserSociatyBattle Read(global::Card2pb.UserSociatyBattle obj, ProtoReader reader)
+    internal static global::Card2pb.UserSociatyBattle Read(global::Card2pb.UserSociatyBattle obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {
@@ -2368,7 +2368,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(global::Card2pb.UserSociatyHistory obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserSociatyHistory obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserSociatyHistory)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyHistory), obj.GetType());
         { // id
@@ -2404,7 +2404,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static void Write(global::Card2pb.UserSociatyPersonal obj, ProtoWriter writer)
+    internal static void Write(global::Card2pb.UserSociatyPersonal obj, ProtoWriter writer)
     {
             if(obj.GetType() != typeof(global::Card2pb.UserSociatyPersonal)) ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyPersonal), obj.GetType());
         { // id
@@ -2460,7 +2460,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static global::Card2pb.UserSociatyPersonal Read(global::Card2pb.UserSociatyPersonal obj, ProtoReader reader)
+    internal static global::Card2pb.UserSociatyPersonal Read(global::Card2pb.UserSociatyPersonal obj, ProtoReader reader)
     {
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0) {

@@ -27,10 +27,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipInheritCostTable), a.GetType());
         }
         int num = a.quality;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num2 = a.cost_gem;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
         // Retained unknown fields are written after all known fields. Their bytes go out as they
         // were read.
@@ -108,19 +108,19 @@ public sealed partial class Card2Serializer_3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipWashingConfig), a.GetType());
         }
         int num = a.story_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num2 = a.open_strengthen;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
         int num3 = a.open_quality;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
         int num4 = a.purple_attr_count;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num4, b);
         int num5 = a.orange_attr_count;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num5, b);
         // A null list and an empty list both write nothing, so after a round trip Read cannot tell
         // them apart.
@@ -146,7 +146,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
         // wash_cost is field 9, with header byte (9 << 3) | 0 = 0x48. It is always written, even
         // when zero.
         int num6 = a.wash_cost;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         ProtoWriter.WriteInt32(num6, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -239,7 +239,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(b);
                     // Null is passed so that each entry becomes a fresh instance. It is never
                     // merged into an earlier element.
-                    Card2pb.EquipInheritCostTable item = Card2Serializer_3.Read(null, b);
+                    Card2pb.EquipInheritCostTable item = Card2Serializer_3.Read((Card2pb.EquipInheritCostTable)null, b);
                     ProtoReader.EndSubItem(token, b);
                     targetList.Add(item);
                 }
@@ -336,7 +336,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
         }
         // mode is always written, including zero.
         int num = a.mode;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -483,7 +483,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FirstCardConfig), a.GetType());
         }
         int num = a.card_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         string text = a.icon;
         if (text != null)
@@ -598,10 +598,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FirstSpiritConfig), a.GetType());
         }
         int num = a.spirit_type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num2 = a.point;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -665,13 +665,13 @@ public sealed partial class Card2Serializer_3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Lockline), a.GetType());
         }
         int num = a.number;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num2 = a.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
         int num3 = a.vip;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -745,10 +745,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MineDelayConfig), a.GetType());
         }
         int num = a.time;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num2 = a.vip;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -829,25 +829,25 @@ public sealed partial class Card2Serializer_3 : TypeModel
         // The scalar fields 2–8 are always written, even when zero. A negative value among them
         // takes ten varint bytes.
         int num = a.occupy_high_cost;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num2 = a.sociaty_add_value;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
         int num3 = a.sociaty_add_value_max;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
         int num4 = a.speedup_second_cost;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num4, b);
         int num5 = a.buy_speedup_max_time;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(num5, b);
         int num6 = a.buy_protect_max_time;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(num6, b);
         int num7 = a.speedup_double;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoWriter.WriteInt32(num7, b);
         List<Card2pb.MineDelayConfig> list3 = a.mine_delay_config;
         if (list3 != null)

@@ -630,7 +630,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         return obj;
     }
 
-    private static void Write(Card2pb.EnemyInfo obj, ProtoWriter writer)
+    internal static void Write(Card2pb.EnemyInfo obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(Card2pb.EnemyInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EnemyInfo), obj.GetType());

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     public sealed partial class Card2Serializer_1 : TypeModel
     {
-        private static void Write(Card2pb.SevenDay value, ProtoWriter writer)
+        internal static void Write(Card2pb.SevenDay value, ProtoWriter writer)
         {
             // Only the exact type is accepted: a derived instance throws here, because this writer
             // has no subtype fields and would otherwise drop whatever the subclass adds.
@@ -54,7 +54,7 @@ using ProtoBuf.Meta;
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Card2pb.SevenDay Read(Card2pb.SevenDay value, ProtoReader reader)
+        internal static Card2pb.SevenDay Read(Card2pb.SevenDay value, ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
