@@ -4,6 +4,16 @@ using ProtoBuf;
 
 namespace Card2pb
 {
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PublicRewardRequest")]
+    public class PublicRewardRequest : global::ProtoBuf.IExtensible
+    {
+        public PublicRewardRequest() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PublicRewardResponse")]
     public class PublicRewardResponse : global::ProtoBuf.IExtensible
     {

@@ -19,6 +19,7 @@ namespace Card2.Tests
         public static IEnumerable<object[]> Models()
         {
             yield return new object[] { new Card2Serializer_1() };
+            yield return new object[] { new Card2Serializer_2() };
             yield return new object[] { new Card2Serializer_3() };
         }
 
