@@ -1,6 +1,7 @@
-// Stands in for NGUI's UIScrollView: a scrolling area; the views hold it as a field only.
+// Stands in for NGUI's UIScrollView: a scrolling area, which like NGUI's requires a UIPanel on its GameObject.
 using UnityEngine;
 
+[RequireComponent(typeof(UIPanel))]
 public class UIScrollView : MonoBehaviour
 {
 }

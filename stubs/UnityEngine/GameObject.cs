@@ -50,9 +50,31 @@ namespace UnityEngine
 			return component;
 		}
 
-		/// <summary>Adds a component without waking it, as the engine does while it loads a prefab.</summary>
+		/// <summary>
+		/// Calls the method of that name, private or public and taking no arguments, on each script
+		/// of this object that has one, as the engine's SendMessage does.
+		/// </summary>
+		public void SendMessage(string methodName)
+		{
+			foreach (Component component in components.ToArray())
+			{
+				(component as MonoBehaviour)?.Send(methodName);
+			}
+		}
+
+		/// <summary>
+		/// Adds a component without waking it, as the engine does while it loads a prefab, after the
+		/// components that its RequireComponent marks name, if this object lacks them.
+		/// </summary>
 		internal Component Attach(Type type)
 		{
+			foreach (RequireComponent require in type.GetCustomAttributes(typeof(RequireComponent), true))
+			{
+				if (!components.Exists(present => require.m_Type0.IsInstanceOfType(present)))
+				{
+					Attach(require.m_Type0);
+				}
+			}
 			Component component = (Component)Activator.CreateInstance(type);
 			component.gameObject = this;
 			components.Add(component);

@@ -5,16 +5,22 @@ namespace UnityEngine
 {
 	/// <summary>
 	/// Base of the views and widgets. Like the engine, it finds a script's Awake by name, whether
-	/// private or public, and calls it once when the script is brought in.
+	/// private or public, and calls it once when the script is brought in; Start and Update are
+	/// found the same way when GameObject.SendMessage names them.
 	/// </summary>
 	public class MonoBehaviour : Component
 	{
 		internal void SendAwake()
 		{
-			MethodInfo awake = GetType().GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
-			if (awake != null)
+			Send("Awake");
+		}
+
+		internal void Send(string methodName)
+		{
+			MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+			if (method != null)
 			{
-				awake.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
+				method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
 			}
 		}
 	}

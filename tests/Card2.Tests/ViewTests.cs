@@ -8,6 +8,7 @@ namespace Card2.Tests
 	/// The views brought in as the program brings them in, through the placeholder prefab, whose
 	/// instantiation sends Awake.
 	/// </summary>
+	[Collection("game")]
 	public class ViewTests
 	{
 		[Fact]
