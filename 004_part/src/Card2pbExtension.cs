@@ -13,4 +13,20 @@ public static class Card2pbExtension
 	{
 		return Config.Get().Language == LanguageType.en ? area.name_en : area.name;
 	}
+
+	/// <summary>
+	/// The mission's title: name_en for en, and name for sc and for ja, as for a server's name.
+	/// </summary>
+	public static string name(this Activity activity)
+	{
+		return Config.Get().Language == LanguageType.en ? activity.name_en : activity.name;
+	}
+
+	/// <summary>
+	/// The mission's text: describe_en for en, and describe for sc and ja.
+	/// </summary>
+	public static string describe(this Activity activity)
+	{
+		return Config.Get().Language == LanguageType.en ? activity.describe_en : activity.describe;
+	}
 }

@@ -26,9 +26,56 @@ public static class GameRuntimeData
 	/// </summary>
 	public static Notice servernotice;
 
+	/// <summary>
+	/// The player's data. The login flow, a stand-in here, does not load it, so the game starts with
+	/// a blank player, a GameUserInfo holding a blank UserInfo, that whoever sets up a run fills.
+	/// </summary>
+	public static GameUserInfo GameUserInfo = new GameUserInfo { userInfo = new UserInfo() };
+
+	/// <summary>
+	/// The player's story progress: which stages are open.
+	/// </summary>
+	public static StoryInfo StoryInfo = new StoryInfo();
+
+	/// <summary>
+	/// The story stage the level select scene opens on: its chapter, its stage (a StoryStage id, 0
+	/// for the chapter's first) and difficulty, and the list positions to show, -1 where not given.
+	/// </summary>
+	public static int PVEChapter;
+
+	public static int PVEStage;
+
+	public static DifficultyType PVEDifficulty;
+
+	public static int PVEChapterIndex = -1;
+
+	public static int PVEStageIndex = -1;
+
+	/// <summary>
+	/// The player's own record, GameUserInfo's userInfo.
+	/// </summary>
+	public static UserInfo userinfo
+	{
+		get { return GameUserInfo.userInfo; }
+	}
+
 	public static void SetArea(int id, int areaId)
 	{
 		AreaInfoId = id;
 		AreaId = areaId;
+	}
+
+	public static void SetPVEInfo(int chapter, int stage, DifficultyType difficulty)
+	{
+		SetPVEInfo(chapter, stage, difficulty, -1, -1);
+	}
+
+	public static void SetPVEInfo(int chapter, int stage, DifficultyType difficulty, int chapterIndex, int stageIndex)
+	{
+		PVEChapter = chapter;
+		PVEStage = stage;
+		PVEDifficulty = difficulty;
+		PVEChapterIndex = chapterIndex;
+		PVEStageIndex = stageIndex;
 	}
 }

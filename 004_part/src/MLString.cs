@@ -19,6 +19,41 @@ public static class MLString
 		get { return Get("binding"); }
 	}
 
+	public static string Text_LingJiang
+	{
+		get { return Get("Text_LingJiang"); }
+	}
+
+	public static string Text_QianWang
+	{
+		get { return Get("Text_QianWang"); }
+	}
+
+	public static string Text_GRWHWJS
+	{
+		get { return Get("Text_GRWHWJS"); }
+	}
+
+	public static string Text_GongNengWeiJieSuo
+	{
+		get { return Get("Text_GongNengWeiJieSuo"); }
+	}
+
+	public static string qingxianjiarugonghui
+	{
+		get { return Get("qingxianjiarugonghui"); }
+	}
+
+	public static string Text00003
+	{
+		get { return Get("Text00003"); }
+	}
+
+	public static string reach_level_enter
+	{
+		get { return Get("reach_level_enter"); }
+	}
+
 	private static string Get(string key)
 	{
 		return edStr.Inst != null ? edStr.Inst.GetStr(key) : key;

@@ -198,6 +198,16 @@ namespace Card2pb
             get { return _UserEquipGoods; }
             set { _UserEquipGoods = value; }
         }
+        /// <summary>
+        /// The player's challenges, kept by the client; no serializer writes or reads it, so it is
+        /// not a ProtoMember. Null until the client fills it.
+        /// </summary>
+        private List<UserChallenge> _userChallenge;
+        public List<UserChallenge> userChallenge
+        {
+            get { return _userChallenge; }
+            set { _userChallenge = value; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

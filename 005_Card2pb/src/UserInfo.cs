@@ -2065,6 +2065,16 @@ namespace Card2pb
 			set { _seven_days = value; }
 		}
 		/// <summary>
+		/// The server's clock now, in seconds like an Activity's start_time and end_time. No message
+		/// carries it: it is not a ProtoMember, and the client keeps it.
+		/// </summary>
+		private int _now_server_time;
+		public int now_server_time
+		{
+			get { return _now_server_time; }
+			set { _now_server_time = value; }
+		}
+		/// <summary>
 		/// Storage for fields this class does not map. It is created lazily and only when
 		/// protobuf-net asks for it with createIfMissing set.
 		/// </summary>

@@ -1,4 +1,4 @@
-// Stands in for the platform SDK's user report: only the kind of report the game sends is here.
+// Stands in for the platform SDK's user report: the kind of report the game sends and the task fields it fills in.
 // The game's code spells the kind's type in lower case.
 #pragma warning disable CS8981
 public class ReportUserInfo
@@ -7,4 +7,10 @@ public class ReportUserInfo
 	{
 		task
 	}
+
+	public string taskId;
+
+	public string taskName;
+
+	public string taskStatus;
 }

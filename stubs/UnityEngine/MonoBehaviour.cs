@@ -5,8 +5,9 @@ namespace UnityEngine
 {
 	/// <summary>
 	/// Base of the views and widgets. Like the engine, it finds a script's Awake by name, whether
-	/// private or public, and calls it once when the script is brought in; Start and Update are
-	/// found the same way when GameObject.SendMessage names them.
+	/// private or public, on the script's class or the nearest base class that declares one, and
+	/// calls it once when the script is brought in; Start and Update are found the same way when
+	/// GameObject.SendMessage names them.
 	/// </summary>
 	public class MonoBehaviour : Component
 	{
@@ -17,10 +18,14 @@ namespace UnityEngine
 
 		internal void Send(string methodName)
 		{
-			MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
-			if (method != null)
+			for (System.Type type = GetType(); type != null; type = type.BaseType)
 			{
-				method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
+				MethodInfo method = type.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, System.Type.EmptyTypes, null);
+				if (method != null)
+				{
+					method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
+					return;
+				}
 			}
 		}
 	}

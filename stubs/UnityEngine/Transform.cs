@@ -25,6 +25,16 @@ namespace UnityEngine
 			}
 		}
 
+		public int childCount
+		{
+			get { return children.Count; }
+		}
+
+		public Transform GetChild(int index)
+		{
+			return children[index];
+		}
+
 		/// <summary>
 		/// The descendant at a path of child names split by '/', such as "Anchor_Center/Texture_fail",
 		/// or null when a name along it is missing.
