@@ -100,13 +100,7 @@ public class Program
 			{
 				now += button.isEnabled ? ", enabled" : ", disabled";
 			}
-			string before;
-			shown.TryGetValue(name, out before);
-			if (now != before)
-			{
-				shown[name] = now;
-				Console.WriteLine("  " + name + ": " + now);
-			}
+			PrintIfChanged(name, now);
 			PrintParts(part.transform, name + "/");
 		}
 	}
@@ -151,13 +145,21 @@ public class Program
 			{
 				continue;
 			}
-			string before;
-			shown.TryGetValue(field.Name, out before);
-			if (now != before)
-			{
-				shown[field.Name] = now;
-				Console.WriteLine("  " + field.Name + ": " + now);
-			}
+			PrintIfChanged(field.Name, now);
+		}
+	}
+
+	/// <summary>
+	/// Prints name's state when it differs from what was printed for it last.
+	/// </summary>
+	private static void PrintIfChanged(string name, string now)
+	{
+		string before;
+		shown.TryGetValue(name, out before);
+		if (now != before)
+		{
+			shown[name] = now;
+			Console.WriteLine("  " + name + ": " + now);
 		}
 	}
 }
