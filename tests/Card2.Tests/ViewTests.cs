@@ -33,6 +33,19 @@ namespace Card2.Tests
 		}
 
 		[Fact]
+		public void BalloonScreenWakesOnItsPrefabAndTakesItsTexturesByPath()
+		{
+			LoadTable("ui_scene_blowballon_mltext_gettip\tTap to get\nui_scene_blowballon_mltext_reward10\tx10");
+
+			GameObject go = Prefab.Instantiate("ui_scene_blowballonPrefab");
+			ui_scene_blowballon view = go.GetComponent<ui_scene_blowballon>();
+
+			Assert.Equal("Tap to get", view.mltext_gettip.text);
+			Assert.Equal("x10", view.mltext_reward10.text);
+			Assert.Same(go.transform.Find("Anchor_Center/Texture_success").GetComponent<UITexture>(), view.chenggong0);
+		}
+
+		[Fact]
 		public void WithNoTableNoLabelChanges()
 		{
 			edStr.Inst = null;
