@@ -22,10 +22,21 @@ public class UIEventListener : MonoBehaviour
 		return listener;
 	}
 
-	/// <summary>Delivers a click: calls onClick with this GameObject, if a handler is set.</summary>
+	/// <summary>
+	/// Delivers a click: calls onClick with this GameObject, if a handler is set, as NGUI does only
+	/// when the GameObject and every parent are shown and any UIButton on it is enabled.
+	/// </summary>
 	public void OnClick()
 	{
-		if (onClick != null)
+		for (Transform shown = transform; shown != null; shown = shown.parent)
+		{
+			if (!shown.gameObject.activeSelf)
+			{
+				return;
+			}
+		}
+		UIButton button = GetComponent<UIButton>();
+		if (onClick != null && (button == null || button.isEnabled))
 		{
 			onClick(gameObject);
 		}

@@ -120,6 +120,24 @@ namespace Card2.Tests
 			Assert.Equal(active, Show(mission).Btn_Goto_Daily.isEnabled);
 		}
 
+		[Theory]
+		[InlineData(0)]
+		[InlineData(5)]
+		public void ACompleteMissionOutOfItsWindowTakesNoClickAndClaimsNothing(int time)
+		{
+			GameRuntimeData.userinfo.now_server_time = 300;
+			Activity mission = Mission(7, 1, time, time);
+			mission.start_time = 100;
+			mission.end_time = 200;
+			missions.Add(mission);
+
+			UIEventListener.Get(Show(mission).Btn_Goto_Daily.gameObject).OnClick();
+
+			Assert.Empty(server.calls);
+			Assert.Empty(server.claimed);
+			Assert.Empty(Screens.calls);
+		}
+
 		private static Activity Mission(int id, int type, int currentTime, int time)
 		{
 			return new Activity { id = id, type = type, currentTime = currentTime, time = time, name = "Win" };
