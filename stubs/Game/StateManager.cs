@@ -10,9 +10,13 @@ public class StateManager
 	/// </summary>
 	public GameObject ngui_2d_root = new GameObject("ngui_2d_root");
 
+	/// <summary>
+	/// Records the switch with the chapter and stage that the level select scene opens on, those
+	/// set with GameRuntimeData.SetPVEInfo.
+	/// </summary>
 	public void ToLevelSelectSceneWithCamera()
 	{
-		Screens.Record("StateManager.ToLevelSelectSceneWithCamera");
+		Screens.Record("StateManager.ToLevelSelectSceneWithCamera chapter " + GameRuntimeData.PVEChapter + " stage " + GameRuntimeData.PVEStage);
 	}
 
 	public void ToArena(StateArena.ArenaMenuType type)

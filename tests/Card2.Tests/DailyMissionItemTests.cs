@@ -100,8 +100,7 @@ namespace Card2.Tests
 
 			UIEventListener.Get(Show(Mission(1, (int)DailyMissionItem.GotoType.Stage, 0, 5)).Btn_Goto_Daily.gameObject).OnClick();
 
-			Assert.Equal(new[] { 1, 12 }, new[] { GameRuntimeData.PVEChapter, GameRuntimeData.PVEStage });
-			Assert.Equal(new[] { "LoadingUI_Cloud.Create", "StateManager.ToLevelSelectSceneWithCamera", "WidgetStateDayMission.DestroyMe", "StateMainStage.ShowHero" }, Screens.calls);
+			Assert.Equal(new[] { "LoadingUI_Cloud.Create", "StateManager.ToLevelSelectSceneWithCamera chapter 1 stage 12", "WidgetStateDayMission.DestroyMe", "StateMainStage.ShowHero" }, Screens.calls);
 		}
 
 		[Theory]
