@@ -779,7 +779,8 @@ public class DailyMissionItem : MissionItem
 
 		ShowReward(act);
 		
-		StateMainStage.share.UpdateTopBar();
+		if (StateMainStage.share != null)
+			StateMainStage.share.UpdateTopBar();
 
 		// The task fields are filled in before the report is sent, because ReportUserData is
 		// called with no task arguments.

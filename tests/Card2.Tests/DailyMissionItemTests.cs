@@ -63,6 +63,23 @@ namespace Card2.Tests
 			Assert.Equal(new[] { "ReportUserData task" }, PlatformFactory.helper.calls);
 		}
 
+		[Fact]
+		public void AClaimWithNoMainStageScreenStillShowsTheRewardAndReportsTheTask()
+		{
+			StateMainMenu.share = null;
+			StateMainStage.share = null;
+			Activity mission = Mission(7, 1, 5, 5);
+			mission.reward = new RandReward { money = 100 };
+			missions.Add(mission);
+
+			UIEventListener.Get(Show(mission).Btn_Goto_Daily.gameObject).OnClick();
+
+			Assert.Equal(new[] { 7 }, server.claimed);
+			Assert.Equal(new[] { "WidgetStateDayMission.NoteUserInfo", "RewardShow.NoteOwnRewardCard", "RewardShow.Create WidgetStateDayMission",
+				"RewardShow.Init money x100", "WidgetStateDayMission.UpdateActive" }, Screens.calls);
+			Assert.Equal(new[] { "ReportUserData task" }, PlatformFactory.helper.calls);
+		}
+
 		[Theory]
 		[InlineData(DailyMissionItem.GotoType.Pray, "", "StateMainStage.ToPray", "")]
 		[InlineData(DailyMissionItem.GotoType.Pray, "AdvPray", "FloatTextBox.Create AdvPray is locked", "")]
