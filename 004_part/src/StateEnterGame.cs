@@ -12,6 +12,7 @@ public class StateEnterGame:SceneState
 	protected panel_entergame ui;
 	public StateEnterGame()
 	{
+		mShare = this;
 
 	}
 	
