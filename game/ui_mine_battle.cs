@@ -134,70 +134,70 @@ public class ui_mine_battle : MonoBehaviour{
 		if(edStr.Inst==null){
 			return;
 		}
-		// The bool cast uses Unity's object test, which is false for an unassigned slot or a
+		// Testing a label uses Unity's object test, which is false for an unassigned slot or a
 		// destroyed label. A prefab may leave out any caption without this throwing, and the
 		// others are still filled.
-		if((bool)mltext_dangqianshouyi){
+		if(mltext_dangqianshouyi){
 			// Each key is the class name, "_mltext_" and a suffix whose casing differs from the
 			// field name. Copy keys exactly as written; building them from field names would miss
 			// the string table entries.
 			mltext_dangqianshouyi.text = edStr.Inst.GetStr("ui_mine_battle_mltext_DangQianShouYi");
 		}
-		if((bool)mltext_duiwuzhanli){
+		if(mltext_duiwuzhanli){
 			mltext_duiwuzhanli.text = edStr.Inst.GetStr("ui_mine_battle_mltext_DuiWuZhanLi");
 		}
-		if((bool)mltext_extend_cancel){
+		if(mltext_extend_cancel){
 			mltext_extend_cancel.text = edStr.Inst.GetStr("ui_mine_battle_mltext_extend_cancel");
 		}
-		if((bool)mltext_extend_ok){
+		if(mltext_extend_ok){
 			mltext_extend_ok.text = edStr.Inst.GetStr("ui_mine_battle_mltext_extend_ok");
 		}
-		if((bool)mltext_fuchou){
+		if(mltext_fuchou){
 			mltext_fuchou.text = edStr.Inst.GetStr("ui_mine_battle_mltext_Fuchou");
 		}
-		if((bool)mltext_gaojikuang){
+		if(mltext_gaojikuang){
 			mltext_gaojikuang.text = edStr.Inst.GetStr("ui_mine_battle_mltext_GaoJiKuang");
 		}
-		if((bool)mltext_kaicaizhouqi){
+		if(mltext_kaicaizhouqi){
 			mltext_kaicaizhouqi.text = edStr.Inst.GetStr("ui_mine_battle_mltext_KaiCaiZhouQi");
 		}
-		if((bool)mltext_kuangjingchanchu){
+		if(mltext_kuangjingchanchu){
 			mltext_kuangjingchanchu.text = edStr.Inst.GetStr("ui_mine_battle_mltext_KuangJingChanChu");
 		}
-		if((bool)mltext_kuangjingchoujiang){
+		if(mltext_kuangjingchoujiang){
 			mltext_kuangjingchoujiang.text = edStr.Inst.GetStr("ui_mine_battle_mltext_KuangJingChouJiang");
 		}
-		if((bool)mltext_not_occupied){
+		if(mltext_not_occupied){
 			mltext_not_occupied.text = edStr.Inst.GetStr("ui_mine_battle_mltext_not_occupied");
 		}
-		if((bool)mltext_putongkuang){
+		if(mltext_putongkuang){
 			mltext_putongkuang.text = edStr.Inst.GetStr("ui_mine_battle_mltext_PuTongKuang");
 		}
-		if((bool)mltext_union_buff){
+		if(mltext_union_buff){
 			mltext_union_buff.text = edStr.Inst.GetStr("ui_mine_battle_mltext_union_buff");
 		}
-		if((bool)mltext_word_kuangzhan){
+		if(mltext_word_kuangzhan){
 			mltext_word_kuangzhan.text = edStr.Inst.GetStr("ui_mine_battle_mltext_word_kuangzhan");
 		}
-		if((bool)mltext_xiyoukuang){
+		if(mltext_xiyoukuang){
 			mltext_xiyoukuang.text = edStr.Inst.GetStr("ui_mine_battle_mltext_XiYouKuang");
 		}
-		if((bool)mltext_yanchang_title){
+		if(mltext_yanchang_title){
 			mltext_yanchang_title.text = edStr.Inst.GetStr("ui_mine_battle_mltext_YanChang_Title");
 		}
-		if((bool)mltext_zhanbao){
+		if(mltext_zhanbao){
 			mltext_zhanbao.text = edStr.Inst.GetStr("ui_mine_battle_mltext_ZhanBao");
 		}
-		if((bool)mltext_zhanbao_title){
+		if(mltext_zhanbao_title){
 			mltext_zhanbao_title.text = edStr.Inst.GetStr("ui_mine_battle_mltext_ZhanBao_Title");
 		}
-		if((bool)mltext_zhanlingdaoqi){
+		if(mltext_zhanlingdaoqi){
 			mltext_zhanlingdaoqi.text = edStr.Inst.GetStr("ui_mine_battle_mltext_ZhanLingDaoQi");
 		}
-		if((bool)mltext_zhanlingzhe){
+		if(mltext_zhanlingzhe){
 			mltext_zhanlingzhe.text = edStr.Inst.GetStr("ui_mine_battle_mltext_ZhanLingZhe");
 		}
-		if((bool)mltext_zhushouzhenrong){
+		if(mltext_zhushouzhenrong){
 			mltext_zhushouzhenrong.text = edStr.Inst.GetStr("ui_mine_battle_mltext_ZhuShouZhenRong");
 		}
 	}

@@ -27,16 +27,16 @@ public class ui_month_card : MonoBehaviour{
 			return;
 		}
 		// An unassigned or destroyed caption is skipped, and the remaining ones are still filled.
-		if((bool)mltext_callbuyed){
+		if(mltext_callbuyed){
 			mltext_callbuyed.text = edStr.Inst.GetStr("ui_month_card_mltext_callbuyed");
 		}
-		if((bool)mltext_diabuyed){
+		if(mltext_diabuyed){
 			mltext_diabuyed.text = edStr.Inst.GetStr("ui_month_card_mltext_diabuyed");
 		}
-		if((bool)mltext_helptip){
+		if(mltext_helptip){
 			mltext_helptip.text = edStr.Inst.GetStr("ui_month_card_mltext_helptip");
 		}
-		if((bool)mltext_title){
+		if(mltext_title){
 			mltext_title.text = edStr.Inst.GetStr("ui_month_card_mltext_title");
 		}
 	}

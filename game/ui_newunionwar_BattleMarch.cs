@@ -96,99 +96,99 @@ public class ui_newunionwar_battlemarch : MonoBehaviour
 
     // Unity's bool conversion is false both for an unassigned field and for a destroyed object, so
     // a prefab that lacks this label is skipped instead of throwing.
-    if ((bool)mltext_atk)
+    if (mltext_atk)
     {
       this.mltext_atk.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_atk");
     }
 
-    if ((bool)mltext_bossname)
+    if (mltext_bossname)
     {
       this.mltext_bossname.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_bossname");
     }
 
-    if ((bool)mltext_exit)
+    if (mltext_exit)
     {
       this.mltext_exit.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_exit");
     }
 
-    if ((bool)mltext_ghbosslx)
+    if (mltext_ghbosslx)
     {
       // Keys use the file name's mixed-case prefix "ui_newunionwar_BattleMarch" and their own
       // capitals (GHBOSSLX here), so they cannot be built from the lower-case field names.
       this.mltext_ghbosslx.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_GHBOSSLX");
     }
 
-    if ((bool)mltext_guwu)
+    if (mltext_guwu)
     {
       this.mltext_guwu.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_GuWu");
     }
 
-    if ((bool)mltext_guwuchixushijian)
+    if (mltext_guwuchixushijian)
     {
       this.mltext_guwuchixushijian.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_guwuchixushijian");
     }
 
-    if ((bool)mltext_jishajiangli)
+    if (mltext_jishajiangli)
     {
       this.mltext_jishajiangli.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_JiShaJiangLi");
     }
 
-    if ((bool)mltext_jrgwyjsq)
+    if (mltext_jrgwyjsq)
     {
       this.mltext_jrgwyjsq.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_JRGWYJSQ");
     }
 
-    if ((bool)mltext_lijizhaohuan)
+    if (mltext_lijizhaohuan)
     {
       this.mltext_lijizhaohuan.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_LiJiZhaoHuan");
     }
 
-    if ((bool)mltext_nianya)
+    if (mltext_nianya)
     {
       this.mltext_nianya.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_nianya");
     }
 
-    if ((bool)mltext_profile)
+    if (mltext_profile)
     {
       this.mltext_profile.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_profile");
     }
 
-    if ((bool)mltext_queren)
+    if (mltext_queren)
     {
       this.mltext_queren.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_QueRen");
     }
 
-    if ((bool)mltext_strick)
+    if (mltext_strick)
     {
       this.mltext_strick.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_strick");
     }
 
-    if ((bool)mltext_strick_information)
+    if (mltext_strick_information)
     {
       this.mltext_strick_information.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_strick_information");
     }
 
-    if ((bool)mltext_weijihuo)
+    if (mltext_weijihuo)
     {
       this.mltext_weijihuo.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_WeiJiHuo");
     }
 
-    if ((bool)mltext_yijihuo)
+    if (mltext_yijihuo)
     {
       this.mltext_yijihuo.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_YiJiHuo");
     }
 
-    if ((bool)mltext_zhandoujilu)
+    if (mltext_zhandoujilu)
     {
       this.mltext_zhandoujilu.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_ZhanDouJiLu");
     }
 
-    if ((bool)mltext_zhandoujilu1)
+    if (mltext_zhandoujilu1)
     {
       this.mltext_zhandoujilu1.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_ZhanDouJiLu1");
     }
 
-    if ((bool)mltext_zhaohuanboss)
+    if (mltext_zhaohuanboss)
     {
       this.mltext_zhaohuanboss.text = edStr.Inst.GetStr("ui_newunionwar_BattleMarch_mltext_ZhaoHuanboss");
     }

@@ -97,32 +97,32 @@ public class ui_newunionwar_battletower : MonoBehaviour
 
     // A missing or destroyed label converts to false and is skipped, so one script serves prefab
     // variants that omit some captions.
-    if ((bool)mltext_atk)
+    if (mltext_atk)
     {
       this.mltext_atk.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_atk");
     }
 
-    if ((bool)mltext_demolitions_information)
+    if (mltext_demolitions_information)
     {
       this.mltext_demolitions_information.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_demolitions_information");
     }
 
-    if ((bool)mltext_ghbosslx)
+    if (mltext_ghbosslx)
     {
       this.mltext_ghbosslx.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_GHBOSSLX");
     }
 
-    if ((bool)mltext_guwu)
+    if (mltext_guwu)
     {
       this.mltext_guwu.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_GuWu");
     }
 
-    if ((bool)mltext_guwuchixushijian)
+    if (mltext_guwuchixushijian)
     {
       this.mltext_guwuchixushijian.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_guwuchixushijian");
     }
 
-    if ((bool)mltext_jinruzhanchang)
+    if (mltext_jinruzhanchang)
     {
       // The key prefix is "ui_newunionwar_BattleTower", not the class name. Captions that share a
       // name with the march screen, such as GuWu and QueRen, still look up their own per-screen
@@ -130,52 +130,52 @@ public class ui_newunionwar_battletower : MonoBehaviour
       this.mltext_jinruzhanchang.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_JinRuZhanChang");
     }
 
-    if ((bool)mltext_jishajiangli)
+    if (mltext_jishajiangli)
     {
       this.mltext_jishajiangli.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_JiShaJiangLi");
     }
 
-    if ((bool)mltext_jrgwyjsq)
+    if (mltext_jrgwyjsq)
     {
       this.mltext_jrgwyjsq.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_JRGWYJSQ");
     }
 
-    if ((bool)mltext_lijizhaohuan)
+    if (mltext_lijizhaohuan)
     {
       this.mltext_lijizhaohuan.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_LiJiZhaoHuan");
     }
 
-    if ((bool)mltext_queren)
+    if (mltext_queren)
     {
       this.mltext_queren.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_QueRen");
     }
 
-    if ((bool)mltext_strick)
+    if (mltext_strick)
     {
       this.mltext_strick.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_strick");
     }
 
-    if ((bool)mltext_weijihuo)
+    if (mltext_weijihuo)
     {
       this.mltext_weijihuo.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_WeiJiHuo");
     }
 
-    if ((bool)mltext_yijihuo)
+    if (mltext_yijihuo)
     {
       this.mltext_yijihuo.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_YiJiHuo");
     }
 
-    if ((bool)mltext_zhandoujilu)
+    if (mltext_zhandoujilu)
     {
       this.mltext_zhandoujilu.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_ZhanDouJiLu");
     }
 
-    if ((bool)mltext_zhandoujilu1)
+    if (mltext_zhandoujilu1)
     {
       this.mltext_zhandoujilu1.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_ZhanDouJiLu1");
     }
 
-    if ((bool)mltext_zhaohuanboss)
+    if (mltext_zhaohuanboss)
     {
       this.mltext_zhaohuanboss.text = edStr.Inst.GetStr("ui_newunionwar_BattleTower_mltext_ZhaoHuanboss");
     }

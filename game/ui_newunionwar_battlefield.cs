@@ -166,87 +166,87 @@ public class ui_newunionwar_battlefield : MonoBehaviour{
 		}
 		// Each lookup is guarded separately. An unassigned or destroyed label is skipped, and the
 		// rest still get their text.
-		if((bool)mltext_chanzhanrenshu){
+		if(mltext_chanzhanrenshu){
 			mltext_chanzhanrenshu.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_ChanZhanRenshu");
 		}
-		if((bool)mltext_chanzhanrenshu2){
+		if(mltext_chanzhanrenshu2){
 			mltext_chanzhanrenshu2.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_ChanZhanRenshu2");
 		}
-		if((bool)mltext_chuji){
+		if(mltext_chuji){
 			mltext_chuji.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_chuji");
 		}
-		if((bool)mltext_dianwo){
+		if(mltext_dianwo){
 			mltext_dianwo.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_dianwo");
 		}
-		if((bool)mltext_exit){
+		if(mltext_exit){
 			mltext_exit.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_exit");
 		}
-		if((bool)mltext_ghbosslx){
+		if(mltext_ghbosslx){
 			// This key's suffix is in capitals while the field name is lowercase. Keys must match
 			// the string table exactly, so never derive them from field names.
 			mltext_ghbosslx.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_GHBOSSLX");
 		}
-		if((bool)mltext_gonghuiboss1){
+		if(mltext_gonghuiboss1){
 			mltext_gonghuiboss1.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_GongHuiBOSS1");
 		}
-		if((bool)mltext_gonghuimingcheng){
+		if(mltext_gonghuimingcheng){
 			mltext_gonghuimingcheng.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_Gonghuimingcheng");
 		}
-		if((bool)mltext_gonghuimingcheng2){
+		if(mltext_gonghuimingcheng2){
 			mltext_gonghuimingcheng2.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_Gonghuimingcheng2");
 		}
-		if((bool)mltext_gonghuizhan){
+		if(mltext_gonghuizhan){
 			mltext_gonghuizhan.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_GongHuiZhan");
 		}
-		if((bool)mltext_guwu){
+		if(mltext_guwu){
 			mltext_guwu.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_GuWu");
 		}
-		if((bool)mltext_guwuchixushijian){
+		if(mltext_guwuchixushijian){
 			mltext_guwuchixushijian.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_guwuchixushijian");
 		}
-		if((bool)mltext_huifu){
+		if(mltext_huifu){
 			mltext_huifu.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_huifu");
 		}
-		if((bool)mltext_jiangli){
+		if(mltext_jiangli){
 			mltext_jiangli.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_JiangLi");
 		}
-		if((bool)mltext_jinruzhanchang){
+		if(mltext_jinruzhanchang){
 			mltext_jinruzhanchang.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_JinRuZhanChang");
 		}
-		if((bool)mltext_jishajiangli){
+		if(mltext_jishajiangli){
 			mltext_jishajiangli.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_JiShaJiangLi");
 		}
-		if((bool)mltext_jrgwyjsq){
+		if(mltext_jrgwyjsq){
 			mltext_jrgwyjsq.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_JRGWYJSQ");
 		}
-		if((bool)mltext_lijizhaohuan){
+		if(mltext_lijizhaohuan){
 			mltext_lijizhaohuan.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_LiJiZhaoHuan");
 		}
-		if((bool)mltext_paixing){
+		if(mltext_paixing){
 			mltext_paixing.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_PaiXing");
 		}
-		if((bool)mltext_queren){
+		if(mltext_queren){
 			mltext_queren.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_QueRen");
 		}
-		if((bool)mltext_weijihuo){
+		if(mltext_weijihuo){
 			mltext_weijihuo.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_WeiJiHuo");
 		}
-		if((bool)mltext_yijihuo){
+		if(mltext_yijihuo){
 			mltext_yijihuo.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_YiJiHuo");
 		}
-		if((bool)mltext_zhandoujilu){
+		if(mltext_zhandoujilu){
 			mltext_zhandoujilu.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_ZhanDouJiLu");
 		}
-		if((bool)mltext_zhandoujilu1){
+		if(mltext_zhandoujilu1){
 			mltext_zhandoujilu1.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_ZhanDouJiLu1");
 		}
-		if((bool)mltext_zhaohuanboss){
+		if(mltext_zhaohuanboss){
 			mltext_zhaohuanboss.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_ZhaoHuanboss");
 		}
-		if((bool)mltext_zhongjifen){
+		if(mltext_zhongjifen){
 			mltext_zhongjifen.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_Zhongjifen");
 		}
-		if((bool)mltext_zhongjifen2){
+		if(mltext_zhongjifen2){
 			mltext_zhongjifen2.text = edStr.Inst.GetStr("ui_newunionwar_battlefield_mltext_Zhongjifen2");
 		}
 	}

@@ -94,109 +94,109 @@ public class ui_newunionwar_entry : MonoBehaviour
 
     // An unassigned or destroyed label evaluates false and is skipped, so each caption is optional
     // per prefab.
-    if ((bool)mltext_autologin)
+    if (mltext_autologin)
     {
       this.mltext_autologin.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_autologin");
     }
 
-    if ((bool)mltext_bravely)
+    if (mltext_bravely)
     {
       this.mltext_bravely.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_bravely");
     }
 
-    if ((bool)mltext_challenge_time)
+    if (mltext_challenge_time)
     {
       this.mltext_challenge_time.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_challenge_time");
     }
 
-    if ((bool)mltext_ghbosslx)
+    if (mltext_ghbosslx)
     {
       this.mltext_ghbosslx.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_GHBOSSLX");
     }
 
-    if ((bool)mltext_gonghuiboss1)
+    if (mltext_gonghuiboss1)
     {
       // The key's capitals (GongHuiBOSS1) differ from the field name gonghuiboss1. Match keys to
       // the string table, not to the field.
       this.mltext_gonghuiboss1.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_GongHuiBOSS1");
     }
 
-    if ((bool)mltext_gonghuizhan)
+    if (mltext_gonghuizhan)
     {
       this.mltext_gonghuizhan.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_GongHuiZhan");
     }
 
-    if ((bool)mltext_guwu)
+    if (mltext_guwu)
     {
       this.mltext_guwu.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_GuWu");
     }
 
-    if ((bool)mltext_guwuchixushijian)
+    if (mltext_guwuchixushijian)
     {
       this.mltext_guwuchixushijian.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_guwuchixushijian");
     }
 
-    if ((bool)mltext_jianli)
+    if (mltext_jianli)
     {
       this.mltext_jianli.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_JianLi");
     }
 
-    if ((bool)mltext_jinrigerenpaiming)
+    if (mltext_jinrigerenpaiming)
     {
       this.mltext_jinrigerenpaiming.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_JinRiGeRenPaiMing");
     }
 
-    if ((bool)mltext_jinruzhanchang)
+    if (mltext_jinruzhanchang)
     {
       this.mltext_jinruzhanchang.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_JinRuZhanChang");
     }
 
-    if ((bool)mltext_jishajiangli)
+    if (mltext_jishajiangli)
     {
       this.mltext_jishajiangli.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_JiShaJiangLi");
     }
 
-    if ((bool)mltext_jrgwyjsq)
+    if (mltext_jrgwyjsq)
     {
       this.mltext_jrgwyjsq.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_JRGWYJSQ");
     }
 
-    if ((bool)mltext_lijizhaohuan)
+    if (mltext_lijizhaohuan)
     {
       this.mltext_lijizhaohuan.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_LiJiZhaoHuan");
     }
 
-    if ((bool)mltext_paixing)
+    if (mltext_paixing)
     {
       this.mltext_paixing.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_PaiXing");
     }
 
-    if ((bool)mltext_queren)
+    if (mltext_queren)
     {
       this.mltext_queren.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_QueRen");
     }
 
-    if ((bool)mltext_weijihuo)
+    if (mltext_weijihuo)
     {
       this.mltext_weijihuo.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_WeiJiHuo");
     }
 
-    if ((bool)mltext_yijihuo)
+    if (mltext_yijihuo)
     {
       this.mltext_yijihuo.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_YiJiHuo");
     }
 
-    if ((bool)mltext_zhandoujilu)
+    if (mltext_zhandoujilu)
     {
       this.mltext_zhandoujilu.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_ZhanDouJiLu");
     }
 
-    if ((bool)mltext_zhandoujilu1)
+    if (mltext_zhandoujilu1)
     {
       this.mltext_zhandoujilu1.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_ZhanDouJiLu1");
     }
 
-    if ((bool)mltext_zhaohuanboss)
+    if (mltext_zhaohuanboss)
     {
       this.mltext_zhaohuanboss.text = edStr.Inst.GetStr("ui_newunionwar_entry_mltext_ZhaoHuanboss");
     }

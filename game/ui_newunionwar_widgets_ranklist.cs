@@ -68,69 +68,69 @@ public class ui_newunionwar_widgets_ranklist : MonoBehaviour
     }
 
     // Skips any caption label that is not wired in this prefab or has already been destroyed.
-    if ((bool)mltext_chengyuanrenshu)
+    if (mltext_chengyuanrenshu)
     {
       this.mltext_chengyuanrenshu.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_ChengYuanRenShu");
     }
 
-    if ((bool)mltext_genrenjifen)
+    if (mltext_genrenjifen)
     {
       // genrenjifen and genrenjisha are lower-case in their keys while ChengYuanRenShu above is
       // mixed case. Each key must be kept exactly as the string table holds it.
       this.mltext_genrenjifen.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_genrenjifen");
     }
 
-    if ((bool)mltext_genrenjisha)
+    if (mltext_genrenjisha)
     {
       this.mltext_genrenjisha.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_genrenjisha");
     }
 
-    if ((bool)mltext_gonghuijifen)
+    if (mltext_gonghuijifen)
     {
       this.mltext_gonghuijifen.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_gonghuijifen");
     }
 
-    if ((bool)mltext_gonghuiliansheng)
+    if (mltext_gonghuiliansheng)
     {
       this.mltext_gonghuiliansheng.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_gonghuiliansheng");
     }
 
-    if ((bool)mltext_gonghuixinxi)
+    if (mltext_gonghuixinxi)
     {
       this.mltext_gonghuixinxi.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_GongHuiXinXi");
     }
 
-    if ((bool)mltext_gonghuixuanyan)
+    if (mltext_gonghuixuanyan)
     {
       this.mltext_gonghuixuanyan.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_GongHuiXuanYan");
     }
 
-    if ((bool)mltext_huichang)
+    if (mltext_huichang)
     {
       this.mltext_huichang.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_HuiChang");
     }
 
-    if ((bool)mltext_jiarugonghui)
+    if (mltext_jiarugonghui)
     {
       this.mltext_jiarugonghui.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_JiaRuGongHui");
     }
 
-    if ((bool)mltext_paiming)
+    if (mltext_paiming)
     {
       this.mltext_paiming.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_PaiMing");
     }
 
-    if ((bool)mltext_paixing)
+    if (mltext_paixing)
     {
       this.mltext_paixing.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_PaiXing");
     }
 
-    if ((bool)mltext_siliao)
+    if (mltext_siliao)
     {
       this.mltext_siliao.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_SiLiao");
     }
 
-    if ((bool)mltext_union)
+    if (mltext_union)
     {
       this.mltext_union.text = edStr.Inst.GetStr("ui_newunionwar_widgets_ranklist_mltext_union");
     }

@@ -27,31 +27,31 @@ public class ui_widget_adventure_menu : MonoBehaviour
 		if (edStr.Inst == null) {
 			return;
 		}
-		// Casting through UnityEngine.Object also treats destroyed or unassigned references as
+		// Testing a label as a UnityEngine.Object also treats destroyed or unassigned references as
 		// false.
-		if ((bool)(Object) mltext_adventure_menu_12palace) {
+		if (mltext_adventure_menu_12palace) {
 			mltext_adventure_menu_12palace.text = edStr.Inst.GetStr ("ui_widget_adventure_menu_mltext_adventure_menu_12palace");
 		}
 		
-		if ((bool)(Object) mltext_adventure_menu_quest) {
+		if (mltext_adventure_menu_quest) {
 			mltext_adventure_menu_quest.text = edStr.Inst.GetStr ("ui_widget_adventure_menu_mltext_adventure_menu_quest");
 		}
 		
-		if ((bool)(Object) mltext_adventure_menu_raid) {
+		if (mltext_adventure_menu_raid) {
 			mltext_adventure_menu_raid.text = edStr.Inst.GetStr ("ui_widget_adventure_menu_mltext_adventure_menu_raid");
 		}
 		
 		// The key spells "relayChallenge" with a capital C, unlike the field. Keys are matched
 		// exactly as written.
-		if ((bool)(Object) mltext_adventure_menu_relaychallenge) {
+		if (mltext_adventure_menu_relaychallenge) {
 			mltext_adventure_menu_relaychallenge.text = edStr.Inst.GetStr ("ui_widget_adventure_menu_mltext_adventure_menu_relayChallenge");
 		}
 		
-		if ((bool)(Object) mltext_adventure_menu_title) {
+		if (mltext_adventure_menu_title) {
 			mltext_adventure_menu_title.text = edStr.Inst.GetStr ("ui_widget_adventure_menu_mltext_adventure_menu_title");
 		}
 		
-		if ((bool)(Object) mltext_adventure_menu_trial) {
+		if (mltext_adventure_menu_trial) {
 			mltext_adventure_menu_trial.text = edStr.Inst.GetStr ("ui_widget_adventure_menu_mltext_adventure_menu_trial");
 		}
 	}

@@ -31,16 +31,16 @@ public class ui_widget_alchemy : MonoBehaviour
 		// Awake does not run again, so without edStr.Inst the captions stay as authored.
 		if (edStr.Inst == null) return;
 		// Each label is checked on its own, so an unassigned one only skips its own caption.
-		if ((bool)(Object) mltext_dianjin) {
+		if (mltext_dianjin) {
 			mltext_dianjin.text = edStr.Inst.GetStr ("ui_widget_alchemy_mltext_DianJin");
 		}
-		if ((bool)(Object) mltext_dianshichengjin) {
+		if (mltext_dianshichengjin) {
 			mltext_dianshichengjin.text = edStr.Inst.GetStr ("ui_widget_alchemy_mltext_DianShiChengJin");
 		}
-		if ((bool)(Object) mltext_hfslzsjx) {
+		if (mltext_hfslzsjx) {
 			mltext_hfslzsjx.text = edStr.Inst.GetStr ("ui_widget_alchemy_mltext_HFSLZSJX");
 		}
-		if ((bool)(Object) mltext_jinrikeyongcishu) {
+		if (mltext_jinrikeyongcishu) {
 			mltext_jinrikeyongcishu.text = edStr.Inst.GetStr ("ui_widget_alchemy_mltext_JinRiKeYongCiShu");
 		}
 	}

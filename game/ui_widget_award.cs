@@ -42,39 +42,39 @@ public class ui_widget_award : MonoBehaviour
 	{
 		// If edStr.Inst is null at wake time, none of the captions are set and nothing retries.
 		if (edStr.Inst == null) return;
-		if ((bool)(Object) mltext_buqian) {
+		if (mltext_buqian) {
 			mltext_buqian.text = edStr.Inst.GetStr ("ui_widget_award_mltext_BuQian");
 		}
-		if ((bool)(Object) mltext_gzgfyjhz) {
+		if (mltext_gzgfyjhz) {
 			mltext_gzgfyjhz.text = edStr.Inst.GetStr ("ui_widget_award_mltext_GZGFYJHZ");
 		}
-		if ((bool)(Object) mltext_input_gift_code) {
+		if (mltext_input_gift_code) {
 			mltext_input_gift_code.text = edStr.Inst.GetStr ("ui_widget_award_mltext_input_gift_code");
 		}
-		if ((bool)(Object) mltext_label_title) {
+		if (mltext_label_title) {
 			mltext_label_title.text = edStr.Inst.GetStr ("ui_widget_award_mltext_label_title");
 		}
-		if ((bool)(Object) mltext_libaoma) {
+		if (mltext_libaoma) {
 			mltext_libaoma.text = edStr.Inst.GetStr ("ui_widget_award_mltext_LiBaoMa");
 		}
 		// mltext_libaoma1 and mltext_qiandao1 read their own keys ending in 1, separate from the
 		// unsuffixed ones.
-		if ((bool)(Object) mltext_libaoma1) {
+		if (mltext_libaoma1) {
 			mltext_libaoma1.text = edStr.Inst.GetStr ("ui_widget_award_mltext_LiBaoMa1");
 		}
-		if ((bool)(Object) mltext_lingqu1) {
+		if (mltext_lingqu1) {
 			mltext_lingqu1.text = edStr.Inst.GetStr ("ui_widget_award_mltext_LingQu1");
 		}
-		if ((bool)(Object) mltext_qiandao) {
+		if (mltext_qiandao) {
 			mltext_qiandao.text = edStr.Inst.GetStr ("ui_widget_award_mltext_QianDao");
 		}
-		if ((bool)(Object) mltext_qiandao1) {
+		if (mltext_qiandao1) {
 			mltext_qiandao1.text = edStr.Inst.GetStr ("ui_widget_award_mltext_QianDao1");
 		}
-		if ((bool)(Object) mltext_shuoming) {
+		if (mltext_shuoming) {
 			mltext_shuoming.text = edStr.Inst.GetStr ("ui_widget_award_mltext_ShuoMing");
 		}
-		if ((bool)(Object) mltext_sign_times) {
+		if (mltext_sign_times) {
 			mltext_sign_times.text = edStr.Inst.GetStr ("ui_widget_award_mltext_sign_times");
 		}
 	}

@@ -37,7 +37,7 @@ public class ui_widget_battle_menu : MonoBehaviour
 	
 		if (edStr.Inst == null) return;
 		// The key uses "HaoYou" casing. Renaming the field does not change which key is read.
-		if ((bool)(Object) mltext_haoyou) {
+		if (mltext_haoyou) {
 			mltext_haoyou.text = edStr.Inst.GetStr ("ui_widget_battle_menu_mltext_HaoYou");
 		}
 	}

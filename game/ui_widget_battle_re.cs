@@ -32,12 +32,12 @@ public class ui_widget_battle_re : MonoBehaviour
 	void  Awake (){
 
 		if (edStr.Inst == null) return;
-		if ((bool)(Object) mltext_currentfriends) {
+		if (mltext_currentfriends) {
 			mltext_currentfriends.text = edStr.Inst.GetStr ("ui_widget_battle_re_mltext_currentfriends");
 		}
 		// The key carries this class's prefix, so it is a different entry from the battle menu's
 		// HaoYou even though the field names match.
-		if ((bool)(Object) mltext_haoyou) {
+		if (mltext_haoyou) {
 			mltext_haoyou.text = edStr.Inst.GetStr ("ui_widget_battle_re_mltext_HaoYou");
 		}
 	}

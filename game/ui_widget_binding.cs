@@ -13,14 +13,14 @@ public class ui_widget_binding : MonoBehaviour
 		
 		// If edStr.Inst is null at wake, these three captions are never filled.
 		if (edStr.Inst == null) return;
-		if ((bool)(Object) mltext_fangroup) {
+		if (mltext_fangroup) {
 			mltext_fangroup.text = edStr.Inst.GetStr ("ui_widget_binding_mltext_FanGroup");
 		}
 		// The keys use "FBBind" casing, unlike the field names.
-		if ((bool)(Object) mltext_fbbind) {
+		if (mltext_fbbind) {
 			mltext_fbbind.text = edStr.Inst.GetStr ("ui_widget_binding_mltext_FBBind");
 		}
-		if ((bool)(Object) mltext_fbbind1) {
+		if (mltext_fbbind1) {
 			mltext_fbbind1.text = edStr.Inst.GetStr ("ui_widget_binding_mltext_FBBind1");
 		}
 	}

@@ -67,26 +67,26 @@ public class ui_widget_calling_tab_equip : MonoBehaviour
 	void Awake (){
 		// Awake runs once. If edStr.Inst is not set yet, every caption keeps its prefab text.
 		if (edStr.Inst == null) return;
-		// The Object cast also counts a destroyed or missing reference as false, so unassigned
+		// Testing a label as an Object also counts a destroyed or missing reference as false, so unassigned
 		// labels are skipped.
-		if ((bool)(Object) mltext_kai_shokan01) {
+		if (mltext_kai_shokan01) {
 			mltext_kai_shokan01.text = edStr.Inst.GetStr ("ui_widget_calling_tab_equip_mltext_kai_shokan01");
 		}
 		// shokan01 and shokan010 are separate keys from shokan1 and shokan10. Each label reads
 		// only its own key.
-		if ((bool)(Object) mltext_kai_shokan010) {
+		if (mltext_kai_shokan010) {
 			mltext_kai_shokan010.text = edStr.Inst.GetStr ("ui_widget_calling_tab_equip_mltext_kai_shokan010");
 		}
-		if ((bool)(Object) mltext_kai_shokan1) {
+		if (mltext_kai_shokan1) {
 			mltext_kai_shokan1.text = edStr.Inst.GetStr ("ui_widget_calling_tab_equip_mltext_kai_shokan1");
 		}
-		if ((bool)(Object) mltext_kai_shokan10) {
+		if (mltext_kai_shokan10) {
 			mltext_kai_shokan10.text = edStr.Inst.GetStr ("ui_widget_calling_tab_equip_mltext_kai_shokan10");
 		}
-		if ((bool)(Object) mltext_lineup) {
+		if (mltext_lineup) {
 			mltext_lineup.text = edStr.Inst.GetStr ("ui_widget_calling_tab_equip_mltext_lineup");
 		}
-		if ((bool)(Object) mltext_schedule) {
+		if (mltext_schedule) {
 			mltext_schedule.text = edStr.Inst.GetStr ("ui_widget_calling_tab_equip_mltext_schedule");
 		}
 	}

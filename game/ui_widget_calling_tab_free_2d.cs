@@ -42,18 +42,18 @@ public class ui_widget_calling_tab_free_2d : MonoBehaviour
 	
 		// Without edStr.Inst at wake, all four captions stay as authored.
 		if (edStr.Inst == null) return;
-		if ((bool)(Object) mltext_kai_shokan01) {
+		if (mltext_kai_shokan01) {
 			// Keys carry this class's own prefix, so text is not shared with the other summoning
 			// tabs, even for same-named fields.
 			mltext_kai_shokan01.text = edStr.Inst.GetStr ("ui_widget_calling_tab_free_2d_mltext_kai_shokan01");
 		}
-		if ((bool)(Object) mltext_kai_shokan10) {
+		if (mltext_kai_shokan10) {
 			mltext_kai_shokan10.text = edStr.Inst.GetStr ("ui_widget_calling_tab_free_2d_mltext_kai_shokan10");
 		}
-		if ((bool)(Object) mltext_lineup) {
+		if (mltext_lineup) {
 			mltext_lineup.text = edStr.Inst.GetStr ("ui_widget_calling_tab_free_2d_mltext_lineup");
 		}
-		if ((bool)(Object) mltext_schedule) {
+		if (mltext_schedule) {
 			mltext_schedule.text = edStr.Inst.GetStr ("ui_widget_calling_tab_free_2d_mltext_schedule");
 		}
 	}

@@ -56,23 +56,23 @@ public class ui_widget_calling_tab_goods : MonoBehaviour
 		// Captions are set once at wake. A null edStr.Inst leaves all six unset.
 		if (edStr.Inst == null) return;
 		// Each label is checked separately, so a missing reference skips only its own caption.
-		if ((bool)(Object) mltext_kai_shokan01) {
+		if (mltext_kai_shokan01) {
 			mltext_kai_shokan01.text = edStr.Inst.GetStr ("ui_widget_calling_tab_goods_mltext_kai_shokan01");
 		}
 		// shokan010 and shokan1 are keys of their own, read separately from shokan01 and shokan10.
-		if ((bool)(Object) mltext_kai_shokan010) {
+		if (mltext_kai_shokan010) {
 			mltext_kai_shokan010.text = edStr.Inst.GetStr ("ui_widget_calling_tab_goods_mltext_kai_shokan010");
 		}
-		if ((bool)(Object) mltext_kai_shokan1) {
+		if (mltext_kai_shokan1) {
 			mltext_kai_shokan1.text = edStr.Inst.GetStr ("ui_widget_calling_tab_goods_mltext_kai_shokan1");
 		}
-		if ((bool)(Object) mltext_kai_shokan10) {
+		if (mltext_kai_shokan10) {
 			mltext_kai_shokan10.text = edStr.Inst.GetStr ("ui_widget_calling_tab_goods_mltext_kai_shokan10");
 		}
-		if ((bool)(Object) mltext_lineup) {
+		if (mltext_lineup) {
 			mltext_lineup.text = edStr.Inst.GetStr ("ui_widget_calling_tab_goods_mltext_lineup");
 		}
-		if ((bool)(Object) mltext_schedule) {
+		if (mltext_schedule) {
 			mltext_schedule.text = edStr.Inst.GetStr ("ui_widget_calling_tab_goods_mltext_schedule");
 		}
 	}

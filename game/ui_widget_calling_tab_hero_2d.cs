@@ -82,23 +82,23 @@ public class ui_widget_calling_tab_hero_2d : MonoBehaviour
 	
 		if (edStr.Inst == null) return;
 		// Unlike the equip and goods tabs, this tab has no shokan01 or shokan010 caption.
-		if ((bool)(Object) mltext_kai_shokan1) {
+		if (mltext_kai_shokan1) {
 			mltext_kai_shokan1.text = edStr.Inst.GetStr ("ui_widget_calling_tab_hero_2d_mltext_kai_shokan1");
 		}
-		if ((bool)(Object) mltext_kai_shokan10) {
+		if (mltext_kai_shokan10) {
 			mltext_kai_shokan10.text = edStr.Inst.GetStr ("ui_widget_calling_tab_hero_2d_mltext_kai_shokan10");
 		}
-		if ((bool)(Object) mltext_lineup) {
+		if (mltext_lineup) {
 			mltext_lineup.text = edStr.Inst.GetStr ("ui_widget_calling_tab_hero_2d_mltext_lineup");
 		}
 		// mltext_rate and mltext_ticketcredit are captions that only this tab sets.
-		if ((bool)(Object) mltext_rate) {
+		if (mltext_rate) {
 			mltext_rate.text = edStr.Inst.GetStr ("ui_widget_calling_tab_hero_2d_mltext_rate");
 		}
-		if ((bool)(Object) mltext_schedule) {
+		if (mltext_schedule) {
 			mltext_schedule.text = edStr.Inst.GetStr ("ui_widget_calling_tab_hero_2d_mltext_schedule");
 		}
-		if ((bool)(Object) mltext_ticketcredit) {
+		if (mltext_ticketcredit) {
 			// The key uses "TicketCredit" casing. Keys are read exactly as written, not derived
 			// from field names.
 			mltext_ticketcredit.text = edStr.Inst.GetStr ("ui_widget_calling_tab_hero_2d_mltext_TicketCredit");

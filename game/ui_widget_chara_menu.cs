@@ -25,28 +25,28 @@ public class ui_widget_chara_menu : MonoBehaviour
 	{
 		// A null edStr.Inst at wake leaves every caption with its prefab text, with no retry.
 		if (edStr.Inst == null) return;
-		// The Object cast also treats destroyed or unassigned labels as false, so they are
+		// Testing a label as an Object also treats destroyed or unassigned labels as false, so they are
 		// skipped.
-		if ((bool)(Object) mltext_chara_menu_collection) {
+		if (mltext_chara_menu_collection) {
 			mltext_chara_menu_collection.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_collection");
 		}
-		if ((bool)(Object) mltext_chara_menu_equip) {
+		if (mltext_chara_menu_equip) {
 			mltext_chara_menu_equip.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_equip");
 		}
-		if ((bool)(Object) mltext_chara_menu_equipcombine) {
+		if (mltext_chara_menu_equipcombine) {
 			// The key spells "equipCombine" with a capital C. Field names do not drive the key.
 			mltext_chara_menu_equipcombine.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_equipCombine");
 		}
-		if ((bool)(Object) mltext_chara_menu_goods) {
+		if (mltext_chara_menu_goods) {
 			mltext_chara_menu_goods.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_goods");
 		}
-		if ((bool)(Object) mltext_chara_menu_hero) {
+		if (mltext_chara_menu_hero) {
 			mltext_chara_menu_hero.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_hero");
 		}
-		if ((bool)(Object) mltext_chara_menu_party) {
+		if (mltext_chara_menu_party) {
 			mltext_chara_menu_party.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_party");
 		}
-		if ((bool)(Object) mltext_chara_menu_title) {
+		if (mltext_chara_menu_title) {
 			mltext_chara_menu_title.text = edStr.Inst.GetStr ("ui_widget_chara_menu_mltext_chara_menu_title");
 		}
 	}

@@ -40,24 +40,24 @@ public class ui_widget_daymission : MonoBehaviour
 	{
 		// Awake does not repeat, so captions missed while edStr.Inst is null are not filled later.
 		if (edStr.Inst == null) return;
-		if ((bool)(Object) mltext_active) {
+		if (mltext_active) {
 			// Keys use "DayMission" casing rather than the class name's lower case, and must match
 			// exactly.
 			mltext_active.text = edStr.Inst.GetStr ("ui_widget_DayMission_mltext_Active");
 		}
-		if ((bool)(Object) mltext_completetext1) {
+		if (mltext_completetext1) {
 			mltext_completetext1.text = edStr.Inst.GetStr ("ui_widget_DayMission_mltext_completetext1");
 		}
-		if ((bool)(Object) mltext_main_title) {
+		if (mltext_main_title) {
 			mltext_main_title.text = edStr.Inst.GetStr ("ui_widget_DayMission_mltext_main_title");
 		}
-		if ((bool)(Object) mltext_reward) {
+		if (mltext_reward) {
 			mltext_reward.text = edStr.Inst.GetStr ("ui_widget_DayMission_mltext_Reward");
 		}
-		if ((bool)(Object) mltext_shijianweidao) {
+		if (mltext_shijianweidao) {
 			mltext_shijianweidao.text = edStr.Inst.GetStr ("ui_widget_DayMission_mltext_ShiJianWeiDao");
 		}
-		if ((bool)(Object) mltext_timer) {
+		if (mltext_timer) {
 			mltext_timer.text = edStr.Inst.GetStr ("ui_widget_DayMission_mltext_Timer");
 		}
 	}
