@@ -49,7 +49,7 @@ public class DailyMissionItem : MissionItem
 
 	private bool unlock = false;
 
-	private string dummy = null;
+	private string lockMessage = null;
 
 	public RewardShow rewardShow;
 
@@ -76,7 +76,7 @@ public class DailyMissionItem : MissionItem
 
 		GameObject bgSprite = GenericHelper.FindChildByName(mBtnGoto, "bg01");
 
-		bool isArena = false;
+		bool canClaim = false;
 
 		// A mission with type 0 that is not complete has no destination and nothing to claim, so
 		// its button is hidden.
@@ -95,9 +95,9 @@ public class DailyMissionItem : MissionItem
 				{
 					GenericHelper.FindChildWidgetByName<UISprite>(mBtnGoto, "background").spriteName = RewardBtnIcon;
 					mBtnGoto.GetComponent<UIButton>().normalSprite = RewardBtnIcon;
-					// isArena is set only when the mission is both complete and active, that is,
+					// canClaim is set only when the mission is both complete and active, that is,
 					// when the reward can be claimed now. It is the only thing that shows bg01.
-					isArena = true;
+					canClaim = true;
 				}
 			}
 			else {
@@ -108,7 +108,7 @@ public class DailyMissionItem : MissionItem
 			mBtnGoto.SetActive(false);
 		}
 
-		if (isArena) {
+		if (canClaim) {
 			bgSprite.SetActive(true);
 		}
 		else
@@ -273,20 +273,20 @@ public class DailyMissionItem : MissionItem
 
             break;
         case GotoType.ArenaGeocaching: // chuangguan geocaching
-            // unlock and dummy are shared fields that every branch overwrites. dummy carries the
-            // text shown when the feature is locked.
-            UnlockHelper.AdventureUnlock(AdventureType.AdvGeocaching, out unlock, out dummy);
+            // unlock and lockMessage are shared fields that every branch overwrites. lockMessage
+            // carries the text shown when the feature is locked.
+            UnlockHelper.AdventureUnlock(AdventureType.AdvGeocaching, out unlock, out lockMessage);
             if (unlock)
             {
                 StateManager.share.ToArena(StateArena.ArenaMenuType.ArenaTreause);
             }
             else
             {
-                FloatTextBox.Create(dummy);
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.Pray:
-            UnlockHelper.AdventureUnlock(AdventureType.AdvPray, out unlock, out dummy);
+            UnlockHelper.AdventureUnlock(AdventureType.AdvPray, out unlock, out lockMessage);
             if (unlock)
             {
                 if (!mIsInStateMainMenu)
@@ -302,9 +302,9 @@ public class DailyMissionItem : MissionItem
             {
                 // An empty lock message is replaced with a fixed text, so the float box here is
                 // not blank.
-                if (dummy.Equals(string.Empty))
-                    dummy = MLString.Text_GRWHWJS;
-                FloatTextBox.Create(dummy);
+                if (lockMessage.Equals(string.Empty))
+                    lockMessage = MLString.Text_GRWHWJS;
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.Friend:
@@ -328,7 +328,7 @@ public class DailyMissionItem : MissionItem
             }
             break;
         case GotoType.Arena12Gong: // kuafu 12gong
-            UnlockHelper.AdventureUnlock(AdventureType.AdvCrusade, out unlock, out dummy);
+            UnlockHelper.AdventureUnlock(AdventureType.AdvCrusade, out unlock, out lockMessage);
             if (unlock)
             {
                 // When challenge data is not loaded yet, it is fetched first, and the crusade
@@ -345,11 +345,11 @@ public class DailyMissionItem : MissionItem
             }
             else
             {
-                FloatTextBox.Create(dummy);
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.TreasuredBox: // jingjichang treausebox
-            UnlockHelper.AdventureUnlock(AdventureType.AdvMatching, out unlock, out dummy);
+            UnlockHelper.AdventureUnlock(AdventureType.AdvMatching, out unlock, out lockMessage);
             if (unlock)
             {
                 if (!mIsInStateMainMenu)
@@ -363,11 +363,11 @@ public class DailyMissionItem : MissionItem
             }
             else
             {
-                FloatTextBox.Create(dummy);
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.GoldRush: // jingjichang geocaching
-            UnlockHelper.AdventureUnlock(AdventureType.AdvGeocaching, out unlock, out dummy);
+            UnlockHelper.AdventureUnlock(AdventureType.AdvGeocaching, out unlock, out lockMessage);
             if (unlock)
             {
                 // When the gold rush entry is absent or has user_id 0, it is fetched before the
@@ -384,7 +384,7 @@ public class DailyMissionItem : MissionItem
             }
             else
             {
-                FloatTextBox.Create(dummy);
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.HardStage: // stage hard
@@ -490,7 +490,7 @@ public class DailyMissionItem : MissionItem
             // navigate nowhere.
             if (GameRuntimeData.userinfo.score_type == 1)
             {
-                UnlockHelper.AdventureUnlock(AdventureType.AdvScoreRing, out unlock, out dummy);
+                UnlockHelper.AdventureUnlock(AdventureType.AdvScoreRing, out unlock, out lockMessage);
                 if (unlock)
                 {
                     if (!mIsInStateMainMenu)
@@ -513,12 +513,12 @@ public class DailyMissionItem : MissionItem
                 }
                 else
                 {
-                    FloatTextBox.Create(dummy);
+                    FloatTextBox.Create(lockMessage);
                 }
             }
             else if (GameRuntimeData.userinfo.score_type == 2)
             {
-                UnlockHelper.AdventureUnlock(AdventureType.AdvWorldBoss, out unlock, out dummy);
+                UnlockHelper.AdventureUnlock(AdventureType.AdvWorldBoss, out unlock, out lockMessage);
                 if (unlock)
                 {
                     if (!mIsInStateMainMenu)
@@ -532,7 +532,7 @@ public class DailyMissionItem : MissionItem
                 }
                 else
                 {
-                    FloatTextBox.Create(dummy);
+                    FloatTextBox.Create(lockMessage);
                 }
             }
             break;
@@ -584,7 +584,7 @@ public class DailyMissionItem : MissionItem
             }
             break;
         case GotoType.bossdream:
-            UnlockHelper.AdventureUnlock(AdventureType.AdvBossDream, out unlock, out dummy);
+            UnlockHelper.AdventureUnlock(AdventureType.AdvBossDream, out unlock, out lockMessage);
             if (unlock)
             {
                 if (!mIsInStateMainMenu)
@@ -598,11 +598,11 @@ public class DailyMissionItem : MissionItem
             }
             else
             {
-                FloatTextBox.Create(dummy);
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.minebattle: //minebattle
-            UnlockHelper.AdventureUnlock(AdventureType.AdvMineBattle, out unlock, out dummy);
+            UnlockHelper.AdventureUnlock(AdventureType.AdvMineBattle, out unlock, out lockMessage);
             if (unlock)
             {
                 if (!mIsInStateMainMenu)
@@ -616,7 +616,7 @@ public class DailyMissionItem : MissionItem
             }
             else
             {
-                FloatTextBox.Create(dummy);
+                FloatTextBox.Create(lockMessage);
             }
             break;
         case GotoType.strengthhero:
@@ -628,14 +628,14 @@ public class DailyMissionItem : MissionItem
         case GotoType.drawhero:
             if(GameRuntimeData.userinfo.level < GameInfoDatabase.gameinfoConfig.baseConfig.enlistLockLevel)
             {
-                WarningBoxData wad = new WarningBoxData();
-                wad.head = MLString.Text00003;
-                wad.body = string.Format(MLString.reach_level_enter, GameInfoDatabase.gameinfoConfig.baseConfig.enlistLockLevel);
+                WarningBoxData warning = new WarningBoxData();
+                warning.head = MLString.Text00003;
+                warning.body = string.Format(MLString.reach_level_enter, GameInfoDatabase.gameinfoConfig.baseConfig.enlistLockLevel);
                 // This item's widgets stay disabled while the warning box is open, and the box's
                 // close callback enables them again.
                 GenericHelper.SetEnableNGUIObjs(this.gameObject, false);
 				
-				TStateWarningBox.Create(wad,(int n)=>{
+				TStateWarningBox.Create(warning,(int n)=>{
 					GenericHelper.SetEnableNGUIObjs(this.gameObject, true);
 				});
             }
@@ -741,7 +741,7 @@ public class DailyMissionItem : MissionItem
 		ActRewardRequest request = new ActRewardRequest();
 		request.id = mActivityInfo.id;
 		
-		WWWRequest wr = WWWRequestHelper.SendRequest2<ActRewardRequest,ActRewardResponse>(WWWURL.ActReward,
+		WWWRequestHelper.SendRequest2<ActRewardRequest,ActRewardResponse>(WWWURL.ActReward,
 		                                                                                  request,
 		                                                                                  new Action<ActRewardResponse>(RequestGetRewardCallback),
 		                                                                                  true);

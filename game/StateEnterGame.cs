@@ -81,14 +81,14 @@ public class StateEnterGame:SceneState
 
             // The y position and clip offset y are set, not added. A desc label 300 high gives a y
             // of -150 and an offset of 150.
-            int height = ui.label_desc.height / 2;
+            int halfHeight = ui.label_desc.height / 2;
 
             Vector3 position = ui.scrollview_desc.gameObject.transform.localPosition;
-            ui.scrollview_desc.gameObject.transform.localPosition = new Vector3(position.x, -1 * height, position.z);
+            ui.scrollview_desc.gameObject.transform.localPosition = new Vector3(position.x, -1 * halfHeight, position.z);
 
             UIPanel panel = ui.scrollview_desc.GetComponent<UIPanel>();
             Vector2 clipOffset = panel.clipOffset;
-            panel.clipOffset = new Vector2(clipOffset.x, height);
+            panel.clipOffset = new Vector2(clipOffset.x, halfHeight);
         }
 
     }
