@@ -99,7 +99,7 @@ public class GameServer : IDisposable
 		Debug.Log("game server: " + name);
 		if (answer == null)
 		{
-			context.Response.StatusCode = 404;
+			context.Response.StatusCode = (int)HttpStatusCode.NotFound;
 		}
 		else
 		{

@@ -43,7 +43,7 @@ namespace Card2.Tests
 		[Fact]
 		public void ClickOnACompleteActiveMissionClaimsItsRewardFromTheServerAndShowsIt()
 		{
-			Activity mission = Mission(7, 1, 7, 5);
+			Activity mission = Mission(7, (int)DailyMissionItem.GotoType.Arena, 7, 5);
 			mission.reward = new RandReward { money = 100 };
 			mission.reward.item.Add(new RandRewardObject { object_id = 1001, object_num = 2 });
 			missions.Add(mission);
@@ -68,7 +68,7 @@ namespace Card2.Tests
 		{
 			StateMainMenu.share = null;
 			StateMainStage.share = null;
-			Activity mission = Mission(7, 1, 5, 5);
+			Activity mission = Mission(7, (int)DailyMissionItem.GotoType.Arena, 5, 5);
 			mission.reward = new RandReward { money = 100 };
 			missions.Add(mission);
 
@@ -128,7 +128,7 @@ namespace Card2.Tests
 		public void AMissionIsActiveOnlyStrictlyInsideItsWindowAndElseItsButtonIsDisabled(int start, int end, int now, bool active)
 		{
 			GameRuntimeData.userinfo.now_server_time = now;
-			Activity mission = Mission(1, 1, 2, 5);
+			Activity mission = Mission(1, (int)DailyMissionItem.GotoType.Arena, 2, 5);
 			mission.start_time = start;
 			mission.end_time = end;
 
@@ -142,7 +142,7 @@ namespace Card2.Tests
 		public void ACompleteMissionOutOfItsWindowTakesNoClickAndClaimsNothing(int time)
 		{
 			GameRuntimeData.userinfo.now_server_time = 300;
-			Activity mission = Mission(7, 1, time, time);
+			Activity mission = Mission(7, (int)DailyMissionItem.GotoType.Arena, time, time);
 			mission.start_time = 100;
 			mission.end_time = 200;
 			missions.Add(mission);

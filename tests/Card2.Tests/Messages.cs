@@ -68,11 +68,11 @@ namespace Card2.Tests
             }
             Type t = expected.GetType();
             Assert.Equal(t, actual.GetType());
-            if (expected is IList a)
+            if (expected is IList expectedList)
             {
-                IList b = (IList)actual;
-                Assert.True(a.Count == b.Count, path + ": " + a.Count + " items, read " + b.Count);
-                for (int i = 0; i < a.Count; i++) AssertSame(a[i], b[i], path + "[" + i + "]");
+                IList actualList = (IList)actual;
+                Assert.True(expectedList.Count == actualList.Count, path + ": " + expectedList.Count + " items, read " + actualList.Count);
+                for (int i = 0; i < expectedList.Count; i++) AssertSame(expectedList[i], actualList[i], path + "[" + i + "]");
             }
             else if (expected is byte[] bytes)
                 Assert.Equal(bytes, (byte[])actual);
