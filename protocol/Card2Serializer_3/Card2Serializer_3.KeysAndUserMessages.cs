@@ -137,655 +137,655 @@ public sealed partial class Card2Serializer_3 : TypeModel
         return knownTypes.TryGetValue(type, out result) ? result : -1;
     }
 
-    private static void Write(Card2pb.UserBrow a, ProtoWriter b)
+    private static void Write(Card2pb.UserBrow obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.UserBrow))
+        if (obj.GetType() != typeof(Card2pb.UserBrow))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserBrow), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserBrow), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.UserBrow Read(Card2pb.UserBrow a, ProtoReader b)
+    private static Card2pb.UserBrow Read(Card2pb.UserBrow obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.UserBrow userBrow = new Card2pb.UserBrow();
-                ProtoReader.NoteObject(userBrow, b);
-                a = userBrow;
+                ProtoReader.NoteObject(userBrow, reader);
+                obj = userBrow;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.UserBrow userBrow2 = new Card2pb.UserBrow();
-            ProtoReader.NoteObject(userBrow2, b);
-            a = userBrow2;
+            ProtoReader.NoteObject(userBrow2, reader);
+            obj = userBrow2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.UserChallenge a, ProtoWriter b)
+    private static void Write(Card2pb.UserChallenge obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.UserChallenge))
+        if (obj.GetType() != typeof(Card2pb.UserChallenge))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserChallenge), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserChallenge), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.UserChallenge Read(Card2pb.UserChallenge a, ProtoReader b)
+    private static Card2pb.UserChallenge Read(Card2pb.UserChallenge obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.UserChallenge userChallenge = new Card2pb.UserChallenge();
-                ProtoReader.NoteObject(userChallenge, b);
-                a = userChallenge;
+                ProtoReader.NoteObject(userChallenge, reader);
+                obj = userChallenge;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.UserChallenge userChallenge2 = new Card2pb.UserChallenge();
-            ProtoReader.NoteObject(userChallenge2, b);
-            a = userChallenge2;
+            ProtoReader.NoteObject(userChallenge2, reader);
+            obj = userChallenge2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.PvpOnlineFriend a, ProtoWriter b)
+    private static void Write(Card2pb.PvpOnlineFriend obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.PvpOnlineFriend))
+        if (obj.GetType() != typeof(Card2pb.PvpOnlineFriend))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpOnlineFriend), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpOnlineFriend), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.PvpOnlineFriend Read(Card2pb.PvpOnlineFriend a, ProtoReader b)
+    private static Card2pb.PvpOnlineFriend Read(Card2pb.PvpOnlineFriend obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.PvpOnlineFriend pvpOnlineFriend = new Card2pb.PvpOnlineFriend();
-                ProtoReader.NoteObject(pvpOnlineFriend, b);
-                a = pvpOnlineFriend;
+                ProtoReader.NoteObject(pvpOnlineFriend, reader);
+                obj = pvpOnlineFriend;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.PvpOnlineFriend pvpOnlineFriend2 = new Card2pb.PvpOnlineFriend();
-            ProtoReader.NoteObject(pvpOnlineFriend2, b);
-            a = pvpOnlineFriend2;
+            ProtoReader.NoteObject(pvpOnlineFriend2, reader);
+            obj = pvpOnlineFriend2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.IssueMigrationRequest a, ProtoWriter b)
+    private static void Write(Card2pb.IssueMigrationRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.IssueMigrationRequest))
+        if (obj.GetType() != typeof(Card2pb.IssueMigrationRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.IssueMigrationRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.IssueMigrationRequest), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.IssueMigrationRequest Read(Card2pb.IssueMigrationRequest a, ProtoReader b)
+    private static Card2pb.IssueMigrationRequest Read(Card2pb.IssueMigrationRequest obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.IssueMigrationRequest issueMigrationRequest = new Card2pb.IssueMigrationRequest();
-                ProtoReader.NoteObject(issueMigrationRequest, b);
-                a = issueMigrationRequest;
+                ProtoReader.NoteObject(issueMigrationRequest, reader);
+                obj = issueMigrationRequest;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.IssueMigrationRequest issueMigrationRequest2 = new Card2pb.IssueMigrationRequest();
-            ProtoReader.NoteObject(issueMigrationRequest2, b);
-            a = issueMigrationRequest2;
+            ProtoReader.NoteObject(issueMigrationRequest2, reader);
+            obj = issueMigrationRequest2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.IssueMigrationResponse a, ProtoWriter b)
+    private static void Write(Card2pb.IssueMigrationResponse obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.IssueMigrationResponse))
+        if (obj.GetType() != typeof(Card2pb.IssueMigrationResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.IssueMigrationResponse), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.IssueMigrationResponse), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.IssueMigrationResponse Read(Card2pb.IssueMigrationResponse a, ProtoReader b)
+    private static Card2pb.IssueMigrationResponse Read(Card2pb.IssueMigrationResponse obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.IssueMigrationResponse issueMigrationResponse = new Card2pb.IssueMigrationResponse();
-                ProtoReader.NoteObject(issueMigrationResponse, b);
-                a = issueMigrationResponse;
+                ProtoReader.NoteObject(issueMigrationResponse, reader);
+                obj = issueMigrationResponse;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.IssueMigrationResponse issueMigrationResponse2 = new Card2pb.IssueMigrationResponse();
-            ProtoReader.NoteObject(issueMigrationResponse2, b);
-            a = issueMigrationResponse2;
+            ProtoReader.NoteObject(issueMigrationResponse2, reader);
+            obj = issueMigrationResponse2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.RegistMigrationRequest a, ProtoWriter b)
+    private static void Write(Card2pb.RegistMigrationRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.RegistMigrationRequest))
+        if (obj.GetType() != typeof(Card2pb.RegistMigrationRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RegistMigrationRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RegistMigrationRequest), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.RegistMigrationRequest Read(Card2pb.RegistMigrationRequest a, ProtoReader b)
+    private static Card2pb.RegistMigrationRequest Read(Card2pb.RegistMigrationRequest obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.RegistMigrationRequest registMigrationRequest = new Card2pb.RegistMigrationRequest();
-                ProtoReader.NoteObject(registMigrationRequest, b);
-                a = registMigrationRequest;
+                ProtoReader.NoteObject(registMigrationRequest, reader);
+                obj = registMigrationRequest;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.RegistMigrationRequest registMigrationRequest2 = new Card2pb.RegistMigrationRequest();
-            ProtoReader.NoteObject(registMigrationRequest2, b);
-            a = registMigrationRequest2;
+            ProtoReader.NoteObject(registMigrationRequest2, reader);
+            obj = registMigrationRequest2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.RegistMigrationResponse a, ProtoWriter b)
+    private static void Write(Card2pb.RegistMigrationResponse obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.RegistMigrationResponse))
+        if (obj.GetType() != typeof(Card2pb.RegistMigrationResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RegistMigrationResponse), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.RegistMigrationResponse), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.RegistMigrationResponse Read(Card2pb.RegistMigrationResponse a, ProtoReader b)
+    private static Card2pb.RegistMigrationResponse Read(Card2pb.RegistMigrationResponse obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.RegistMigrationResponse registMigrationResponse = new Card2pb.RegistMigrationResponse();
-                ProtoReader.NoteObject(registMigrationResponse, b);
-                a = registMigrationResponse;
+                ProtoReader.NoteObject(registMigrationResponse, reader);
+                obj = registMigrationResponse;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.RegistMigrationResponse registMigrationResponse2 = new Card2pb.RegistMigrationResponse();
-            ProtoReader.NoteObject(registMigrationResponse2, b);
-            a = registMigrationResponse2;
+            ProtoReader.NoteObject(registMigrationResponse2, reader);
+            obj = registMigrationResponse2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.ExecuteMigrationRequest a, ProtoWriter b)
+    private static void Write(Card2pb.ExecuteMigrationRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.ExecuteMigrationRequest))
+        if (obj.GetType() != typeof(Card2pb.ExecuteMigrationRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ExecuteMigrationRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ExecuteMigrationRequest), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.ExecuteMigrationRequest Read(Card2pb.ExecuteMigrationRequest a, ProtoReader b)
+    private static Card2pb.ExecuteMigrationRequest Read(Card2pb.ExecuteMigrationRequest obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.ExecuteMigrationRequest executeMigrationRequest = new Card2pb.ExecuteMigrationRequest();
-                ProtoReader.NoteObject(executeMigrationRequest, b);
-                a = executeMigrationRequest;
+                ProtoReader.NoteObject(executeMigrationRequest, reader);
+                obj = executeMigrationRequest;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.ExecuteMigrationRequest executeMigrationRequest2 = new Card2pb.ExecuteMigrationRequest();
-            ProtoReader.NoteObject(executeMigrationRequest2, b);
-            a = executeMigrationRequest2;
+            ProtoReader.NoteObject(executeMigrationRequest2, reader);
+            obj = executeMigrationRequest2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.ExecuteMigrationResponse a, ProtoWriter b)
+    private static void Write(Card2pb.ExecuteMigrationResponse obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.ExecuteMigrationResponse))
+        if (obj.GetType() != typeof(Card2pb.ExecuteMigrationResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ExecuteMigrationResponse), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ExecuteMigrationResponse), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.ExecuteMigrationResponse Read(Card2pb.ExecuteMigrationResponse a, ProtoReader b)
+    private static Card2pb.ExecuteMigrationResponse Read(Card2pb.ExecuteMigrationResponse obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.ExecuteMigrationResponse executeMigrationResponse = new Card2pb.ExecuteMigrationResponse();
-                ProtoReader.NoteObject(executeMigrationResponse, b);
-                a = executeMigrationResponse;
+                ProtoReader.NoteObject(executeMigrationResponse, reader);
+                obj = executeMigrationResponse;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.ExecuteMigrationResponse executeMigrationResponse2 = new Card2pb.ExecuteMigrationResponse();
-            ProtoReader.NoteObject(executeMigrationResponse2, b);
-            a = executeMigrationResponse2;
+            ProtoReader.NoteObject(executeMigrationResponse2, reader);
+            obj = executeMigrationResponse2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.UserSkin a, ProtoWriter b)
+    private static void Write(Card2pb.UserSkin obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.UserSkin))
+        if (obj.GetType() != typeof(Card2pb.UserSkin))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSkin), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSkin), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.UserSkin Read(Card2pb.UserSkin a, ProtoReader b)
+    private static Card2pb.UserSkin Read(Card2pb.UserSkin obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
                 Card2pb.UserSkin userSkin = new Card2pb.UserSkin();
-                ProtoReader.NoteObject(userSkin, b);
-                a = userSkin;
+                ProtoReader.NoteObject(userSkin, reader);
+                obj = userSkin;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.UserSkin userSkin2 = new Card2pb.UserSkin();
-            ProtoReader.NoteObject(userSkin2, b);
-            a = userSkin2;
+            ProtoReader.NoteObject(userSkin2, reader);
+            obj = userSkin2;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.UserSociatyApply a, ProtoWriter b)
+    private static void Write(Card2pb.UserSociatyApply obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.UserSociatyApply))
+        if (obj.GetType() != typeof(Card2pb.UserSociatyApply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyApply), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyApply), obj.GetType());
         }
-        int num = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num, b);
-        int num2 = a.sociaty_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num2, b);
-        long num3 = a.user_id;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt64(num3, b);
-        int num4 = a.time;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num4, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int num = obj.id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num, writer);
+        int num2 = obj.sociaty_id;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num2, writer);
+        long num3 = obj.user_id;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(num3, writer);
+        int num4 = obj.time;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num4, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.UserSociatyApply Read(Card2pb.UserSociatyApply a, ProtoReader b)
+    private static Card2pb.UserSociatyApply Read(Card2pb.UserSociatyApply obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserSociatyApply userSociatyApply = new Card2pb.UserSociatyApply();
-                    ProtoReader.NoteObject(userSociatyApply, b);
-                    a = userSociatyApply;
+                    ProtoReader.NoteObject(userSociatyApply, reader);
+                    obj = userSociatyApply;
                 }
-                a.id = b.ReadInt32();
+                obj.id = reader.ReadInt32();
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserSociatyApply userSociatyApply2 = new Card2pb.UserSociatyApply();
-                    ProtoReader.NoteObject(userSociatyApply2, b);
-                    a = userSociatyApply2;
+                    ProtoReader.NoteObject(userSociatyApply2, reader);
+                    obj = userSociatyApply2;
                 }
-                a.sociaty_id = b.ReadInt32();
+                obj.sociaty_id = reader.ReadInt32();
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserSociatyApply userSociatyApply3 = new Card2pb.UserSociatyApply();
-                    ProtoReader.NoteObject(userSociatyApply3, b);
-                    a = userSociatyApply3;
+                    ProtoReader.NoteObject(userSociatyApply3, reader);
+                    obj = userSociatyApply3;
                 }
-                a.user_id = b.ReadInt64();
+                obj.user_id = reader.ReadInt64();
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserSociatyApply userSociatyApply4 = new Card2pb.UserSociatyApply();
-                    ProtoReader.NoteObject(userSociatyApply4, b);
-                    a = userSociatyApply4;
+                    ProtoReader.NoteObject(userSociatyApply4, reader);
+                    obj = userSociatyApply4;
                 }
-                a.time = b.ReadInt32();
+                obj.time = reader.ReadInt32();
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserSociatyApply userSociatyApply5 = new Card2pb.UserSociatyApply();
-                    ProtoReader.NoteObject(userSociatyApply5, b);
-                    a = userSociatyApply5;
+                    ProtoReader.NoteObject(userSociatyApply5, reader);
+                    obj = userSociatyApply5;
                 }
-                b.AppendExtensionData((IExtensible)a);
+                reader.AppendExtensionData((IExtensible)obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.UserSociatyApply userSociatyApply6 = new Card2pb.UserSociatyApply();
-            ProtoReader.NoteObject(userSociatyApply6, b);
-            a = userSociatyApply6;
+            ProtoReader.NoteObject(userSociatyApply6, reader);
+            obj = userSociatyApply6;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(Card2pb.UserVipBuyPackage a, ProtoWriter b)
+    private static void Write(Card2pb.UserVipBuyPackage obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Card2pb.UserVipBuyPackage))
+        if (obj.GetType() != typeof(Card2pb.UserVipBuyPackage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserVipBuyPackage), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserVipBuyPackage), obj.GetType());
         }
-        int num = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num, b);
-        long num2 = a.user_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt64(num2, b);
-        int num3 = a.vip1;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num3, b);
-        int num4 = a.vip2;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num4, b);
-        int num5 = a.vip3;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num5, b);
-        int num6 = a.vip4;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num6, b);
-        int num7 = a.vip5;
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num7, b);
-        int num8 = a.vip6;
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num8, b);
-        int num9 = a.vip7;
-        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num9, b);
-        int num10 = a.vip8;
-        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num10, b);
-        int num11 = a.vip9;
-        ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num11, b);
-        int num12 = a.vip10;
-        ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num12, b);
-        int num13 = a.vip11;
-        ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num13, b);
-        int num14 = a.vip12;
-        ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num14, b);
-        int num15 = a.vip13;
-        ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num15, b);
-        int num16 = a.vip14;
-        ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num16, b);
-        int num17 = a.vip15;
-        ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-        ProtoWriter.WriteInt32(num17, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int num = obj.id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num, writer);
+        long num2 = obj.user_id;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(num2, writer);
+        int num3 = obj.vip1;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num3, writer);
+        int num4 = obj.vip2;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num4, writer);
+        int num5 = obj.vip3;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num5, writer);
+        int num6 = obj.vip4;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num6, writer);
+        int num7 = obj.vip5;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num7, writer);
+        int num8 = obj.vip6;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num8, writer);
+        int num9 = obj.vip7;
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num9, writer);
+        int num10 = obj.vip8;
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num10, writer);
+        int num11 = obj.vip9;
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num11, writer);
+        int num12 = obj.vip10;
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num12, writer);
+        int num13 = obj.vip11;
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num13, writer);
+        int num14 = obj.vip12;
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num14, writer);
+        int num15 = obj.vip13;
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num15, writer);
+        int num16 = obj.vip14;
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num16, writer);
+        int num17 = obj.vip15;
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(num17, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static Card2pb.UserVipBuyPackage Read(Card2pb.UserVipBuyPackage a, ProtoReader b)
+    private static Card2pb.UserVipBuyPackage Read(Card2pb.UserVipBuyPackage obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage, b);
-                    a = userVipBuyPackage;
+                    ProtoReader.NoteObject(userVipBuyPackage, reader);
+                    obj = userVipBuyPackage;
                 }
-                a.id = b.ReadInt32();
+                obj.id = reader.ReadInt32();
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage2 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage2, b);
-                    a = userVipBuyPackage2;
+                    ProtoReader.NoteObject(userVipBuyPackage2, reader);
+                    obj = userVipBuyPackage2;
                 }
-                a.user_id = b.ReadInt64();
+                obj.user_id = reader.ReadInt64();
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage3 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage3, b);
-                    a = userVipBuyPackage3;
+                    ProtoReader.NoteObject(userVipBuyPackage3, reader);
+                    obj = userVipBuyPackage3;
                 }
-                a.vip1 = b.ReadInt32();
+                obj.vip1 = reader.ReadInt32();
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage4 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage4, b);
-                    a = userVipBuyPackage4;
+                    ProtoReader.NoteObject(userVipBuyPackage4, reader);
+                    obj = userVipBuyPackage4;
                 }
-                a.vip2 = b.ReadInt32();
+                obj.vip2 = reader.ReadInt32();
             }
             else if (num == 5)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage5 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage5, b);
-                    a = userVipBuyPackage5;
+                    ProtoReader.NoteObject(userVipBuyPackage5, reader);
+                    obj = userVipBuyPackage5;
                 }
-                a.vip3 = b.ReadInt32();
+                obj.vip3 = reader.ReadInt32();
             }
             else if (num == 6)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage6 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage6, b);
-                    a = userVipBuyPackage6;
+                    ProtoReader.NoteObject(userVipBuyPackage6, reader);
+                    obj = userVipBuyPackage6;
                 }
-                a.vip4 = b.ReadInt32();
+                obj.vip4 = reader.ReadInt32();
             }
             else if (num == 7)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage7 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage7, b);
-                    a = userVipBuyPackage7;
+                    ProtoReader.NoteObject(userVipBuyPackage7, reader);
+                    obj = userVipBuyPackage7;
                 }
-                a.vip5 = b.ReadInt32();
+                obj.vip5 = reader.ReadInt32();
             }
             else if (num == 8)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage8 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage8, b);
-                    a = userVipBuyPackage8;
+                    ProtoReader.NoteObject(userVipBuyPackage8, reader);
+                    obj = userVipBuyPackage8;
                 }
-                a.vip6 = b.ReadInt32();
+                obj.vip6 = reader.ReadInt32();
             }
             else if (num == 9)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage9 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage9, b);
-                    a = userVipBuyPackage9;
+                    ProtoReader.NoteObject(userVipBuyPackage9, reader);
+                    obj = userVipBuyPackage9;
                 }
-                a.vip7 = b.ReadInt32();
+                obj.vip7 = reader.ReadInt32();
             }
             else if (num == 10)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage10 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage10, b);
-                    a = userVipBuyPackage10;
+                    ProtoReader.NoteObject(userVipBuyPackage10, reader);
+                    obj = userVipBuyPackage10;
                 }
-                a.vip8 = b.ReadInt32();
+                obj.vip8 = reader.ReadInt32();
             }
             else if (num == 11)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage11 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage11, b);
-                    a = userVipBuyPackage11;
+                    ProtoReader.NoteObject(userVipBuyPackage11, reader);
+                    obj = userVipBuyPackage11;
                 }
-                a.vip9 = b.ReadInt32();
+                obj.vip9 = reader.ReadInt32();
             }
             else if (num == 12)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage12 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage12, b);
-                    a = userVipBuyPackage12;
+                    ProtoReader.NoteObject(userVipBuyPackage12, reader);
+                    obj = userVipBuyPackage12;
                 }
-                a.vip10 = b.ReadInt32();
+                obj.vip10 = reader.ReadInt32();
             }
             else if (num == 13)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage13 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage13, b);
-                    a = userVipBuyPackage13;
+                    ProtoReader.NoteObject(userVipBuyPackage13, reader);
+                    obj = userVipBuyPackage13;
                 }
-                a.vip11 = b.ReadInt32();
+                obj.vip11 = reader.ReadInt32();
             }
             else if (num == 14)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage14 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage14, b);
-                    a = userVipBuyPackage14;
+                    ProtoReader.NoteObject(userVipBuyPackage14, reader);
+                    obj = userVipBuyPackage14;
                 }
-                a.vip12 = b.ReadInt32();
+                obj.vip12 = reader.ReadInt32();
             }
             else if (num == 15)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage15 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage15, b);
-                    a = userVipBuyPackage15;
+                    ProtoReader.NoteObject(userVipBuyPackage15, reader);
+                    obj = userVipBuyPackage15;
                 }
-                a.vip13 = b.ReadInt32();
+                obj.vip13 = reader.ReadInt32();
             }
             else if (num == 16)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage16 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage16, b);
-                    a = userVipBuyPackage16;
+                    ProtoReader.NoteObject(userVipBuyPackage16, reader);
+                    obj = userVipBuyPackage16;
                 }
-                a.vip14 = b.ReadInt32();
+                obj.vip14 = reader.ReadInt32();
             }
             else if (num == 17)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage17 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage17, b);
-                    a = userVipBuyPackage17;
+                    ProtoReader.NoteObject(userVipBuyPackage17, reader);
+                    obj = userVipBuyPackage17;
                 }
-                a.vip15 = b.ReadInt32();
+                obj.vip15 = reader.ReadInt32();
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     Card2pb.UserVipBuyPackage userVipBuyPackage18 = new Card2pb.UserVipBuyPackage();
-                    ProtoReader.NoteObject(userVipBuyPackage18, b);
-                    a = userVipBuyPackage18;
+                    ProtoReader.NoteObject(userVipBuyPackage18, reader);
+                    obj = userVipBuyPackage18;
                 }
-                b.AppendExtensionData((IExtensible)a);
+                reader.AppendExtensionData((IExtensible)obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             Card2pb.UserVipBuyPackage userVipBuyPackage19 = new Card2pb.UserVipBuyPackage();
-            ProtoReader.NoteObject(userVipBuyPackage19, b);
-            a = userVipBuyPackage19;
+            ProtoReader.NoteObject(userVipBuyPackage19, reader);
+            obj = userVipBuyPackage19;
         }
-        return a;
+        return obj;
     }
 
 }
