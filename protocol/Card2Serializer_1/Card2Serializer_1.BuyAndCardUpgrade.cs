@@ -5,7 +5,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Scalar fields follow last-one-wins: a repeated header for field 1 overwrites the earlier
     /// value. The loop ends when ReadFieldHeader returns 0, at end of message or end of sub-item.
     /// </summary>
-    private static Card2pb.getLawChaosBattleResponse Read(Card2pb.getLawChaosBattleResponse __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.getLawChaosBattleResponse Read(Card2pb.getLawChaosBattleResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -16,57 +16,57 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily on the first field, so a caller-supplied
                     // instance is reused. NoteObject registers the new object with the reader
                     // before any field is stored into it.
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.god = source.ReadInt64();
+                    instance.god = source.ReadInt64();
                     break;
                 }
                 
                 case 2:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.magic = source.ReadInt64();
+                    instance.magic = source.ReadInt64();
                     break;
                 }
                 
                 case 3:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.godIntegral = source.ReadInt64();
+                    instance.godIntegral = source.ReadInt64();
                     break;
                 }
                 
                 case 4:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.magicIntegral = source.ReadInt64();
+                    instance.magicIntegral = source.ReadInt64();
                     break;
                 }
                 
                 case 5:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.userCount = source.ReadInt64();
+                    instance.userCount = source.ReadInt64();
                     break;
                 }
                 
                 case 6:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
                     // Elements are appended to any list already present rather than clearing it
                     // first, which follows protobuf merge semantics for repeated fields.
-                    var typedInstance = __pbn__instance.allStoryId;
+                    var typedInstance = instance.allStoryId;
                     var oldVal = typedInstance;
                     if (typedInstance == null)
                         typedInstance = new global::System.Collections.Generic.List<long>();
@@ -103,26 +103,26 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // chunks, or merged into a pre-filled instance, accumulate rather than
                     // replace.
                     if (!object.ReferenceEquals(oldVal, typedInstance))
-                        __pbn__instance.allStoryId = typedInstance;
+                        instance.allStoryId = typedInstance;
                     
                     break;
                 }
                 
                 case 7:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.allUserCount = source.ReadInt64();
+                    instance.allUserCount = source.ReadInt64();
                     break;
                 }
                 
                 case 8:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    __pbn__instance.isReward = source.ReadInt64();
+                    instance.isReward = source.ReadInt64();
                     break;
                 }
                 
@@ -132,20 +132,20 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 // survive a read and write round trip.
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
         // An empty message has no fields at all, so without this step a null input would come back
         // as null. Every Read therefore returns a non-null instance even for zero bytes of input.
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.getLawChaosBattleResponse(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     /// <summary>
@@ -182,7 +182,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// that member at whatever value the instance already held, or at the default for a new
     /// instance.
     /// </summary>
-    private static Card2pb.BuyRequest Read(Card2pb.BuyRequest __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.BuyRequest Read(Card2pb.BuyRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -190,45 +190,45 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyRequest(), source);
                     
-                    __pbn__instance.id = source.ReadInt32();
+                    instance.id = source.ReadInt32();
                     break;
                 }
                 
                 case 2:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyRequest(), source);
                     
-                    __pbn__instance.number = source.ReadInt32();
+                    instance.number = source.ReadInt32();
                     break;
                 }
                 
                 case 3:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyRequest(), source);
                     
-                    __pbn__instance.type = source.ReadInt32();
+                    instance.type = source.ReadInt32();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyRequest(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyRequest(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     /// <summary>
@@ -246,7 +246,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.BuyResponse Read(Card2pb.BuyResponse __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.BuyResponse Read(Card2pb.BuyResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -254,28 +254,28 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyResponse(), source);
                     
                     // ReadBoolean takes the varint as a bool, so a varint of 0 reads as false.
-                    __pbn__instance.status = source.ReadBoolean();
+                    instance.status = source.ReadBoolean();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyResponse(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyResponse(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.VipBuyPackageRequest instance, ProtoBuf.ProtoWriter dest)
@@ -289,7 +289,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.VipBuyPackageRequest Read(Card2pb.VipBuyPackageRequest __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.VipBuyPackageRequest Read(Card2pb.VipBuyPackageRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -297,27 +297,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.VipBuyPackageRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.VipBuyPackageRequest(), source);
                     
-                    __pbn__instance.level = source.ReadInt32();
+                    instance.level = source.ReadInt32();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.VipBuyPackageRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.VipBuyPackageRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.VipBuyPackageRequest(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.VipBuyPackageRequest(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.BuyActionPointRequest instance, ProtoBuf.ProtoWriter dest)
@@ -339,7 +339,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.BuyActionPointRequest Read(Card2pb.BuyActionPointRequest __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.BuyActionPointRequest Read(Card2pb.BuyActionPointRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -347,12 +347,12 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyActionPointRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointRequest(), source);
                     
                     // A null list is replaced only after values are read, which keeps an existing
                     // list's identity intact for the caller.
-                    var typedInstance = __pbn__instance.type;
+                    var typedInstance = instance.type;
                     var oldVal = typedInstance;
                     if (typedInstance == null)
                         typedInstance = new global::System.Collections.Generic.List<int>();
@@ -374,25 +374,25 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     
                     if (!object.ReferenceEquals(oldVal, typedInstance))
-                        __pbn__instance.type = typedInstance;
+                        instance.type = typedInstance;
                     
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyActionPointRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyActionPointRequest(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointRequest(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.BuyActionPointResponse instance, ProtoBuf.ProtoWriter dest)
@@ -406,7 +406,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.BuyActionPointResponse Read(Card2pb.BuyActionPointResponse __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.BuyActionPointResponse Read(Card2pb.BuyActionPointResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -414,27 +414,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyActionPointResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointResponse(), source);
                     
-                    __pbn__instance.status = source.ReadBoolean();
+                    instance.status = source.ReadBoolean();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyActionPointResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuyActionPointResponse(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointResponse(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.BuySkillPointRequest instance, ProtoBuf.ProtoWriter dest)
@@ -451,21 +451,21 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// With no known fields every header goes to the extension store. A single loop body replaces
     /// the switch that the other readers use.
     /// </summary>
-    private static Card2pb.BuySkillPointRequest Read(Card2pb.BuySkillPointRequest __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.BuySkillPointRequest Read(Card2pb.BuySkillPointRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            if (__pbn__instance == null)
-                global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuySkillPointRequest(), source);
+            if (instance == null)
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointRequest(), source);
             
-            source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+            source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
         }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuySkillPointRequest(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointRequest(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.BuySkillPointResponse instance, ProtoBuf.ProtoWriter dest)
@@ -479,7 +479,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.BuySkillPointResponse Read(Card2pb.BuySkillPointResponse __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.BuySkillPointResponse Read(Card2pb.BuySkillPointResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -487,27 +487,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuySkillPointResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointResponse(), source);
                     
-                    __pbn__instance.status = source.ReadBoolean();
+                    instance.status = source.ReadBoolean();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuySkillPointResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.BuySkillPointResponse(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointResponse(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     /// <summary>
@@ -546,7 +546,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    internal static Card2pb.CardBaseInfo Read(Card2pb.CardBaseInfo __pbn__instance, ProtoBuf.ProtoReader source)
+    internal static Card2pb.CardBaseInfo Read(Card2pb.CardBaseInfo instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -554,91 +554,91 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.id = source.ReadInt32();
+                    instance.id = source.ReadInt32();
                     break;
                 }
                 
                 // No case 2 exists, which matches the gap in Write.
                 case 3:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.card_id = source.ReadInt32();
+                    instance.card_id = source.ReadInt32();
                     break;
                 }
                 
                 case 4:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.position = source.ReadInt32();
+                    instance.position = source.ReadInt32();
                     break;
                 }
                 
                 case 5:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.color = source.ReadInt32();
+                    instance.color = source.ReadInt32();
                     break;
                 }
                 
                 case 6:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.level = source.ReadInt32();
+                    instance.level = source.ReadInt32();
                     break;
                 }
                 
                 case 7:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.upgrade = source.ReadInt32();
+                    instance.upgrade = source.ReadInt32();
                     break;
                 }
                 
                 case 8:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.skin = source.ReadInt32();
+                    instance.skin = source.ReadInt32();
                     break;
                 }
                 
                 case 9:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    __pbn__instance.site = source.ReadInt32();
+                    instance.site = source.ReadInt32();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardBaseInfo(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.CardColorUpgradeRequest instance, ProtoBuf.ProtoWriter dest)
@@ -652,7 +652,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.CardColorUpgradeRequest Read(Card2pb.CardColorUpgradeRequest __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.CardColorUpgradeRequest Read(Card2pb.CardColorUpgradeRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -660,27 +660,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardColorUpgradeRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeRequest(), source);
                     
-                    __pbn__instance.card_id = source.ReadInt32();
+                    instance.card_id = source.ReadInt32();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardColorUpgradeRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardColorUpgradeRequest(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeRequest(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.CardColorUpgradeResponse instance, ProtoBuf.ProtoWriter dest)
@@ -694,7 +694,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.CardColorUpgradeResponse Read(Card2pb.CardColorUpgradeResponse __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.CardColorUpgradeResponse Read(Card2pb.CardColorUpgradeResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -702,27 +702,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardColorUpgradeResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeResponse(), source);
                     
-                    __pbn__instance.status = source.ReadBoolean();
+                    instance.status = source.ReadBoolean();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardColorUpgradeResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardColorUpgradeResponse(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeResponse(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     /// <summary>
@@ -741,7 +741,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.CardComposeRequest Read(Card2pb.CardComposeRequest __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.CardComposeRequest Read(Card2pb.CardComposeRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -749,29 +749,29 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardComposeRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeRequest(), source);
                     
                     // ReadInt64 accepts any varint up to 64 bits, so values written by a peer with
                     // WriteInt32 read back here unchanged, negatives included.
-                    __pbn__instance.card_id = source.ReadInt64();
+                    instance.card_id = source.ReadInt64();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardComposeRequest(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardComposeRequest(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeRequest(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     private static void Write(Card2pb.CardComposeResponse instance, ProtoBuf.ProtoWriter dest)
@@ -785,7 +785,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     
-    private static Card2pb.CardComposeResponse Read(Card2pb.CardComposeResponse __pbn__instance, ProtoBuf.ProtoReader source)
+    private static Card2pb.CardComposeResponse Read(Card2pb.CardComposeResponse instance, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -793,27 +793,27 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardComposeResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeResponse(), source);
                     
-                    __pbn__instance.status = source.ReadBoolean();
+                    instance.status = source.ReadBoolean();
                     break;
                 }
                 
                 default:
                 {
-                    if (__pbn__instance == null)
-                        global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardComposeResponse(), source);
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)__pbn__instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
                 }
             }
         
-        if (__pbn__instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance = new global::Card2pb.CardComposeResponse(), source);
+        if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeResponse(), source);
         
-        return __pbn__instance;
+        return instance;
     }
     
     /// <summary>

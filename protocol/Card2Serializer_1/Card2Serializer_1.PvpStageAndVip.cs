@@ -71,13 +71,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                                             // Whichever field comes first triggers the creation.
                                                                                             if (task == null)
                                                                                             {
-                                                                                                Task who = new Task();
+                                                                                                Task created = new Task();
                                                                                                 // The new object is registered with the reader
                                                                                                 // before any field value is read into it. The reader
                                                                                                 // then knows about it even while it is only partly
                                                                                                 // filled.
-                                                                                                ProtoReader.NoteObject(who, source);
-                                                                                                task = who;
+                                                                                                ProtoReader.NoteObject(created, source);
+                                                                                                task = created;
                                                                                             }
                                                                                             // Any number above 20 reaches this branch. The raw
                                                                                             // field is stored with the entry instead of being
@@ -89,9 +89,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                                         {
                                                                                             if (task == null)
                                                                                             {
-                                                                                                Task who = new Task();
-                                                                                                ProtoReader.NoteObject(who, source);
-                                                                                                task = who;
+                                                                                                Task created = new Task();
+                                                                                                ProtoReader.NoteObject(created, source);
+                                                                                                task = created;
                                                                                             }
                                                                                             // A null result leaves the previous value in place.
                                                                                             // When merging into an existing entry, this keeps a
@@ -107,9 +107,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                                     {
                                                                                         if (task == null)
                                                                                         {
-                                                                                            Task who = new Task();
-                                                                                            ProtoReader.NoteObject(who, source);
-                                                                                            task = who;
+                                                                                            Task created = new Task();
+                                                                                            ProtoReader.NoteObject(created, source);
+                                                                                            task = created;
                                                                                         }
                                                                                         string value = source.ReadString();
                                                                                         if (value != null)
@@ -122,9 +122,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                                 {
                                                                                     if (task == null)
                                                                                     {
-                                                                                        Task who = new Task();
-                                                                                        ProtoReader.NoteObject(who, source);
-                                                                                        task = who;
+                                                                                        Task created = new Task();
+                                                                                        ProtoReader.NoteObject(created, source);
+                                                                                        task = created;
                                                                                     }
                                                                                     string value = source.ReadString();
                                                                                     if (value != null)
@@ -137,9 +137,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                             {
                                                                                 if (task == null)
                                                                                 {
-                                                                                    Task who = new Task();
-                                                                                    ProtoReader.NoteObject(who, source);
-                                                                                    task = who;
+                                                                                    Task created = new Task();
+                                                                                    ProtoReader.NoteObject(created, source);
+                                                                                    task = created;
                                                                                 }
                                                                                 string value = source.ReadString();
                                                                                 if (value != null)
@@ -152,9 +152,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                         {
                                                                             if (task == null)
                                                                             {
-                                                                                Task who = new Task();
-                                                                                ProtoReader.NoteObject(who, source);
-                                                                                task = who;
+                                                                                Task created = new Task();
+                                                                                ProtoReader.NoteObject(created, source);
+                                                                                task = created;
                                                                             }
                                                                             string value = source.ReadString();
                                                                             if (value != null)
@@ -167,9 +167,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                     {
                                                                         if (task == null)
                                                                         {
-                                                                            Task who = new Task();
-                                                                            ProtoReader.NoteObject(who, source);
-                                                                            task = who;
+                                                                            Task created = new Task();
+                                                                            ProtoReader.NoteObject(created, source);
+                                                                            task = created;
                                                                         }
                                                                         string value = source.ReadString();
                                                                         if (value != null)
@@ -182,9 +182,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                                 {
                                                                     if (task == null)
                                                                     {
-                                                                        Task who = new Task();
-                                                                        ProtoReader.NoteObject(who, source);
-                                                                        task = who;
+                                                                        Task created = new Task();
+                                                                        ProtoReader.NoteObject(created, source);
+                                                                        task = created;
                                                                     }
                                                                     string value = source.ReadString();
                                                                     if (value != null)
@@ -197,9 +197,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                             {
                                                                 if (task == null)
                                                                 {
-                                                                    Task who = new Task();
-                                                                    ProtoReader.NoteObject(who, source);
-                                                                    task = who;
+                                                                    Task created = new Task();
+                                                                    ProtoReader.NoteObject(created, source);
+                                                                    task = created;
                                                                 }
                                                                 string value = source.ReadString();
                                                                 if (value != null)
@@ -212,9 +212,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                         {
                                                             if (task == null)
                                                             {
-                                                                Task who = new Task();
-                                                                ProtoReader.NoteObject(who, source);
-                                                                task = who;
+                                                                Task created = new Task();
+                                                                ProtoReader.NoteObject(created, source);
+                                                                task = created;
                                                             }
                                                             // Integer fields are assigned without a guard, so a
                                                             // zero on the wire overwrites a nonzero value
@@ -227,9 +227,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                     {
                                                         if (task == null)
                                                         {
-                                                            Task who = new Task();
-                                                            ProtoReader.NoteObject(who, source);
-                                                            task = who;
+                                                            Task created = new Task();
+                                                            ProtoReader.NoteObject(created, source);
+                                                            task = created;
                                                         }
                                                         int value3 = source.ReadInt32();
                                                         task.predecessor = value3;
@@ -239,9 +239,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                 {
                                                     if (task == null)
                                                     {
-                                                        Task who = new Task();
-                                                        ProtoReader.NoteObject(who, source);
-                                                        task = who;
+                                                        Task created = new Task();
+                                                        ProtoReader.NoteObject(created, source);
+                                                        task = created;
                                                     }
                                                     int value4 = source.ReadInt32();
                                                     task.constellation = value4;
@@ -251,9 +251,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                             {
                                                 if (task == null)
                                                 {
-                                                    Task who = new Task();
-                                                    ProtoReader.NoteObject(who, source);
-                                                    task = who;
+                                                    Task created = new Task();
+                                                    ProtoReader.NoteObject(created, source);
+                                                    task = created;
                                                 }
                                                 int value5 = source.ReadInt32();
                                                 task.reward_id = value5;
@@ -263,9 +263,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                         {
                                             if (task == null)
                                             {
-                                                Task who = new Task();
-                                                ProtoReader.NoteObject(who, source);
-                                                task = who;
+                                                Task created = new Task();
+                                                ProtoReader.NoteObject(created, source);
+                                                task = created;
                                             }
                                             int value6 = source.ReadInt32();
                                             task.time = value6;
@@ -275,9 +275,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                     {
                                         if (task == null)
                                         {
-                                            Task who = new Task();
-                                            ProtoReader.NoteObject(who, source);
-                                            task = who;
+                                            Task created = new Task();
+                                            ProtoReader.NoteObject(created, source);
+                                            task = created;
                                         }
                                         int value7 = source.ReadInt32();
                                         task.conditions = value7;
@@ -287,9 +287,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                 {
                                     if (task == null)
                                     {
-                                        Task who = new Task();
-                                        ProtoReader.NoteObject(who, source);
-                                        task = who;
+                                        Task created = new Task();
+                                        ProtoReader.NoteObject(created, source);
+                                        task = created;
                                     }
                                     string value = source.ReadString();
                                     if (value != null)
@@ -302,9 +302,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             {
                                 if (task == null)
                                 {
-                                    Task who = new Task();
-                                    ProtoReader.NoteObject(who, source);
-                                    task = who;
+                                    Task created = new Task();
+                                    ProtoReader.NoteObject(created, source);
+                                    task = created;
                                 }
                                 int value8 = source.ReadInt32();
                                 task.type = value8;
@@ -314,9 +314,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         {
                             if (task == null)
                             {
-                                Task who = new Task();
-                                ProtoReader.NoteObject(who, source);
-                                task = who;
+                                Task created = new Task();
+                                ProtoReader.NoteObject(created, source);
+                                task = created;
                             }
                             string value = source.ReadString();
                             if (value != null)
@@ -329,9 +329,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         if (task == null)
                         {
-                            Task who = new Task();
-                            ProtoReader.NoteObject(who, source);
-                            task = who;
+                            Task created = new Task();
+                            ProtoReader.NoteObject(created, source);
+                            task = created;
                         }
                         string value = source.ReadString();
                         if (value != null)
@@ -344,9 +344,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 {
                     if (task == null)
                     {
-                        Task who = new Task();
-                        ProtoReader.NoteObject(who, source);
-                        task = who;
+                        Task created = new Task();
+                        ProtoReader.NoteObject(created, source);
+                        task = created;
                     }
                     string value = source.ReadString();
                     if (value != null)
@@ -359,9 +359,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
             {
                 if (task == null)
                 {
-                    Task who = new Task();
-                    ProtoReader.NoteObject(who, source);
-                    task = who;
+                    Task created = new Task();
+                    ProtoReader.NoteObject(created, source);
+                    task = created;
                 }
                 int value9 = source.ReadInt32();
                 task.id = value9;
@@ -371,9 +371,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // always receive an object, never null.
         if (task == null)
         {
-            Task who = new Task();
-            ProtoReader.NoteObject(who, source);
-            task = who;
+            Task created = new Task();
+            ProtoReader.NoteObject(created, source);
+            task = created;
         }
         return task;
     }
@@ -495,9 +495,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                         {
                                                             if (instance == null)
                                                             {
-                                                                PvpStage who = new PvpStage();
-                                                                ProtoReader.NoteObject(who, source);
-                                                                instance = who;
+                                                                PvpStage created = new PvpStage();
+                                                                ProtoReader.NoteObject(created, source);
+                                                                instance = created;
                                                             }
                                                             // Numbers above 12 are stored with the tier, and
                                                             // Write appends them again, so unknown data
@@ -508,9 +508,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                         {
                                                             if (instance == null)
                                                             {
-                                                                PvpStage who = new PvpStage();
-                                                                ProtoReader.NoteObject(who, source);
-                                                                instance = who;
+                                                                PvpStage created = new PvpStage();
+                                                                ProtoReader.NoteObject(created, source);
+                                                                instance = created;
                                                             }
                                                             // The null check keeps an existing name when
                                                             // merging, as in the quest reader.
@@ -525,9 +525,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                     {
                                                         if (instance == null)
                                                         {
-                                                            PvpStage who = new PvpStage();
-                                                            ProtoReader.NoteObject(who, source);
-                                                            instance = who;
+                                                            PvpStage created = new PvpStage();
+                                                            ProtoReader.NoteObject(created, source);
+                                                            instance = created;
                                                         }
                                                         int value2 = source.ReadInt32();
                                                         instance.downlevel = value2;
@@ -537,9 +537,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                 {
                                                     if (instance == null)
                                                     {
-                                                        PvpStage who = new PvpStage();
-                                                        ProtoReader.NoteObject(who, source);
-                                                        instance = who;
+                                                        PvpStage created = new PvpStage();
+                                                        ProtoReader.NoteObject(created, source);
+                                                        instance = created;
                                                     }
                                                     int value3 = source.ReadInt32();
                                                     instance.rewardid = value3;
@@ -549,9 +549,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    PvpStage who = new PvpStage();
-                                                    ProtoReader.NoteObject(who, source);
-                                                    instance = who;
+                                                    PvpStage created = new PvpStage();
+                                                    ProtoReader.NoteObject(created, source);
+                                                    instance = created;
                                                 }
                                                 // ReadSingle matches the Fixed32 written for
                                                 // lose_points and win_points. Both sides must be
@@ -564,9 +564,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                PvpStage who = new PvpStage();
-                                                ProtoReader.NoteObject(who, source);
-                                                instance = who;
+                                                PvpStage created = new PvpStage();
+                                                ProtoReader.NoteObject(created, source);
+                                                instance = created;
                                             }
                                             float value5 = source.ReadSingle();
                                             instance.win_points = value5;
@@ -576,9 +576,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            PvpStage who = new PvpStage();
-                                            ProtoReader.NoteObject(who, source);
-                                            instance = who;
+                                            PvpStage created = new PvpStage();
+                                            ProtoReader.NoteObject(created, source);
+                                            instance = created;
                                         }
                                         int value6 = source.ReadInt32();
                                         instance.max_points = value6;
@@ -588,9 +588,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        PvpStage who = new PvpStage();
-                                        ProtoReader.NoteObject(who, source);
-                                        instance = who;
+                                        PvpStage created = new PvpStage();
+                                        ProtoReader.NoteObject(created, source);
+                                        instance = created;
                                     }
                                     int value7 = source.ReadInt32();
                                     instance.min_points = value7;
@@ -600,9 +600,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    PvpStage who = new PvpStage();
-                                    ProtoReader.NoteObject(who, source);
-                                    instance = who;
+                                    PvpStage created = new PvpStage();
+                                    ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
                                 string value = source.ReadString();
                                 if (value != null)
@@ -615,9 +615,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         {
                             if (instance == null)
                             {
-                                PvpStage who = new PvpStage();
-                                ProtoReader.NoteObject(who, source);
-                                instance = who;
+                                PvpStage created = new PvpStage();
+                                ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             string value = source.ReadString();
                             if (value != null)
@@ -630,9 +630,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         if (instance == null)
                         {
-                            PvpStage who = new PvpStage();
-                            ProtoReader.NoteObject(who, source);
-                            instance = who;
+                            PvpStage created = new PvpStage();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         string value = source.ReadString();
                         if (value != null)
@@ -645,9 +645,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 {
                     if (instance == null)
                     {
-                        PvpStage who = new PvpStage();
-                        ProtoReader.NoteObject(who, source);
-                        instance = who;
+                        PvpStage created = new PvpStage();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     int value8 = source.ReadInt32();
                     instance.level = value8;
@@ -657,9 +657,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
             {
                 if (instance == null)
                 {
-                    PvpStage who = new PvpStage();
-                    ProtoReader.NoteObject(who, source);
-                    instance = who;
+                    PvpStage created = new PvpStage();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 int value9 = source.ReadInt32();
                 instance.id = value9;
@@ -668,9 +668,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // An empty message still yields a fresh default tier rather than null.
         if (instance == null)
         {
-            PvpStage who = new PvpStage();
-            ProtoReader.NoteObject(who, source);
-            instance = who;
+            PvpStage created = new PvpStage();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -729,9 +729,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    ShopRefresh who = new ShopRefresh();
-                                    ProtoReader.NoteObject(who, source);
-                                    instance = who;
+                                    ShopRefresh created = new ShopRefresh();
+                                    ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
                                 // Any number above 5 is stored with the row instead of being
                                 // skipped.
@@ -741,9 +741,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    ShopRefresh who = new ShopRefresh();
-                                    ProtoReader.NoteObject(who, source);
-                                    instance = who;
+                                    ShopRefresh created = new ShopRefresh();
+                                    ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
                                 // Assigned unconditionally, so a zero in the stream replaces a
                                 // cost already held by a merged-into row.
@@ -755,9 +755,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         {
                             if (instance == null)
                             {
-                                ShopRefresh who = new ShopRefresh();
-                                ProtoReader.NoteObject(who, source);
-                                instance = who;
+                                ShopRefresh created = new ShopRefresh();
+                                ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             int value2 = source.ReadInt32();
                             instance.spendtype = value2;
@@ -767,9 +767,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         if (instance == null)
                         {
-                            ShopRefresh who = new ShopRefresh();
-                            ProtoReader.NoteObject(who, source);
-                            instance = who;
+                            ShopRefresh created = new ShopRefresh();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value3 = source.ReadInt32();
                         instance.time = value3;
@@ -779,9 +779,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 {
                     if (instance == null)
                     {
-                        ShopRefresh who = new ShopRefresh();
-                        ProtoReader.NoteObject(who, source);
-                        instance = who;
+                        ShopRefresh created = new ShopRefresh();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     int value4 = source.ReadInt32();
                     instance.type = value4;
@@ -791,9 +791,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
             {
                 if (instance == null)
                 {
-                    ShopRefresh who = new ShopRefresh();
-                    ProtoReader.NoteObject(who, source);
-                    instance = who;
+                    ShopRefresh created = new ShopRefresh();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 int value5 = source.ReadInt32();
                 instance.id = value5;
@@ -802,9 +802,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // An empty message produces a default row here.
         if (instance == null)
         {
-            ShopRefresh who = new ShopRefresh();
-            ProtoReader.NoteObject(who, source);
-            instance = who;
+            ShopRefresh created = new ShopRefresh();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -905,9 +905,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                     // that a later write re-emits them.
                                                     if (instance == null)
                                                     {
-                                                        RewardArena who = new RewardArena();
-                                                        ProtoReader.NoteObject(who, source);
-                                                        instance = who;
+                                                        RewardArena created = new RewardArena();
+                                                        ProtoReader.NoteObject(created, source);
+                                                        instance = created;
                                                     }
                                                     source.AppendExtensionData(instance);
                                                 }
@@ -915,9 +915,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                                 {
                                                     if (instance == null)
                                                     {
-                                                        RewardArena who = new RewardArena();
-                                                        ProtoReader.NoteObject(who, source);
-                                                        instance = who;
+                                                        RewardArena created = new RewardArena();
+                                                        ProtoReader.NoteObject(created, source);
+                                                        instance = created;
                                                     }
                                                     // A null string result does not clear the Thai name
                                                     // on a merged-into reward.
@@ -932,9 +932,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    RewardArena who = new RewardArena();
-                                                    ProtoReader.NoteObject(who, source);
-                                                    instance = who;
+                                                    RewardArena created = new RewardArena();
+                                                    ProtoReader.NoteObject(created, source);
+                                                    instance = created;
                                                 }
                                                 string value = source.ReadString();
                                                 if (value != null)
@@ -947,9 +947,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                RewardArena who = new RewardArena();
-                                                ProtoReader.NoteObject(who, source);
-                                                instance = who;
+                                                RewardArena created = new RewardArena();
+                                                ProtoReader.NoteObject(created, source);
+                                                instance = created;
                                             }
                                             string value = source.ReadString();
                                             if (value != null)
@@ -962,9 +962,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            RewardArena who = new RewardArena();
-                                            ProtoReader.NoteObject(who, source);
-                                            instance = who;
+                                            RewardArena created = new RewardArena();
+                                            ProtoReader.NoteObject(created, source);
+                                            instance = created;
                                         }
                                         int value2 = source.ReadInt32();
                                         instance.reward_id = value2;
@@ -974,9 +974,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        RewardArena who = new RewardArena();
-                                        ProtoReader.NoteObject(who, source);
-                                        instance = who;
+                                        RewardArena created = new RewardArena();
+                                        ProtoReader.NoteObject(created, source);
+                                        instance = created;
                                     }
                                     int value3 = source.ReadInt32();
                                     instance.max_rank = value3;
@@ -986,9 +986,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    RewardArena who = new RewardArena();
-                                    ProtoReader.NoteObject(who, source);
-                                    instance = who;
+                                    RewardArena created = new RewardArena();
+                                    ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
                                 int value4 = source.ReadInt32();
                                 instance.min_rank = value4;
@@ -998,9 +998,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         {
                             if (instance == null)
                             {
-                                RewardArena who = new RewardArena();
-                                ProtoReader.NoteObject(who, source);
-                                instance = who;
+                                RewardArena created = new RewardArena();
+                                ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             int value5 = source.ReadInt32();
                             instance.dan = value5;
@@ -1010,9 +1010,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         if (instance == null)
                         {
-                            RewardArena who = new RewardArena();
-                            ProtoReader.NoteObject(who, source);
-                            instance = who;
+                            RewardArena created = new RewardArena();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value6 = source.ReadInt32();
                         instance.type = value6;
@@ -1022,9 +1022,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 {
                     if (instance == null)
                     {
-                        RewardArena who = new RewardArena();
-                        ProtoReader.NoteObject(who, source);
-                        instance = who;
+                        RewardArena created = new RewardArena();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string value = source.ReadString();
                     if (value != null)
@@ -1037,9 +1037,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
             {
                 if (instance == null)
                 {
-                    RewardArena who = new RewardArena();
-                    ProtoReader.NoteObject(who, source);
-                    instance = who;
+                    RewardArena created = new RewardArena();
+                    ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 int value7 = source.ReadInt32();
                 instance.id = value7;
@@ -1048,9 +1048,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // An empty message still yields a default reward.
         if (instance == null)
         {
-            RewardArena who = new RewardArena();
-            ProtoReader.NoteObject(who, source);
-            instance = who;
+            RewardArena created = new RewardArena();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

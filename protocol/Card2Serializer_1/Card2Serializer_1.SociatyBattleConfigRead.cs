@@ -347,43 +347,43 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Writes the fields in ascending number order, 1 through 7. The int fields are always written,
     /// even when zero, so a zero value is present on the wire rather than implied.
     /// </summary>
-    internal static void Write(Card2pb.PvpScoreConfig instance__, ProtoBuf.ProtoWriter writer__) {
+    internal static void Write(Card2pb.PvpScoreConfig instance, ProtoBuf.ProtoWriter writer) {
         
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written with only the base fields.
-            if(((object)instance__).GetType() != typeof(Card2pb.PvpScoreConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpScoreConfig), ((object)instance__).GetType());
-            int value = instance__.max_vigor;
+            if(((object)instance).GetType() != typeof(Card2pb.PvpScoreConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpScoreConfig), ((object)instance).GetType());
+            int value = instance.max_vigor;
             // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. A negative int32 is
             // sign-extended and takes 10 bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer__);
-            ProtoBuf.ProtoWriter.WriteInt32(value, writer__);
-            int vigorCd = instance__.vigor_cd;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer__);
-            ProtoBuf.ProtoWriter.WriteInt32(vigorCd, writer__);
-            var list = instance__.battle_type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+            int vigorCd = instance.vigor_cd;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(vigorCd, writer);
+            var list = instance.battle_type;
             // Each battle_type element is a nested message in its own length-delimited block with
             // header (3 << 3) | 2 = 26. The Write overload for the element type fills the block. A
             // null or empty list writes nothing.
-            if(list != null) for (int i = 0; i < list.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer__); var item = list[i]; var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer__); Write(item, writer__); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer__); }
-            int costCoins = instance__.cost_coins;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer__);
-            ProtoBuf.ProtoWriter.WriteInt32(costCoins, writer__);
+            if(list != null) for (int i = 0; i < list.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); var item = list[i]; var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
+            int costCoins = instance.cost_coins;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(costCoins, writer);
             // A null description is omitted. An empty string is still written, as header 42
             // followed by length 0.
-            if(instance__.pvpscore_desc != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer__);
-                ProtoBuf.ProtoWriter.WriteString(instance__.pvpscore_desc, writer__);
+            if(instance.pvpscore_desc != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(instance.pvpscore_desc, writer);
             }
-            var list1 = instance__.pvp_cross_cost;
+            var list1 = instance.pvp_cross_cost;
             // Same nested-message layout as battle_type, with header (6 << 3) | 2 = 50.
-            if(list1 != null) for (int i = 0; i < list1.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer__); var item = list1[i]; var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer__); Write(item, writer__); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer__); }
-            var list2 = instance__.pvp_day;
+            if(list1 != null) for (int i = 0; i < list1.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); var item = list1[i]; var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
+            var list2 = instance.pvp_day;
             // pvp_day is written unpacked, with one header per element. Example: [1, 3] becomes
             // 0x38 0x01 0x38 0x03, since (7 << 3) | 0 = 56 = 0x38. A reader that accepts both
             // packed and unpacked forms reads this back as the same list.
-            if(list2 != null) for (int i = 0; i < list2.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer__); var item = list2[i]; ProtoBuf.ProtoWriter.WriteInt32(item, writer__); }
+            if(list2 != null) for (int i = 0; i < list2.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); var item = list2[i]; ProtoBuf.ProtoWriter.WriteInt32(item, writer); }
             // Unknown fields kept from an earlier read are written after all known fields, so they
             // survive a read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance__, writer__);
+            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
     }
 }
