@@ -28,11 +28,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 {
                     case 1:
                     {
-                        // The cast to object makes this a plain reference comparison, so an ==
-                        // operator defined on BaseConfig can never take part. The instance is only
-                        // created once a field actually arrives. The same block is repeated in
+                        // The instance is only created once a field actually arrives. The same block is repeated in
                         // every case because any field may be the first one read.
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             // NoteObject registers the new instance with the reader before any
@@ -56,7 +54,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 2:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -68,7 +66,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 3:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -107,7 +105,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 4:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -119,7 +117,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 5:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -131,7 +129,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 6:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -143,7 +141,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 7:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -155,7 +153,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 8:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -167,7 +165,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 9:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -179,7 +177,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 10:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -191,7 +189,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 11:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -203,7 +201,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 12:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -215,7 +213,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 13:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -227,7 +225,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 14:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -239,7 +237,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 15:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -251,7 +249,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 16:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -263,7 +261,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 17:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -275,7 +273,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 18:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -287,7 +285,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 19:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -299,7 +297,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 20:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -311,7 +309,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 21:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -323,7 +321,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 22:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -335,7 +333,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 23:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -350,7 +348,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 24:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -362,7 +360,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 25:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -374,7 +372,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 26:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -386,7 +384,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 27:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -398,7 +396,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 28:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -412,7 +410,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 29:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -424,7 +422,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 30:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -436,7 +434,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 31:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -448,7 +446,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 32:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -460,7 +458,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 33:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -474,7 +472,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // and not stored in any property.
                     case 35:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -486,7 +484,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 36:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -498,7 +496,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 37:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -525,7 +523,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 38:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -537,7 +535,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 39:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -549,7 +547,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 40:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -561,7 +559,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 41:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -573,7 +571,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 42:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -585,7 +583,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 43:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -597,7 +595,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 44:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -609,7 +607,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 45:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -621,7 +619,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 46:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -633,7 +631,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 47:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -645,7 +643,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 48:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -657,7 +655,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 49:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -669,7 +667,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 50:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -681,7 +679,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 51:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -693,7 +691,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 52:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -705,7 +703,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 53:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -717,7 +715,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 54:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -729,7 +727,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 55:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -741,7 +739,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 56:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -753,7 +751,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 57:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -768,7 +766,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 58:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -780,7 +778,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 59:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -792,7 +790,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 60:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -804,7 +802,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 61:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -816,7 +814,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 62:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -829,7 +827,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // Field 63 has no case and ends up in the extension data through default.
                     case 64:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -841,7 +839,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 65:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -853,7 +851,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 66:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -865,7 +863,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 67:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -877,7 +875,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 68:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -893,7 +891,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 69:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -905,7 +903,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 70:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -917,7 +915,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 71:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -929,7 +927,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 72:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -941,7 +939,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 73:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -953,7 +951,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 74:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -967,7 +965,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 75:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -979,7 +977,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 76:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -991,7 +989,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 77:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1005,7 +1003,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 78:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1017,7 +1015,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 79:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1029,7 +1027,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 80:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1041,7 +1039,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 81:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1053,7 +1051,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 82:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1065,7 +1063,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 83:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1077,7 +1075,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 84:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1089,7 +1087,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 85:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1101,7 +1099,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 86:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1113,7 +1111,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 87:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1127,7 +1125,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 88:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1148,7 +1146,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 89:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1160,7 +1158,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 90:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1172,7 +1170,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 91:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1184,7 +1182,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 92:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1197,7 +1195,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // Fields 93 and 94 have no case and go to default, where they are kept unread.
                     case 95:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1211,7 +1209,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 96:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1223,7 +1221,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 97:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1243,7 +1241,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 98:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1257,7 +1255,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // numbers.
                     case 100:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1270,7 +1268,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // Field 101 has no case and goes to default.
                     case 102:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1283,7 +1281,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // Field 103 has no case and goes to default before this list field is reached.
                     case 104:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1301,7 +1299,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 105:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1313,7 +1311,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 106:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1325,7 +1323,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 107:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1337,7 +1335,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 108:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1349,7 +1347,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 109:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1369,7 +1367,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 110:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1388,7 +1386,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 111:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1408,7 +1406,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 112:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1420,7 +1418,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 113:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1432,7 +1430,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 114:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1446,7 +1444,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 115:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1458,7 +1456,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 116:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1470,7 +1468,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 117:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1484,7 +1482,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 118:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1502,7 +1500,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 119:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1516,7 +1514,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 120:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1529,7 +1527,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 121:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1541,7 +1539,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 122:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1553,7 +1551,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 123:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1565,7 +1563,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 124:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1577,7 +1575,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 125:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1589,7 +1587,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 126:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1609,7 +1607,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 127:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1629,7 +1627,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 128:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1641,7 +1639,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 129:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1653,7 +1651,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 130:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1665,7 +1663,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 131:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1683,7 +1681,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 132:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1697,7 +1695,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 133:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1709,7 +1707,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 134:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1721,7 +1719,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 135:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1735,7 +1733,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 136:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1747,7 +1745,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 137:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1759,7 +1757,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 138:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1771,7 +1769,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 139:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1783,7 +1781,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 140:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1795,7 +1793,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 141:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1807,7 +1805,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 142:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1821,7 +1819,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 143:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1833,7 +1831,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                     case 144:
                     {
-                        if ((object)(obj) == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1850,7 +1848,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     {
                         // Even a message made only of unknown fields yields an object, so that
                         // their data has somewhere to be stored.
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var _newObj = new global::Card2pb.BaseConfig();
                             ProtoBuf.ProtoReader.NoteObject(_newObj, source);
@@ -1871,7 +1869,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             // Reached when no field arrived at all and no obj was passed in, for example
             // zero-length input or a nested block of length 0. Returning a fresh BaseConfig
             // instead of null means a caller never has to check the result for null.
-            if ((object)(obj) == null)
+            if (obj == null)
             {
                 var _newObj = new global::Card2pb.BaseConfig();
                 ProtoBuf.ProtoReader.NoteObject(_newObj, source);

@@ -4,9 +4,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is written. A subclass instance throws here instead of being
 		// silently cut down to the base fields, which would lose data without any error.
-		if (((object)obj).GetType() != typeof(Card2pb.BattleCardsPropertyResponse))
+		if (obj.GetType() != typeof(Card2pb.BattleCardsPropertyResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleCardsPropertyResponse), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleCardsPropertyResponse), obj.GetType());
 		}
 		if (obj.myProperty != null)
 		{
@@ -19,7 +19,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				// StartSubItem and EndSubItem must wrap exactly one nested Write, because the
 				// token fixes the length prefix of that element. Changing the order or leaving out
 				// EndSubItem corrupts every following field.
-				ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+				ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val, dest);
 			}
@@ -30,7 +30,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			foreach (Card2pb.PlayerProperty item2 in list2)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem((object)item2, dest);
+				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
 				Write(item2, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val2, dest);
 			}
@@ -39,7 +39,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		{
 			Card2pb.StoryProperty storyProperty = obj.storyProperty;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object)storyProperty, dest);
+			ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem(storyProperty, dest);
 			Write(storyProperty, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(val3, dest);
 		}
@@ -55,7 +55,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			foreach (Card2pb.SkillProperty item3 in list3)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoWriter.StartSubItem((object)item3, dest);
+				ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoWriter.StartSubItem(item3, dest);
 				Write(item3, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
 			}
@@ -105,7 +105,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			foreach (Card2pb.QuestionInfo item4 in list4)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken val5 = ProtoBuf.ProtoWriter.StartSubItem((object)item4, dest);
+				ProtoBuf.SubItemToken val5 = ProtoBuf.ProtoWriter.StartSubItem(item4, dest);
 				Write(item4, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val5, dest);
 			}
@@ -114,7 +114,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		{
 			Card2pb.PlayerInfo playerInfo = obj.playerInfo;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val6 = ProtoBuf.ProtoWriter.StartSubItem((object)playerInfo, dest);
+			ProtoBuf.SubItemToken val6 = ProtoBuf.ProtoWriter.StartSubItem(playerInfo, dest);
 			Write(playerInfo, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(val6, dest);
 		}
@@ -138,7 +138,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse, source);
 					obj = battleCardsPropertyResponse;
 				}
 				global::System.Collections.Generic.List<Card2pb.PlayerProperty> myProperty = obj.myProperty;
@@ -172,7 +172,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse2 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse2, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse2, source);
 					obj = battleCardsPropertyResponse2;
 				}
 				global::System.Collections.Generic.List<Card2pb.PlayerProperty> playerProperty = obj.playerProperty;
@@ -198,7 +198,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse3 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse3, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse3, source);
 					obj = battleCardsPropertyResponse3;
 				}
 				Card2pb.StoryProperty storyProperty = obj.storyProperty;
@@ -219,7 +219,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse4 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse4, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse4, source);
 					obj = battleCardsPropertyResponse4;
 				}
 				// ReadInt64 matches the WriteInt64 on the write side. Changing one side to a
@@ -232,7 +232,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse5 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse5, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse5, source);
 					obj = battleCardsPropertyResponse5;
 				}
 				global::System.Collections.Generic.List<Card2pb.SkillProperty> list3 = obj.starChartSkill;
@@ -262,7 +262,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse6 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse6, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse6, source);
 					obj = battleCardsPropertyResponse6;
 				}
 				// A null result leaves the existing enemy_name untouched. An empty string on the
@@ -279,7 +279,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse7 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse7, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse7, source);
 					obj = battleCardsPropertyResponse7;
 				}
 				int num7 = (obj.enemy_score = source.ReadInt32());
@@ -290,7 +290,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse8 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse8, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse8, source);
 					obj = battleCardsPropertyResponse8;
 				}
 				string text2 = source.ReadString();
@@ -305,7 +305,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse9 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse9, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse9, source);
 					obj = battleCardsPropertyResponse9;
 				}
 				bool flag = (obj.need_battle_check = source.ReadBoolean());
@@ -316,7 +316,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse10 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse10, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse10, source);
 					obj = battleCardsPropertyResponse10;
 				}
 				int num9 = (obj.enemy_area = source.ReadInt32());
@@ -327,7 +327,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse11 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse11, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse11, source);
 					obj = battleCardsPropertyResponse11;
 				}
 				int num11 = (obj.status = source.ReadInt32());
@@ -338,7 +338,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse12 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse12, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse12, source);
 					obj = battleCardsPropertyResponse12;
 				}
 				global::System.Collections.Generic.List<Card2pb.QuestionInfo> list4 = obj.questionInfo;
@@ -368,7 +368,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse13 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse13, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse13, source);
 					obj = battleCardsPropertyResponse13;
 				}
 				Card2pb.PlayerInfo playerInfo = obj.playerInfo;
@@ -389,7 +389,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse14 = new Card2pb.BattleCardsPropertyResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse14, source);
+					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse14, source);
 					obj = battleCardsPropertyResponse14;
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
@@ -403,7 +403,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			Card2pb.BattleCardsPropertyResponse battleCardsPropertyResponse15 = new Card2pb.BattleCardsPropertyResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)battleCardsPropertyResponse15, source);
+			ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse15, source);
 			obj = battleCardsPropertyResponse15;
 		}
 		return obj;
@@ -415,9 +415,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Card2pb.ValueInfo obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(Card2pb.ValueInfo))
+		if (obj.GetType() != typeof(Card2pb.ValueInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ValueInfo), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.ValueInfo), obj.GetType());
 		}
 		int type = obj.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -442,7 +442,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.ValueInfo valueInfo = new Card2pb.ValueInfo();
-					ProtoBuf.ProtoReader.NoteObject((object)valueInfo, source);
+					ProtoBuf.ProtoReader.NoteObject(valueInfo, source);
 					obj = valueInfo;
 				}
 				int num2 = (obj.type = source.ReadInt32());
@@ -453,7 +453,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.ValueInfo valueInfo2 = new Card2pb.ValueInfo();
-					ProtoBuf.ProtoReader.NoteObject((object)valueInfo2, source);
+					ProtoBuf.ProtoReader.NoteObject(valueInfo2, source);
 					obj = valueInfo2;
 				}
 				float num4 = (obj.value = source.ReadSingle());
@@ -464,7 +464,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.ValueInfo valueInfo3 = new Card2pb.ValueInfo();
-					ProtoBuf.ProtoReader.NoteObject((object)valueInfo3, source);
+					ProtoBuf.ProtoReader.NoteObject(valueInfo3, source);
 					obj = valueInfo3;
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
@@ -475,7 +475,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			Card2pb.ValueInfo valueInfo4 = new Card2pb.ValueInfo();
-			ProtoBuf.ProtoReader.NoteObject((object)valueInfo4, source);
+			ProtoBuf.ProtoReader.NoteObject(valueInfo4, source);
 			obj = valueInfo4;
 		}
 		return obj;
@@ -488,9 +488,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Card2pb.BattleLine obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(Card2pb.BattleLine))
+		if (obj.GetType() != typeof(Card2pb.BattleLine))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleLine), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleLine), obj.GetType());
 		}
 		int time = obj.time;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -533,7 +533,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			foreach (Card2pb.ValueInfo item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+				ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val, dest);
 			}
@@ -553,7 +553,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine, source);
 					obj = battleLine;
 				}
 				int num3 = (obj.time = source.ReadInt32());
@@ -564,7 +564,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine2 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine2, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine2, source);
 					obj = battleLine2;
 				}
 				int num5 = (obj.atk_id = source.ReadInt32());
@@ -575,7 +575,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine3 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine3, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine3, source);
 					obj = battleLine3;
 				}
 				float num7 = (obj.atk_pos_x = source.ReadSingle());
@@ -586,7 +586,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine4 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine4, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine4, source);
 					obj = battleLine4;
 				}
 				float num9 = (obj.atk_pos_z = source.ReadSingle());
@@ -597,7 +597,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine5 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine5, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine5, source);
 					obj = battleLine5;
 				}
 				int num11 = (obj.target_id = source.ReadInt32());
@@ -608,7 +608,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine6 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine6, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine6, source);
 					obj = battleLine6;
 				}
 				float num13 = (obj.target_pos_x = source.ReadSingle());
@@ -619,7 +619,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine7 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine7, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine7, source);
 					obj = battleLine7;
 				}
 				float num15 = (obj.target_pos_z = source.ReadSingle());
@@ -630,7 +630,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine8 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine8, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine8, source);
 					obj = battleLine8;
 				}
 				int num17 = (obj.battle_check_type = source.ReadInt32());
@@ -641,7 +641,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine9 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine9, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine9, source);
 					obj = battleLine9;
 				}
 				int num19 = (obj.hit_result_type = source.ReadInt32());
@@ -652,7 +652,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine10 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine10, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine10, source);
 					obj = battleLine10;
 				}
 				bool flag = (obj.isLongRange = source.ReadBoolean());
@@ -663,7 +663,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine11 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine11, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine11, source);
 					obj = battleLine11;
 				}
 				int num21 = (obj.id = source.ReadInt32());
@@ -674,7 +674,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine12 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine12, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine12, source);
 					obj = battleLine12;
 				}
 				// The original reference is kept so that an existing list is filled in place and
@@ -706,7 +706,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					Card2pb.BattleLine battleLine13 = new Card2pb.BattleLine();
-					ProtoBuf.ProtoReader.NoteObject((object)battleLine13, source);
+					ProtoBuf.ProtoReader.NoteObject(battleLine13, source);
 					obj = battleLine13;
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
@@ -717,7 +717,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			Card2pb.BattleLine battleLine14 = new Card2pb.BattleLine();
-			ProtoBuf.ProtoReader.NoteObject((object)battleLine14, source);
+			ProtoBuf.ProtoReader.NoteObject(battleLine14, source);
 			obj = battleLine14;
 		}
 		return obj;
@@ -729,9 +729,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Card2pb.BattleCheckInfo obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(Card2pb.BattleCheckInfo))
+		if (obj.GetType() != typeof(Card2pb.BattleCheckInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleCheckInfo), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleCheckInfo), obj.GetType());
 		}
 		if (obj.m_listBattleLine != null)
 		{
@@ -739,7 +739,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			foreach (Card2pb.BattleLine item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+				ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val, dest);
 			}

@@ -135,7 +135,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.getLawChaosBattleResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -157,8 +157,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members that this fixed field
         // list cannot write, so it throws rather than emitting a partial message.
-        if (((object)instance).GetType() != typeof(global::Card2pb.BuyRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.BuyRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyRequest), instance.GetType());
         
         var value = instance.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -174,7 +174,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Unknown fields collected by Read are appended after the known ones. Field order on the
         // wire does not affect decoding, so it does not matter that these can carry numbers lower
         // than the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     /// <summary>
@@ -220,7 +220,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -237,13 +237,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Card2pb.BuyResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.BuyResponse))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.BuyResponse))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyResponse), instance.GetType());
         
         var value = instance.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.BuyResponse Read(Card2pb.BuyResponse instance, ProtoBuf.ProtoReader source)
@@ -267,7 +267,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -280,13 +280,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.VipBuyPackageRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.VipBuyPackageRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.VipBuyPackageRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.VipBuyPackageRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.VipBuyPackageRequest), instance.GetType());
         
         var value = instance.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.VipBuyPackageRequest Read(Card2pb.VipBuyPackageRequest instance, ProtoBuf.ProtoReader source)
@@ -309,7 +309,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.VipBuyPackageRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -322,8 +322,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.BuyActionPointRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.BuyActionPointRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyActionPointRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.BuyActionPointRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyActionPointRequest), instance.GetType());
         
         // This list is written unpacked: each element gets its own field 1 header. A null list
         // writes nothing, and an empty list also writes nothing, so on the wire the two cannot be
@@ -336,7 +336,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.BuyActionPointRequest Read(Card2pb.BuyActionPointRequest instance, ProtoBuf.ProtoReader source)
@@ -384,7 +384,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -397,13 +397,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.BuyActionPointResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.BuyActionPointResponse))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyActionPointResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.BuyActionPointResponse))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuyActionPointResponse), instance.GetType());
         
         var value = instance.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.BuyActionPointResponse Read(Card2pb.BuyActionPointResponse instance, ProtoBuf.ProtoReader source)
@@ -426,7 +426,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuyActionPointResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -439,12 +439,12 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.BuySkillPointRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.BuySkillPointRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuySkillPointRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.BuySkillPointRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuySkillPointRequest), instance.GetType());
         
         // This message has no known fields, so only preserved unknown fields are written. An
         // instance with none of them serializes to zero bytes.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     /// <summary>
@@ -459,7 +459,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointRequest(), source);
             
-            source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         
         if (instance == null)
@@ -470,13 +470,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.BuySkillPointResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.BuySkillPointResponse))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuySkillPointResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.BuySkillPointResponse))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuySkillPointResponse), instance.GetType());
         
         var value = instance.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.BuySkillPointResponse Read(Card2pb.BuySkillPointResponse instance, ProtoBuf.ProtoReader source)
@@ -499,7 +499,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -516,8 +516,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static void Write(Card2pb.CardBaseInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.CardBaseInfo))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardBaseInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.CardBaseInfo))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardBaseInfo), instance.GetType());
         
         var value = instance.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -543,7 +543,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         var value7 = instance.site;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     internal static Card2pb.CardBaseInfo Read(Card2pb.CardBaseInfo instance, ProtoBuf.ProtoReader source)
@@ -630,7 +630,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardBaseInfo(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -643,13 +643,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.CardColorUpgradeRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.CardColorUpgradeRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardColorUpgradeRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.CardColorUpgradeRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardColorUpgradeRequest), instance.GetType());
         
         var value = instance.card_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.CardColorUpgradeRequest Read(Card2pb.CardColorUpgradeRequest instance, ProtoBuf.ProtoReader source)
@@ -672,7 +672,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -685,13 +685,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.CardColorUpgradeResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.CardColorUpgradeResponse))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardColorUpgradeResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.CardColorUpgradeResponse))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardColorUpgradeResponse), instance.GetType());
         
         var value = instance.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.CardColorUpgradeResponse Read(Card2pb.CardColorUpgradeResponse instance, ProtoBuf.ProtoReader source)
@@ -714,7 +714,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardColorUpgradeResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -732,13 +732,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Card2pb.CardComposeRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.CardComposeRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardComposeRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.CardComposeRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardComposeRequest), instance.GetType());
         
         var value = instance.card_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.CardComposeRequest Read(Card2pb.CardComposeRequest instance, ProtoBuf.ProtoReader source)
@@ -763,7 +763,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeRequest(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -776,13 +776,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     
     private static void Write(Card2pb.CardComposeResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.CardComposeResponse))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardComposeResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.CardComposeResponse))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardComposeResponse), instance.GetType());
         
         var value = instance.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     private static Card2pb.CardComposeResponse Read(Card2pb.CardComposeResponse instance, ProtoBuf.ProtoReader source)
@@ -805,7 +805,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.CardComposeResponse(), source);
                     
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -822,8 +822,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Card2pb.TransferRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Card2pb.TransferRequest))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.TransferRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Card2pb.TransferRequest))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.TransferRequest), instance.GetType());
         
         var value = instance.sourceId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -834,6 +834,6 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         var value2 = instance.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -16,7 +16,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // This writer emits exactly the fields of Card, so a derived type's extra members would be
         // silently lost. Any subtype is rejected instead. A null card already fails here with a
         // NullReferenceException from GetType.
-        if ((object) card.GetType() != (object) typeof (Card2pb.Card))
+        if (card.GetType() != (object) typeof (Card2pb.Card))
             TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.Card), card.GetType());
         // Integer fields are always written, even when zero, so the message never depends on a
         // reader's default. As a varint, id 300 becomes the header byte 0x08 followed by 0xAC
@@ -381,8 +381,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(vocationDesTh, writer);
         }
         // Extension data is appended after field 81, so unknown fields kept from an earlier read
-        // are written back and survive a round trip. The cast requires Card to implement
-        // IExtensible.
-        ProtoWriter.AppendExtensionData((IExtensible) card, writer);
+        // are written back and survive a round trip.
+        ProtoWriter.AppendExtensionData(card, writer);
     }
 }

@@ -44,7 +44,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         ProtoReader.NoteObject(obj = new Card2pb.TransferRequest(), reader);
                     // Unrecognised field numbers are stored on the object as extension data
                     // instead of being skipped, so a later Write can emit them again unchanged.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -83,7 +83,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         ProtoWriter.WriteInt32(type, writer);
         // Extension data captured on read is appended after the known fields, so fields this code
         // does not know survive a read-then-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardFormationRequest Read(Card2pb.CardFormationRequest obj, ProtoReader reader)
@@ -132,7 +132,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardFormationRequest(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -150,7 +150,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         bool status = obj.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(status, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardFormationResponse Read(Card2pb.CardFormationResponse obj, ProtoReader reader)
@@ -171,7 +171,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardFormationResponse(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -193,7 +193,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         int site = obj.site;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(site, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardSiteArray Read(Card2pb.CardSiteArray obj, ProtoReader reader)
@@ -224,7 +224,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardSiteArray(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -259,7 +259,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardFormationSiteRequest Read(Card2pb.CardFormationSiteRequest obj, ProtoReader reader)
@@ -311,7 +311,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardFormationSiteRequest(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -357,7 +357,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardSkillUpgradeForOneCard Read(Card2pb.CardSkillUpgradeForOneCard obj, ProtoReader reader)
@@ -447,7 +447,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardSkillUpgradeForOneCard(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -474,7 +474,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardSkillUpgradeRequest Read(Card2pb.CardSkillUpgradeRequest obj, ProtoReader reader)
@@ -516,7 +516,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardSkillUpgradeRequest(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -532,7 +532,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         bool status = obj.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(status, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardSkillUpgradeResponse Read(Card2pb.CardSkillUpgradeResponse obj, ProtoReader reader)
@@ -551,7 +551,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardSkillUpgradeResponse(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -567,7 +567,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         int userCardId = obj.user_card_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(userCardId, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardStarUpgradeRequest Read(Card2pb.CardStarUpgradeRequest obj, ProtoReader reader)
@@ -586,7 +586,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardStarUpgradeRequest(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -602,7 +602,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         bool status = obj.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(status, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Card2pb.CardStarUpgradeResponse Read(Card2pb.CardStarUpgradeResponse obj, ProtoReader reader)
@@ -621,7 +621,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Card2pb.CardStarUpgradeResponse(), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -667,6 +667,6 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

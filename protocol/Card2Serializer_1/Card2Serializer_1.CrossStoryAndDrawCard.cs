@@ -23,19 +23,19 @@ public sealed partial class Card2Serializer_1 : TypeModel
           // The instance is created lazily and registered with NoteObject before any field value
           // is stored, so the reader can track it if the same object is referenced again.
           CrossStoryLoseRequest instance = new CrossStoryLoseRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
         // Unknown fields are copied into the object's extension data instead of being skipped, so
         // they survive a later Write of the same object.
-        source.AppendExtensionData((IExtensible) semiFinishedObject);
+        source.AppendExtensionData(semiFinishedObject);
       }
       else
       {
         if (semiFinishedObject == null)
         {
           CrossStoryLoseRequest instance = new CrossStoryLoseRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
         int int32 = source.ReadInt32();
@@ -47,7 +47,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (semiFinishedObject == null)
     {
       CrossStoryLoseRequest instance = new CrossStoryLoseRequest();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -83,7 +83,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
       // StartSubItem and EndSubItem wrap the nested RandReward with a length prefix. They must
       // stay paired around the inner Write or the outer message framing breaks.
-      SubItemToken token = ProtoWriter.StartSubItem((object) bountyTaskReward, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(bountyTaskReward, dest);
       Card2Serializer_1.Write(bountyTaskReward, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -115,13 +115,13 @@ public sealed partial class Card2Serializer_1 : TypeModel
       foreach (RandReward randReward in reward)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) randReward, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(randReward, dest);
         Card2Serializer_1.Write(randReward, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
     // Extension data goes last so that round-tripped unknown fields come after the known ones.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -141,7 +141,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           bool flag = source.ReadBoolean();
@@ -151,7 +151,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           string str = source.ReadString();
@@ -166,7 +166,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int int32 = source.ReadInt32();
@@ -176,7 +176,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           // The existing bountyTaskReward is passed in, so a second field 4 on the wire merges
@@ -198,7 +198,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           // lint2 keeps the original reference. This lets the code below assign only a newly
@@ -233,7 +233,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           }
           // Example: if double_reward already held [1] and the wire carries 2 and 3, the same list
           // becomes [1,2,3] and is not reassigned. If it was null, a new list [2,3] is assigned.
-          List<int> semiFinishedObject2 = object.ReferenceEquals((object) lint2, (object) lint1) ? (List<int>) null : lint1;
+          List<int> semiFinishedObject2 = object.ReferenceEquals(lint2, lint1) ? null : lint1;
           if (semiFinishedObject2 != null)
           {
             semiFinishedObject.double_reward = semiFinishedObject2;
@@ -244,7 +244,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           List<int> lint3 = semiFinishedObject.act;
@@ -272,7 +272,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             }
             while (source.TryReadFieldHeader(fieldNumber1));
           }
-          List<int> semiFinishedObject3 = object.ReferenceEquals((object) lint4, (object) lint3) ? (List<int>) null : lint3;
+          List<int> semiFinishedObject3 = object.ReferenceEquals(lint4, lint3) ? null : lint3;
           if (semiFinishedObject3 != null)
           {
             semiFinishedObject.act = semiFinishedObject3;
@@ -283,7 +283,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           List<RandReward> list1 = semiFinishedObject.reward;
@@ -305,7 +305,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           }
           while (source.TryReadFieldHeader(fieldNumber2));
           // As with the int lists, only a newly created list is assigned back.
-          List<RandReward> semiFinishedObject4 = object.ReferenceEquals((object) list2, (object) list1) ? (List<RandReward>) null : list1;
+          List<RandReward> semiFinishedObject4 = object.ReferenceEquals(list2, list1) ? null : list1;
           if (semiFinishedObject4 != null)
           {
             semiFinishedObject.reward = semiFinishedObject4;
@@ -316,17 +316,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryResponse instance = new CrossStoryResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
           continue;
       }
     }
     if (semiFinishedObject == null)
     {
       CrossStoryResponse instance = new CrossStoryResponse();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -342,7 +342,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     int storyId = instance.story_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(storyId, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -361,17 +361,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (semiFinishedObject == null)
         {
           CrossStoryNewRequest instance = new CrossStoryNewRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
-        source.AppendExtensionData((IExtensible) semiFinishedObject);
+        source.AppendExtensionData(semiFinishedObject);
       }
       else
       {
         if (semiFinishedObject == null)
         {
           CrossStoryNewRequest instance = new CrossStoryNewRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
         int int32 = source.ReadInt32();
@@ -381,7 +381,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (semiFinishedObject == null)
     {
       CrossStoryNewRequest instance = new CrossStoryNewRequest();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -404,7 +404,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       ProtoWriter.WriteString(recordUserName, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -423,7 +423,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryNewResponse instance = new CrossStoryNewResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           bool flag = source.ReadBoolean();
@@ -433,7 +433,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryNewResponse instance = new CrossStoryNewResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           string str = source.ReadString();
@@ -448,17 +448,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             CrossStoryNewResponse instance = new CrossStoryNewResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
           continue;
       }
     }
     if (semiFinishedObject == null)
     {
       CrossStoryNewResponse instance = new CrossStoryNewResponse();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -474,7 +474,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     int storyId = instance.story_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(storyId, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -493,17 +493,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (semiFinishedObject == null)
         {
           mineStoryRewardRequest instance = new mineStoryRewardRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
-        source.AppendExtensionData((IExtensible) semiFinishedObject);
+        source.AppendExtensionData(semiFinishedObject);
       }
       else
       {
         if (semiFinishedObject == null)
         {
           mineStoryRewardRequest instance = new mineStoryRewardRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
         int int32 = source.ReadInt32();
@@ -513,7 +513,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (semiFinishedObject == null)
     {
       mineStoryRewardRequest instance = new mineStoryRewardRequest();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -539,7 +539,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     int num2 = instance.id;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -557,7 +557,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardRequest instance = new DrawCardRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int num1 = source.ReadInt32();
@@ -567,7 +567,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardRequest instance = new DrawCardRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int num2 = source.ReadInt32();
@@ -577,7 +577,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardRequest instance = new DrawCardRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           bool flag = source.ReadBoolean();
@@ -587,7 +587,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardRequest instance = new DrawCardRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int num3 = source.ReadInt32();
@@ -597,17 +597,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardRequest instance = new DrawCardRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
           continue;
       }
     }
     if (semiFinishedObject == null)
     {
       DrawCardRequest instance = new DrawCardRequest();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -628,14 +628,14 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (reward != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) reward, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
       Card2Serializer_1.Write(reward, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     int state = instance.state;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(state, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -652,7 +652,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             drawRewards instance = new drawRewards();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int num1 = source.ReadInt32();
@@ -662,7 +662,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             drawRewards instance = new drawRewards();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           // The current reward is handed to the nested Read, so merge semantics carry down into
@@ -682,7 +682,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             drawRewards instance = new drawRewards();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int num2 = source.ReadInt32();
@@ -692,17 +692,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             drawRewards instance = new drawRewards();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
           continue;
       }
     }
     if (semiFinishedObject == null)
     {
       drawRewards instance = new drawRewards();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -719,14 +719,14 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (reward != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) reward, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
       Card2Serializer_1.Write(reward, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     bool status = instance.status;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(status, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static DrawCardResponse Read(DrawCardResponse semiFinishedObject, ProtoReader source)
@@ -740,7 +740,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardResponse instance = new DrawCardResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           // Passing the existing reward means a merge into a prefilled response updates that
@@ -760,7 +760,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardResponse instance = new DrawCardResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           bool flag = source.ReadBoolean();
@@ -770,17 +770,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             DrawCardResponse instance = new DrawCardResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
           continue;
       }
     }
     if (semiFinishedObject == null)
     {
       DrawCardResponse instance = new DrawCardResponse();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -804,7 +804,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(old, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -824,7 +824,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             getDrawListRequest instance = new getDrawListRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int num = source.ReadInt32();
@@ -834,7 +834,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             getDrawListRequest instance = new getDrawListRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           bool flag = source.ReadBoolean();
@@ -844,17 +844,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             getDrawListRequest instance = new getDrawListRequest();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
           continue;
       }
     }
     if (semiFinishedObject == null)
     {
       getDrawListRequest instance = new getDrawListRequest();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;
@@ -873,7 +873,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     int id = instance.id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(id, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -892,17 +892,17 @@ public sealed partial class Card2Serializer_1 : TypeModel
           if (semiFinishedObject == null)
           {
             PickupObjects instance = new PickupObjects();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
-          source.AppendExtensionData((IExtensible) semiFinishedObject);
+          source.AppendExtensionData(semiFinishedObject);
         }
         else
         {
           if (semiFinishedObject == null)
           {
             PickupObjects instance = new PickupObjects();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             semiFinishedObject = instance;
           }
           int int32 = source.ReadInt32();
@@ -914,7 +914,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (semiFinishedObject == null)
         {
           PickupObjects instance = new PickupObjects();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           semiFinishedObject = instance;
         }
         int int32 = source.ReadInt32();
@@ -924,7 +924,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     if (semiFinishedObject == null)
     {
       PickupObjects instance = new PickupObjects();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       semiFinishedObject = instance;
     }
     return semiFinishedObject;

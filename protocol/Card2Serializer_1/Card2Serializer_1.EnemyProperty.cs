@@ -99,7 +99,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in. The
                     // pair must enclose exactly one nested Write, or the lengths on the wire will
                     // not match.
-                    global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                    global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(val0, dest);
                 }
@@ -135,7 +135,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         if(key26 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)key26, dest);
+            global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoWriter.StartSubItem(key26, dest);
             Write(key26, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(val1, dest);
         }
@@ -180,7 +180,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     global::Card2pb.RandRewardDetail item0 = enumerator0.Current;
                     // Each reward detail is written as a separate length-delimited field 36 entry.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem((object)item0, dest);
+                    global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
                     Write(item0, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(val3, dest);
                 }
@@ -222,7 +222,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(key39, dest);
         // Extension data kept from an earlier read is written last, after all known fields. This
         // runs even when no unknown fields were captured.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads one EnemyProperty and merges it into obj. If obj is null, a new instance is created.
@@ -246,7 +246,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     // reader through NoteObject. Every branch repeats this, so obj is non-null
                     // before any member is set.
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     // For scalar fields a later occurrence overwrites an earlier one, so the last
                     // value on the wire wins.
                     obj.attack_type = source.ReadInt32();
@@ -255,140 +255,140 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 3)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.attack_object = source.ReadInt32();
                     continue;
                 }
                 else if(num == 4)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.immunity_type = source.ReadInt32();
                     continue;
                 }
                 else if(num == 5)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.physical_atk = source.ReadSingle();
                     continue;
                 }
                 else if(num == 6)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.physical_def = source.ReadSingle();
                     continue;
                 }
                 else if(num == 7)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.magic_atk = source.ReadSingle();
                     continue;
                 }
                 else if(num == 8)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.magic_def = source.ReadSingle();
                     continue;
                 }
                 else if(num == 9)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.life = source.ReadSingle();
                     continue;
                 }
                 else if(num == 10)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.crit = source.ReadSingle();
                     continue;
                 }
                 else if(num == 11)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.dodge = source.ReadSingle();
                     continue;
                 }
                 else if(num == 12)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.hit_rate = source.ReadSingle();
                     continue;
                 }
                 else if(num == 13)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.move_speed = source.ReadSingle();
                     continue;
                 }
                 else if(num == 14)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.attack_speed = source.ReadSingle();
                     continue;
                 }
                 else if(num == 15)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.attack_range = source.ReadSingle();
                     continue;
                 }
                 else if(num == 16)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.view = source.ReadSingle();
                     continue;
                 }
                 else if(num == 17)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.vocation_id = source.ReadInt32();
                     continue;
                 }
                 else if(num == 18)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.race = source.ReadInt32();
                     continue;
                 }
                 else if(num == 19)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.element_id = source.ReadInt32();
                     continue;
                 }
                 else if(num == 20)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.is_boss = source.ReadInt32();
                     continue;
                 }
                 else if(num == 21)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.ai_type = source.ReadInt32();
                     continue;
                 }
                 else if(num == 22)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     System.Collections.Generic.List<global::Card2pb.SkillProperty> list = obj.skills;
                     System.Collections.Generic.List<global::Card2pb.SkillProperty> orig = list;
                     if(list == null)
@@ -408,7 +408,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     // assignment is needed, so this yields null. Only a newly created list is
                     // stored back. Repeated occurrences of field 22 therefore add to the existing
                     // skills rather than replace them.
-                    orig = object.ReferenceEquals((object)orig, (object)list) ? null : list;
+                    orig = object.ReferenceEquals(orig, list) ? null : list;
                     System.Collections.Generic.List<global::Card2pb.SkillProperty> val = orig;
                     if(val != null)
                     {
@@ -419,49 +419,49 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 23)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.scene = source.ReadInt32();
                     continue;
                 }
                 else if(num == 24)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.point = source.ReadInt32();
                     continue;
                 }
                 else if(num == 25)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.group = source.ReadInt32();
                     continue;
                 }
                 else if(num == 26)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.count = source.ReadInt32();
                     continue;
                 }
                 else if(num == 27)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.delay = source.ReadInt32();
                     continue;
                 }
                 else if(num == 28)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.wave = source.ReadInt32();
                     continue;
                 }
                 else if(num == 29)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     global::Card2pb.RandReward val0 = obj.reward;
                     global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing reward is passed in, so a second field 29 merges into the same
@@ -479,7 +479,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 30)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     // A non-null string replaces dialog_id. Otherwise the previous value stays.
                     string val = source.ReadString();
                     if(val != null)
@@ -491,7 +491,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 31)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     string val0 = source.ReadString();
                     if(val0 != null)
                     {
@@ -502,35 +502,35 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 32)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.crit_hurt = source.ReadSingle();
                     continue;
                 }
                 else if(num == 33)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.block = source.ReadSingle();
                     continue;
                 }
                 else if(num == 34)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.tough = source.ReadSingle();
                     continue;
                 }
                 else if(num == 35)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.attack_delay = source.ReadSingle();
                     continue;
                 }
                 else if(num == 36)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     System.Collections.Generic.List<global::Card2pb.RandRewardDetail> list0 = obj.rewards;
                     System.Collections.Generic.List<global::Card2pb.RandRewardDetail> orig0 = list0;
                     if(list0 == null)
@@ -548,7 +548,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     // Same reference test as for skills. Rewards read from field 36 are appended
                     // to an existing list in place, and only a freshly made list is assigned to
                     // obj.rewards.
-                    orig0 = object.ReferenceEquals((object)orig0, (object)list0) ? null : list0;
+                    orig0 = object.ReferenceEquals(orig0, list0) ? null : list0;
                     System.Collections.Generic.List<global::Card2pb.RandRewardDetail> val5 = orig0;
                     if(val5 != null)
                     {
@@ -559,7 +559,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 37)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     string val = source.ReadString();
                     if(val != null)
                     {
@@ -570,21 +570,21 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 38)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.is_shakescreen = source.ReadInt32();
                     continue;
                 }
                 else if(num == 39)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.is_warning = source.ReadInt32();
                     continue;
                 }
                 else if(num == 40)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     string val0 = source.ReadString();
                     if(val0 != null)
                     {
@@ -595,21 +595,21 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 else if(num == 41)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.fieldofview = source.ReadInt32();
                     continue;
                 }
                 else if(num == 42)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.level = source.ReadInt32();
                     continue;
                 }
                 else if(num == 43)
                 {
                     if(obj == null)
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                     obj.id = source.ReadInt32();
                     continue;
                 }
@@ -617,7 +617,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             else
             {
                 if(obj == null)
-                    global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
                 // enemy_id is read as Int64 to match the 64-bit varint written by Write.
                 obj.enemy_id = source.ReadInt64();
                 continue;
@@ -625,16 +625,16 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             // Any field number not matched above, including 0-free numbers above 43, ends up here.
             // The object is created first so the unread field has somewhere to be stored.
             if(obj == null)
-                global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
             // Unknown fields are kept as extension data rather than dropped. The Write method
             // appends them back, so a record written by a newer schema survives a read and write
             // round trip.
-            source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         // An empty message or sub-item still yields a new instance with default values. This
         // method never returns null.
         if(obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Card2pb.EnemyProperty()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EnemyProperty(), source);
         return obj;
     }
     /// <summary>
@@ -685,6 +685,6 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 
         // Unknown fields captured on read are appended after the known ones, as in the
         // EnemyProperty writer.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -6,7 +6,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     {
 		// Only an exact Equip is accepted. A derived type is rejected here instead of being
 		// written with its extra members silently lost.
-		if (((object)obj).GetType() != typeof(global::Card2pb.Equip)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Equip), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Card2pb.Equip)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Equip), obj.GetType());
 		int id = obj.id;
 		// Field numbers and wire types are the stored format. Renumbering a field or changing its
 		// wire type makes existing data land in the wrong member or fail to read. Numeric fields
@@ -246,7 +246,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			// Every case repeats this lazy creation because any field may be the first one read.
 			// The new instance is registered with the reader through NoteObject as soon as it
 			// exists, before any value is assigned to it.
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -255,7 +255,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.id = reader.ReadInt32();
 			break;
 		case 2:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -267,7 +267,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (name != null) obj.name = name;
 			break;
 		case 3:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -277,7 +277,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (icon != null) obj.icon = icon;
 			break;
 		case 4:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -286,7 +286,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.type = reader.ReadInt32();
 			break;
 		case 5:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -295,7 +295,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.attack_type = reader.ReadInt32();
 			break;
 		case 6:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -304,7 +304,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.quality = reader.ReadInt32();
 			break;
 		case 7:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -313,7 +313,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.color = reader.ReadInt32();
 			break;
 		case 8:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -322,7 +322,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.grade = reader.ReadInt32();
 			break;
 		case 9:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -331,7 +331,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.site = reader.ReadInt32();
 			break;
 		case 10:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -340,7 +340,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.cost = reader.ReadInt32();
 			break;
 		case 11:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -349,7 +349,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.bind = reader.ReadInt32();
 			break;
 		case 12:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -358,7 +358,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.strengthen = reader.ReadInt32();
 			break;
 		case 13:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -368,7 +368,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (desc != null) obj.desc = desc;
 			break;
 		case 14:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -378,7 +378,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (physical_atk != null) obj.physical_atk = physical_atk;
 			break;
 		case 15:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -388,7 +388,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (physical_def != null) obj.physical_def = physical_def;
 			break;
 		case 16:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -398,7 +398,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (magic_atk != null) obj.magic_atk = magic_atk;
 			break;
 		case 17:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -408,7 +408,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (magic_def != null) obj.magic_def = magic_def;
 			break;
 		case 18:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -418,7 +418,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (life != null) obj.life = life;
 			break;
 		case 19:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -427,7 +427,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.crit = reader.ReadSingle();
 			break;
 		case 20:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -436,7 +436,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.dodge = reader.ReadSingle();
 			break;
 		case 21:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -445,7 +445,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.crit_hurt = reader.ReadSingle();
 			break;
 		case 22:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -454,7 +454,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.block = reader.ReadSingle();
 			break;
 		case 23:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -463,7 +463,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.tough = reader.ReadSingle();
 			break;
 		case 24:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -472,7 +472,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.life_recover = reader.ReadSingle();
 			break;
 		case 25:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -481,7 +481,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.suck_level = reader.ReadSingle();
 			break;
 		case 26:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -490,7 +490,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.attack_speed = reader.ReadSingle();
 			break;
 		case 27:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -499,7 +499,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.special_pro = reader.ReadInt32();
 			break;
 		case 28:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -508,7 +508,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.sell_price = reader.ReadInt32();
 			break;
 		case 29:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -517,7 +517,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.suit = reader.ReadInt32();
 			break;
 		case 30:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -527,7 +527,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (name_en != null) obj.name_en = name_en;
 			break;
 		case 31:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -537,7 +537,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (desc_en != null) obj.desc_en = desc_en;
 			break;
 		case 32:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -547,7 +547,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (name_tw != null) obj.name_tw = name_tw;
 			break;
 		case 33:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -557,7 +557,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (desc_tw != null) obj.desc_tw = desc_tw;
 			break;
 		case 34:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -566,7 +566,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.scrap_num = reader.ReadInt32();
 			break;
 		case 35:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -576,7 +576,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_name != null) obj.scrap_name = scrap_name;
 			break;
 		case 36:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -586,7 +586,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_desc != null) obj.scrap_desc = scrap_desc;
 			break;
 		case 37:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -596,7 +596,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_name_en != null) obj.scrap_name_en = scrap_name_en;
 			break;
 		case 38:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -606,7 +606,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_desc_en != null) obj.scrap_desc_en = scrap_desc_en;
 			break;
 		case 39:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -616,7 +616,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_name_tw != null) obj.scrap_name_tw = scrap_name_tw;
 			break;
 		case 40:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -626,7 +626,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_desc_tw != null) obj.scrap_desc_tw = scrap_desc_tw;
 			break;
 		case 41:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -636,7 +636,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (name_th != null) obj.name_th = name_th;
 			break;
 		case 42:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -646,7 +646,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (desc_th != null) obj.desc_th = desc_th;
 			break;
 		case 43:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -656,7 +656,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			if (scrap_name_th != null) obj.scrap_name_th = scrap_name_th;
 			break;
 		case 44:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -669,7 +669,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		// dropped. Write replays it through AppendExtensionData, which is what lets unknown fields
 		// survive a read and write round trip.
 		default:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.Equip created = new global::Card2pb.Equip();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -681,7 +681,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		// An empty message reaches here with obj still null. Creating the instance here means the
 		// method never returns null, and a zero-length payload yields an Equip with default
 		// values.
-		if (((object)obj) == null)
+		if (obj == null)
 		{
 			global::Card2pb.Equip result = new global::Card2pb.Equip();
 			global::ProtoBuf.ProtoReader.NoteObject(result, reader);
@@ -698,7 +698,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     {
 		// The exact-type check matches the Equip writer. A subclass of EquipStrengthen fails here
 		// rather than being written as its base.
-		if (((object)obj).GetType() != typeof(global::Card2pb.EquipStrengthen)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipStrengthen), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Card2pb.EquipStrengthen)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipStrengthen), obj.GetType());
 		int id = obj.id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -734,7 +734,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		switch (field)
 		{
 		case 1:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -743,7 +743,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.id = reader.ReadInt32();
 			break;
 		case 2:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -752,7 +752,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.quality = reader.ReadInt32();
 			break;
 		case 3:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -761,7 +761,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.gold = reader.ReadInt32();
 			break;
 		case 4:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -770,7 +770,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.item_id = reader.ReadInt32();
 			break;
 		case 5:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -779,7 +779,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 			obj.item_num = reader.ReadInt32();
 			break;
 		case 6:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -790,7 +790,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		// Unknown fields on an EquipStrengthen are kept here the same way, so data carrying extra
 		// numbers survives a round trip through this type.
 		default:
-			if (((object)obj) == null)
+			if (obj == null)
 			{
 				global::Card2pb.EquipStrengthen created = new global::Card2pb.EquipStrengthen();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -801,7 +801,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 		}
 		// As with Equip, an empty EquipStrengthen message still produces an instance, so callers
 		// never see null from this method.
-		if (((object)obj) == null)
+		if (obj == null)
 		{
 			global::Card2pb.EquipStrengthen result = new global::Card2pb.EquipStrengthen();
 			global::ProtoBuf.ProtoReader.NoteObject(result, reader);
@@ -819,7 +819,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     {
 		// The same exact-type rule applies to EquipWashing. Only fields 1 to 8 and kept extension
 		// data are written.
-		if (((object)obj).GetType() != typeof(global::Card2pb.EquipWashing)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipWashing), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Card2pb.EquipWashing)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipWashing), obj.GetType());
 		int id = obj.id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);

@@ -21,54 +21,54 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // The instance is created only when the first field arrives, and is registered
                     // with the reader through NoteObject at that moment. Every case repeats this
                     // step because any field number may come first.
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     // ReadInt32 on a varint accepts negative values, and a negative value takes 10
                     // bytes on the wire. By contrast, 150 takes 2 bytes (0x96 0x01).
                     num2 = reader.ReadInt32();
                     obj.id = num2;
                     continue;
                 case 2:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.color = num2;
                     continue;
                 case 3:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.site = num2;
                     continue;
                 case 4:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.quality = num2;
                     continue;
                 case 5:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.skill_id = num2;
                     continue;
                 case 6:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.skill_level = num2;
                     continue;
                 case 7:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.min_low = num2;
                     continue;
                 case 8:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.max_low = num2;
                     continue;
                 case 9:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.min = num2;
                     continue;
                 case 10:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     num2 = reader.ReadInt32();
                     obj.max = num2;
                     continue;
@@ -77,14 +77,14 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     // record written by a newer schema still carries those fields when it is
                     // written again. The call also consumes the field's payload, so the next
                     // ReadFieldHeader starts at the following field.
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
                     reader.AppendExtensionData(obj);
                     continue;
             }
         }
         // An empty message still yields a new instance here, so this method never returns null,
         // whether or not any field was read.
-        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipWashingSkill()), reader); }
+        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipWashingSkill(), reader); }
         return obj;
     }
     /// <summary>
@@ -162,23 +162,23 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.id = num2;
                     continue;
                 case 2:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.equip_goods_id = num2;
                     continue;
                 case 3:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.level = num2;
                     continue;
                 case 4:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                         string value = reader.ReadString();
                         // A null result leaves attr unchanged, so a merge never clears a string
                         // that is already set.
@@ -186,55 +186,55 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                         continue;
                     }
                 case 5:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.attr_type = num2;
                     continue;
                 case 6:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.attr_value = num2;
                     continue;
                 case 7:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                         string value2 = reader.ReadString();
                         // As with attr, a null value keeps the add_attr already on obj.
                         if (value2 != null) { obj.add_attr = value2; }
                         continue;
                     }
                 case 8:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.add_attr_type = num2;
                     continue;
                 case 9:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.add_attr_value = num2;
                     continue;
                 case 10:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.max_level = num2;
                     continue;
                 case 11:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.goods_num = num2;
                     continue;
                 case 12:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.gold = num2;
                     continue;
                 default:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
                     reader.AppendExtensionData(obj);
                     continue;
             }
         }
-        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipGoodsConfig()), reader); }
+        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipGoodsConfig(), reader); }
         return obj;
     }
     /// <summary>
@@ -271,33 +271,33 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipChainConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipChainConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.id = num2;
                     continue;
                 case 2:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipChainConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipChainConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.user_level = num2;
                     continue;
                 case 3:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipChainConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipChainConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.type = num2;
                     continue;
                 case 4:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipChainConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipChainConfig(), reader); }
                     num2 = reader.ReadInt32();
                     obj.integer = num2;
                     continue;
                 default:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipChainConfig()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipChainConfig(), reader); }
                     reader.AppendExtensionData(obj);
                     continue;
             }
         }
         // An empty message still yields a new EquipChainConfig, never null.
-        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.EquipChainConfig()), reader); }
+        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipChainConfig(), reader); }
         return obj;
     }
     /// <summary>
@@ -382,13 +382,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                     num2 = reader.ReadInt32();
                     obj.id = num2;
                     continue;
                 case 2:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         // The same null rule holds for every string case below: a null value keeps
                         // the member's current value.
                         string value = reader.ReadString();
@@ -397,89 +397,89 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value2 = reader.ReadString();
                         if (value2 != null) { obj.icon = value2; }
                         continue;
                     }
                 case 4:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value3 = reader.ReadString();
                         if (value3 != null) { obj.desc = value3; }
                         continue;
                     }
                 case 5:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                     num2 = reader.ReadInt32();
                     obj.type = num2;
                     continue;
                 case 6:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                     num2 = reader.ReadInt32();
                     obj.quality = num2;
                     continue;
                 case 7:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                     num2 = reader.ReadInt32();
                     obj.site = num2;
                     continue;
                 case 8:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                     num2 = reader.ReadInt32();
                     obj.status = num2;
                     continue;
                 case 9:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value4 = reader.ReadString();
                         if (value4 != null) { obj.name_en = value4; }
                         continue;
                     }
                 case 10:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value5 = reader.ReadString();
                         if (value5 != null) { obj.desc_en = value5; }
                         continue;
                     }
                 case 11:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value6 = reader.ReadString();
                         if (value6 != null) { obj.name_tw = value6; }
                         continue;
                     }
                 case 12:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value7 = reader.ReadString();
                         if (value7 != null) { obj.desc_tw = value7; }
                         continue;
                     }
                 case 13:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value8 = reader.ReadString();
                         if (value8 != null) { obj.name_th = value8; }
                         continue;
                     }
                 case 14:
                     {
-                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                         string value9 = reader.ReadString();
                         if (value9 != null) { obj.desc_th = value9; }
                         continue;
                     }
                 default:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
                     reader.AppendExtensionData(obj);
                     continue;
             }
         }
         // An empty message still yields a new RandRewardPack with its strings at whatever the
         // constructor sets.
-        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.RandRewardPack()), reader); }
+        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.RandRewardPack(), reader); }
         return obj;
     }
     /// <summary>
@@ -523,43 +523,43 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     num2 = reader.ReadInt32();
                     obj.id = num2;
                     continue;
                 case 2:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     num2 = reader.ReadInt32();
                     obj.drop_type = num2;
                     continue;
                 case 3:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     num2 = reader.ReadInt32();
                     obj.type = num2;
                     continue;
                 case 4:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     num2 = reader.ReadInt32();
                     obj.object_id = num2;
                     continue;
                 case 5:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     num2 = reader.ReadInt32();
                     obj.object_num = num2;
                     continue;
                 case 6:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     num2 = reader.ReadInt32();
                     obj.rate = num2;
                     continue;
                 default:
-                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+                    if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
                     reader.AppendExtensionData(obj);
                     continue;
             }
         }
         // An empty message still yields a new DrawReward, never null.
-        if (obj == null) { ProtoBuf.ProtoReader.NoteObject((object)(obj = new Card2pb.DrawReward()), reader); }
+        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.DrawReward(), reader); }
         return obj;
     }
     /// <summary>

@@ -11,7 +11,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 		if (object.ReferenceEquals(obj.GetType(), typeof(global::Card2pb.EquipGoods))==false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipGoods), obj.GetType());
 		// The value goes out as a varint after a one-byte header of (1 << 3) | 0 = 0x08, so an id
 		// of 300 is written as 08 AC 02. A negative int32 always takes ten varint bytes.
-		int val = ((int)obj.id);
+		int val = obj.id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		if(obj.name != null) { string val0 = obj.name;
@@ -19,28 +19,28 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 		// empty string is still written, with a zero length, unlike null.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(val0, dest);}
-		int val1 = ((int)obj.color);
+		int val1 = obj.color;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-		int val2 = ((int)obj.physical_atk);
+		int val2 = obj.physical_atk;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-		int val3 = ((int)obj.physical_def);
+		int val3 = obj.physical_def;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-		int val4 = ((int)obj.magic_atk);
+		int val4 = obj.magic_atk;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
-		int val5 = ((int)obj.magic_def);
+		int val5 = obj.magic_def;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-		int val6 = ((int)obj.life);
+		int val6 = obj.life;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
-		int val7 = ((int)obj.add_exp);
+		int val7 = obj.add_exp;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
-		int val8 = ((int)obj.fetters_hero);
+		int val8 = obj.fetters_hero;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
 		if(obj.fetters_name != null) { string val9 = obj.fetters_name;
@@ -49,13 +49,13 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 		if(obj.fetters_attr != null) { string val10 = obj.fetters_attr;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(val10, dest);}
-		int val11 = ((int)obj.attr_value);
+		int val11 = obj.attr_value;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
-		int val12 = ((int)obj.exp);
+		int val12 = obj.exp;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
-		int val13 = ((int)obj.is_culture);
+		int val13 = obj.is_culture;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
 		if(obj.goods_content != null) { string val14 = obj.goods_content;
@@ -63,10 +63,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 		// seven bits.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(val14, dest);}
-		int val15 = ((int)obj.skill_id);
+		int val15 = obj.skill_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
-		int val16 = ((int)obj.max_level);
+		int val16 = obj.max_level;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
 		if(obj.icon != null) { string val17 = obj.icon;
@@ -116,88 +116,88 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 			// The new object is registered with the reader before any field is stored into it, so
 			// the reader's reference tracking holds the same instance that is returned.
 			case 1: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).id = val;}
+ {int val = source.ReadInt32(); obj.id = val;}
 			break;
 			case 2: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val0 = source.ReadString(); if(val0 != null) ((global::Card2pb.EquipGoods)obj).name = val0;}
+ {string val0 = source.ReadString(); if(val0 != null) obj.name = val0;}
 			break;
 			case 3: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val1 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).color = val1;}
+ {int val1 = source.ReadInt32(); obj.color = val1;}
 			break;
 			case 4: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val2 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).physical_atk = val2;}
+ {int val2 = source.ReadInt32(); obj.physical_atk = val2;}
 			break;
 			case 5: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val3 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).physical_def = val3;}
+ {int val3 = source.ReadInt32(); obj.physical_def = val3;}
 			break;
 			case 6: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val4 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).magic_atk = val4;}
+ {int val4 = source.ReadInt32(); obj.magic_atk = val4;}
 			break;
 			case 7: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val5 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).magic_def = val5;}
+ {int val5 = source.ReadInt32(); obj.magic_def = val5;}
 			break;
 			case 8: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val6 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).life = val6;}
+ {int val6 = source.ReadInt32(); obj.life = val6;}
 			break;
 			case 9: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val7 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).add_exp = val7;}
+ {int val7 = source.ReadInt32(); obj.add_exp = val7;}
 			break;
 			case 10: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val8 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).fetters_hero = val8;}
+ {int val8 = source.ReadInt32(); obj.fetters_hero = val8;}
 			break;
 			case 11: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val9 = source.ReadString(); if(val9 != null) ((global::Card2pb.EquipGoods)obj).fetters_name = val9;}
+ {string val9 = source.ReadString(); if(val9 != null) obj.fetters_name = val9;}
 			break;
 			case 12: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val10 = source.ReadString(); if(val10 != null) ((global::Card2pb.EquipGoods)obj).fetters_attr = val10;}
+ {string val10 = source.ReadString(); if(val10 != null) obj.fetters_attr = val10;}
 			break;
 			case 13: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val11 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).attr_value = val11;}
+ {int val11 = source.ReadInt32(); obj.attr_value = val11;}
 			break;
 			case 14: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val12 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).exp = val12;}
+ {int val12 = source.ReadInt32(); obj.exp = val12;}
 			break;
 			case 15: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val13 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).is_culture = val13;}
+ {int val13 = source.ReadInt32(); obj.is_culture = val13;}
 			break;
 			case 16: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val14 = source.ReadString(); if(val14 != null) ((global::Card2pb.EquipGoods)obj).goods_content = val14;}
+ {string val14 = source.ReadString(); if(val14 != null) obj.goods_content = val14;}
 			break;
 			case 17: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val15 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).skill_id = val15;}
+ {int val15 = source.ReadInt32(); obj.skill_id = val15;}
 			break;
 			case 18: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val16 = source.ReadInt32(); ((global::Card2pb.EquipGoods)obj).max_level = val16;}
+ {int val16 = source.ReadInt32(); obj.max_level = val16;}
 			break;
 			case 19: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val17 = source.ReadString(); if(val17 != null) ((global::Card2pb.EquipGoods)obj).icon = val17;}
+ {string val17 = source.ReadString(); if(val17 != null) obj.icon = val17;}
 			break;
 			case 20: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val18 = source.ReadString(); if(val18 != null) ((global::Card2pb.EquipGoods)obj).name_en = val18;}
+ {string val18 = source.ReadString(); if(val18 != null) obj.name_en = val18;}
 			break;
 			case 21: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val19 = source.ReadString(); if(val19 != null) ((global::Card2pb.EquipGoods)obj).fetters_name_en = val19;}
+ {string val19 = source.ReadString(); if(val19 != null) obj.fetters_name_en = val19;}
 			break;
 			case 22: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val20 = source.ReadString(); if(val20 != null) ((global::Card2pb.EquipGoods)obj).goods_content_en = val20;}
+ {string val20 = source.ReadString(); if(val20 != null) obj.goods_content_en = val20;}
 			break;
 			case 23: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val21 = source.ReadString(); if(val21 != null) ((global::Card2pb.EquipGoods)obj).name_tw = val21;}
+ {string val21 = source.ReadString(); if(val21 != null) obj.name_tw = val21;}
 			break;
 			case 24: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val22 = source.ReadString(); if(val22 != null) ((global::Card2pb.EquipGoods)obj).fetters_name_tw = val22;}
+ {string val22 = source.ReadString(); if(val22 != null) obj.fetters_name_tw = val22;}
 			break;
 			case 25: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val23 = source.ReadString(); if(val23 != null) ((global::Card2pb.EquipGoods)obj).goods_content_tw = val23;}
+ {string val23 = source.ReadString(); if(val23 != null) obj.goods_content_tw = val23;}
 			break;
 			case 26: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val24 = source.ReadString(); if(val24 != null) ((global::Card2pb.EquipGoods)obj).name_th = val24;}
+ {string val24 = source.ReadString(); if(val24 != null) obj.name_th = val24;}
 			break;
 			case 27: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val25 = source.ReadString(); if(val25 != null) ((global::Card2pb.EquipGoods)obj).fetters_name_th = val25;}
+ {string val25 = source.ReadString(); if(val25 != null) obj.fetters_name_th = val25;}
 			break;
 			case 28: if(obj == null) { obj = new global::Card2pb.EquipGoods(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {string val26 = source.ReadString(); if(val26 != null) ((global::Card2pb.EquipGoods)obj).goods_content_th = val26;}
+ {string val26 = source.ReadString(); if(val26 != null) obj.goods_content_th = val26;}
 			break;
 			// Field numbers this model doesn't know are stored on the object as extension data
 			// instead of being skipped, so Write can emit them again.
@@ -232,13 +232,13 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 		int fieldNumber;
 		while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
 			case 1: if(obj == null) { obj = new global::Card2pb.ActiveConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val = source.ReadInt32(); ((global::Card2pb.ActiveConfig)obj).id = val;}
+ {int val = source.ReadInt32(); obj.id = val;}
 			break;
 			case 2: if(obj == null) { obj = new global::Card2pb.ActiveConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val0 = source.ReadInt32(); ((global::Card2pb.ActiveConfig)obj).active = val0;}
+ {int val0 = source.ReadInt32(); obj.active = val0;}
 			break;
 			case 3: if(obj == null) { obj = new global::Card2pb.ActiveConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
- {int val1 = source.ReadInt32(); ((global::Card2pb.ActiveConfig)obj).reward_id = val1;}
+ {int val1 = source.ReadInt32(); obj.reward_id = val1;}
 			break;
 			default: if(obj == null) { obj = new global::Card2pb.ActiveConfig(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
  source.AppendExtensionData(obj); break;

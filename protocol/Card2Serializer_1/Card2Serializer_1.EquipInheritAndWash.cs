@@ -6,19 +6,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel 
 private static void Write(global::Card2pb.WashingOption obj, global::ProtoBuf.ProtoWriter dest) {
 // Only the exact type is accepted. A subclass is rejected with an exception, because only this
 // type's fields would be written and any extra state would be lost silently.
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.WashingOption))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.WashingOption), ((object)obj).GetType());
-string val0 = (string)obj.attr;
+if (obj.GetType() != (object)(typeof(global::Card2pb.WashingOption))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.WashingOption), obj.GetType());
+string val0 = obj.attr;
 // A null string is skipped entirely, so the receiver keeps its own default for field 1.
 if (val0 != null) {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
 }
-int val1 = (int)obj.value;
+int val1 = obj.value;
 // Numeric fields are written even when zero, so field 2 is always present on the wire. Int32 uses
 // varint encoding: 300 takes two bytes, while any negative value is sign-extended to ten bytes.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 // Fields this model does not know, captured during Read, are written back after the known ones.
 // This lets them survive a read-then-write round trip.
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 /// <summary>
 /// Reads into the passed instance when one is given, otherwise builds a new one. Existing values
@@ -34,7 +34,7 @@ case 1: {
 // The instance is created lazily on the first field seen. It is registered with the reader through
 // NoteObject before any value is stored in it.
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashingOption(), source);
-global::System.String val0 = (global::System.String)source.ReadString();
+global::System.String val0 = source.ReadString();
 // A null result never overwrites the current value.
 if (val0 != null) obj.attr = val0;
 continue;
@@ -51,22 +51,22 @@ default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashingOption(), source);
 // Unknown field numbers are kept as extension data rather than dropped, so Write can emit them
 // again.
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 // An empty message still produces a new instance, so callers never get null back from Read.
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashingOption(), source);
-return (global::Card2pb.WashingOption)obj;
+return obj;
 }
 private static void Write(global::Card2pb.EquipInheritRequest obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.EquipInheritRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipInheritRequest), ((object)obj).GetType());
-int val0 = (int)obj.src_u_equip_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.EquipInheritRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipInheritRequest), obj.GetType());
+int val0 = obj.src_u_equip_id;
 // Both ids are always written, including zero, so the receiver sees both fields on every request.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-int val1 = (int)obj.dst_u_equip_id;
+int val1 = obj.dst_u_equip_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.EquipInheritRequest Read(global::Card2pb.EquipInheritRequest obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -87,19 +87,19 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipInheritRequest(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipInheritRequest(), source);
-return (global::Card2pb.EquipInheritRequest)obj;
+return obj;
 }
 /// <summary>
 /// Writes the equipment id as field 1, followed by the jewel strings as a repeated field 2.
 /// </summary>
 private static void Write(global::Card2pb.EquipInlayRequest obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.EquipInlayRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipInlayRequest), ((object)obj).GetType());
-int val0 = (int)obj.u_equip_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.EquipInlayRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipInlayRequest), obj.GetType());
+int val0 = obj.u_equip_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 // A null list and an empty list both write no field 2 at all. The reader cannot tell the two apart
 // and keeps the list it already has. Each string gets its own header rather than a packed block.
@@ -109,7 +109,7 @@ foreach (string val1 in ((global::System.Collections.Generic.IEnumerable<string>
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.ProtoWriter.WriteString(val1, dest);
 }
 }
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.EquipInlayRequest Read(global::Card2pb.EquipInlayRequest obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -143,20 +143,20 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipInlayRequest(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipInlayRequest(), source);
-return (global::Card2pb.EquipInlayRequest)obj;
+return obj;
 }
 private static void Write(global::Card2pb.UpStarRequest obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.UpStarRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UpStarRequest), ((object)obj).GetType());
-int val0 = (int)obj.equip_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.UpStarRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UpStarRequest), obj.GetType());
+int val0 = obj.equip_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-int val1 = (int)obj.is_zhufushi;
+int val1 = obj.is_zhufushi;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.UpStarRequest Read(global::Card2pb.UpStarRequest obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -177,25 +177,25 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.UpStarRequest(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.UpStarRequest(), source);
-return (global::Card2pb.UpStarRequest)obj;
+return obj;
 }
 private static void Write(global::Card2pb.JewelLevelUpRequset obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.JewelLevelUpRequset))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.JewelLevelUpRequset), ((object)obj).GetType());
-int val0 = (int)obj.equip_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.JewelLevelUpRequset))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.JewelLevelUpRequset), obj.GetType());
+int val0 = obj.equip_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-int val1 = (int)obj.jewel_num;
+int val1 = obj.jewel_num;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-string val2 = (string)obj.jewel_ids;
+string val2 = obj.jewel_ids;
 if (val2 != null) {
 // Field 3 is written only for a non-null string, while fields 1 and 2 are always written.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
 }
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.JewelLevelUpRequset Read(global::Card2pb.JewelLevelUpRequset obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -215,25 +215,25 @@ continue;
 }
 case 3: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.JewelLevelUpRequset(), source);
-global::System.String val2 = (global::System.String)source.ReadString();
+global::System.String val2 = source.ReadString();
 if (val2 != null) obj.jewel_ids = val2;
 continue;
 }
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.JewelLevelUpRequset(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.JewelLevelUpRequset(), source);
-return (global::Card2pb.JewelLevelUpRequset)obj;
+return obj;
 }
 private static void Write(global::Card2pb.WashNewRequest obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.WashNewRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.WashNewRequest), ((object)obj).GetType());
-int val0 = (int)obj.equip_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.WashNewRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.WashNewRequest), obj.GetType());
+int val0 = obj.equip_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.WashNewRequest Read(global::Card2pb.WashNewRequest obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -248,33 +248,33 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashNewRequest(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashNewRequest(), source);
-return (global::Card2pb.WashNewRequest)obj;
+return obj;
 }
 private static void Write(global::Card2pb.WashNewResponse obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.WashNewResponse))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.WashNewResponse), ((object)obj).GetType());
-string val0 = (string)obj.wash_attr;
+if (obj.GetType() != (object)(typeof(global::Card2pb.WashNewResponse))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.WashNewResponse), obj.GetType());
+string val0 = obj.wash_attr;
 if (val0 != null) {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
 }
-int val1 = (int)obj.wash_attr_val;
+int val1 = obj.wash_attr_val;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-int val2 = (int)obj.wash_card_id;
+int val2 = obj.wash_card_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-int val3 = (int)obj.wash_race;
+int val3 = obj.wash_race;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-int val4 = (int)obj.wash_skill;
+int val4 = obj.wash_skill;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
-int val5 = (int)obj.wash_skill_level;
+int val5 = obj.wash_skill_level;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-int val6 = (int)obj.status;
+int val6 = obj.status;
 // status is written unconditionally like the other numeric fields, so a zero status is still sent.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.WashNewResponse Read(global::Card2pb.WashNewResponse obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -282,7 +282,7 @@ while ((num = source.ReadFieldHeader()) > 0)
 switch (num) {
 case 1: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashNewResponse(), source);
-global::System.String val0 = (global::System.String)source.ReadString();
+global::System.String val0 = source.ReadString();
 if (val0 != null) obj.wash_attr = val0;
 continue;
 }
@@ -325,20 +325,20 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashNewResponse(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.WashNewResponse(), source);
-return (global::Card2pb.WashNewResponse)obj;
+return obj;
 }
 private static void Write(global::Card2pb.SetEquipWashRequset obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.SetEquipWashRequset))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SetEquipWashRequset), ((object)obj).GetType());
-int val0 = (int)obj.equip_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.SetEquipWashRequset))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SetEquipWashRequset), obj.GetType());
+int val0 = obj.equip_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-int val1 = (int)obj.type;
+int val1 = obj.type;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.SetEquipWashRequset Read(global::Card2pb.SetEquipWashRequset obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -359,18 +359,18 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.SetEquipWashRequset(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.SetEquipWashRequset(), source);
-return (global::Card2pb.SetEquipWashRequset)obj;
+return obj;
 }
 private static void Write(global::Card2pb.SetEquipWashResponse obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.SetEquipWashResponse))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SetEquipWashResponse), ((object)obj).GetType());
-int val0 = (int)obj.status;
+if (obj.GetType() != (object)(typeof(global::Card2pb.SetEquipWashResponse))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SetEquipWashResponse), obj.GetType());
+int val0 = obj.status;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.SetEquipWashResponse Read(global::Card2pb.SetEquipWashResponse obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -385,18 +385,18 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.SetEquipWashResponse(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.SetEquipWashResponse(), source);
-return (global::Card2pb.SetEquipWashResponse)obj;
+return obj;
 }
 private static void Write(global::Card2pb.EquipProgramSaveRequset obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.EquipProgramSaveRequset))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipProgramSaveRequset), ((object)obj).GetType());
-int val0 = (int)obj.card_id;
+if (obj.GetType() != (object)(typeof(global::Card2pb.EquipProgramSaveRequset))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipProgramSaveRequset), obj.GetType());
+int val0 = obj.card_id;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static global::Card2pb.EquipProgramSaveRequset Read(global::Card2pb.EquipProgramSaveRequset obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -411,22 +411,22 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipProgramSaveRequset(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.EquipProgramSaveRequset(), source);
-return (global::Card2pb.EquipProgramSaveRequset)obj;
+return obj;
 }
 internal static void Write(global::Card2pb.Condition obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.Condition))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Condition), ((object)obj).GetType());
-string val0 = (string)obj.type;
+if (obj.GetType() != (object)(typeof(global::Card2pb.Condition))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Condition), obj.GetType());
+string val0 = obj.type;
 if (val0 != null) {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
 }
-int val1 = (int)obj.value;
+int val1 = obj.value;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 internal static global::Card2pb.Condition Read(global::Card2pb.Condition obj, global::ProtoBuf.ProtoReader source) {
 int num;
@@ -434,7 +434,7 @@ while ((num = source.ReadFieldHeader()) > 0)
 switch (num) {
 case 1: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.Condition(), source);
-global::System.String val0 = (global::System.String)source.ReadString();
+global::System.String val0 = source.ReadString();
 if (val0 != null) obj.type = val0;
 continue;
 }
@@ -447,17 +447,17 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.Condition(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.Condition(), source);
-return (global::Card2pb.Condition)obj;
+return obj;
 }
 private static void Write(global::Card2pb.Event obj, global::ProtoBuf.ProtoWriter dest) {
-if ((object)(((object)obj).GetType()) != (object)(typeof(global::Card2pb.Event))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Event), ((object)obj).GetType());
+if (obj.GetType() != (object)(typeof(global::Card2pb.Event))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Event), obj.GetType());
 // Writes key, then each condition, then flag. The reader accepts them in any order.
-int val0 = (int)obj.key;
+int val0 = obj.key;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 global::System.Collections.Generic.List<global::Card2pb.Condition> list = obj.condition;
 if (list != null) {
@@ -470,9 +470,9 @@ Write(val1, dest);
 global::ProtoBuf.ProtoWriter.EndSubItem(stoken, dest);
 }
 }
-int val2 = (int)obj.flag;
+int val2 = obj.flag;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 /// <summary>
 /// Conditions are read through the Condition overload, so unknown fields inside each entry are kept
@@ -520,11 +520,11 @@ continue;
 
 default: {
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.Event(), source);
-source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 continue;
 }
 }
 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Card2pb.Event(), source);
-return (global::Card2pb.Event)obj;
+return obj;
 }
 }

@@ -12,11 +12,11 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 		if (type != typeof(Card2pb.processApplyListRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.processApplyListRequest), type); }
 		// Both fields are always written, including zero and false, so a reader always sees field
 		// 1 and field 2.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt64((long)(value.f_id), writer);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteBoolean((bool)(value.verify), writer);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(value), writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt64(value.f_id, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(value.verify, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
 	/// A null value means no instance was supplied; one is created lazily on the first field, and
@@ -30,67 +30,67 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if((object)(value) == null)
+				if(value == null)
 				{
-					global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.processApplyListRequest)new global::Card2pb.processApplyListRequest()), reader);
+					global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.processApplyListRequest(), reader);
 				}
-				long id = (long)(reader.ReadInt64());
-				((global::Card2pb.processApplyListRequest)(value)).f_id = id;
+				long id = reader.ReadInt64();
+                        value.f_id = id;
 				break;
 			}
 			case 2:
 			{
-				if((object)(value) == null)
+				if(value == null)
 				{
-					global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.processApplyListRequest)new global::Card2pb.processApplyListRequest()), reader);
+					global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.processApplyListRequest(), reader);
 				}
-				bool verify = (bool)(reader.ReadBoolean());
-				((global::Card2pb.processApplyListRequest)(value)).verify = ((bool)(verify));
+				bool verify = reader.ReadBoolean();
+                        value.verify = verify;
 				break;
 			}
 			// Unknown field numbers are kept as extension data instead of being dropped, so Write
 			// can send them on again unchanged.
 			default:
 			{
-				if((object)(value) == null)
+				if(value == null)
 				{
-					global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.processApplyListRequest)new global::Card2pb.processApplyListRequest()), reader);
+					global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.processApplyListRequest(), reader);
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)(value));
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
 		// An empty message contains no fields, so the loop never creates an instance; this makes
 		// sure a default object is still returned rather than null.
-		if((object)(value) == null)
+		if(value == null)
 		{
-			global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.processApplyListRequest)new global::Card2pb.processApplyListRequest()), reader);
+			global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.processApplyListRequest(), reader);
 		}
-		return (global::Card2pb.processApplyListRequest)(value);
+		return value;
 	}
 	private static void Write(Card2pb.friendPvpRankResponse value, global::ProtoBuf.ProtoWriter writer)
 	{
 		Type type = value.GetType();
 		if (type != typeof(Card2pb.friendPvpRankResponse)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.friendPvpRankResponse), type); }
-		global::System.Collections.Generic.List<global::Card2pb.PvpRankData> items = (global::System.Collections.Generic.List<global::Card2pb.PvpRankData>)((value.friendrankdata));
+		global::System.Collections.Generic.List<global::Card2pb.PvpRankData> items = (value.friendrankdata);
 		// A null list writes nothing, and an empty one writes nothing too, so after a round trip
 		// both read back the same way.
 		if (items != null)
 		{
-			global::System.Collections.Generic.List<global::Card2pb.PvpRankData> list = (global::System.Collections.Generic.List<global::Card2pb.PvpRankData>)(items);
+			global::System.Collections.Generic.List<global::Card2pb.PvpRankData> list = items;
 			{
 				foreach (global::Card2pb.PvpRankData item in ((global::System.Collections.Generic.IEnumerable<global::Card2pb.PvpRankData>)(list)))
 				{
 					// Each entry becomes its own length-delimited field 1, and
 					// StartSubItem/EndSubItem frame the nested bytes.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, writer);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)(item), writer);
-					Card2Serializer_1.Write((Card2pb.PvpRankData)(item), writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Card2Serializer_1.Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(value), writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 	private static global::Card2pb.friendPvpRankResponse Read(global::Card2pb.friendPvpRankResponse value, global::ProtoBuf.ProtoReader reader)
 	{
@@ -100,26 +100,26 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if((object)(value) == null)
+				if(value == null)
 				{
-					global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.friendPvpRankResponse)new global::Card2pb.friendPvpRankResponse()), reader);
+					global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.friendPvpRankResponse(), reader);
 				}
-				global::System.Collections.Generic.List<global::Card2pb.PvpRankData> existing = ((global::Card2pb.friendPvpRankResponse)(value)).friendrankdata;
+				global::System.Collections.Generic.List<global::Card2pb.PvpRankData> existing = value.friendrankdata;
 				global::System.Collections.Generic.List<global::Card2pb.PvpRankData> original = existing;
 				// Entries are appended to any list the instance already holds, so repeated
 				// occurrences of field 1 accumulate rather than replace earlier ones.
 				global::System.Collections.Generic.List<global::Card2pb.PvpRankData> list = existing;
 				if(existing == null)
 				{
-					list = (global::System.Collections.Generic.List<global::Card2pb.PvpRankData>)(new global::System.Collections.Generic.List<global::Card2pb.PvpRankData>());
+					list = new global::System.Collections.Generic.List<global::Card2pb.PvpRankData>();
 				}
 				// Consecutive entries with the same field number are read in this one loop.
 				// TryReadFieldHeader stops at the first different field, which is then dispatched
 				// by the outer switch.
-				int listField = (int)(reader.FieldNumber);
+				int listField = reader.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::Card2pb.PvpRankData> target = (global::System.Collections.Generic.List<global::Card2pb.PvpRankData>)(list);
+					global::System.Collections.Generic.List<global::Card2pb.PvpRankData> target = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Card2pb.PvpRankData item = Card2Serializer_1.Read((global::Card2pb.PvpRankData)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -128,26 +128,26 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
 				while (reader.TryReadFieldHeader(listField));
 				// The property is assigned only when a new list was created; an existing list has
 				// already been filled in place.
-				if((object)(original) != (object)(list))
+				if(original != list)
 				{
-					((global::Card2pb.friendPvpRankResponse)(value)).friendrankdata = list;
+                            value.friendrankdata = list;
 				}
 				break;
 			}
 			default:
 			{
-				if((object)(value) == null)
+				if(value == null)
 				{
-					global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.friendPvpRankResponse)new global::Card2pb.friendPvpRankResponse()), reader);
+					global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.friendPvpRankResponse(), reader);
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)(value));
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
-		if((object)(value) == null)
+		if(value == null)
 		{
-			global::ProtoBuf.ProtoReader.NoteObject((object)(value = (global::Card2pb.friendPvpRankResponse)new global::Card2pb.friendPvpRankResponse()), reader);
+			global::ProtoBuf.ProtoReader.NoteObject(value = new global::Card2pb.friendPvpRankResponse(), reader);
 		}
-		return (global::Card2pb.friendPvpRankResponse)(value);
+		return value;
 	}
 }

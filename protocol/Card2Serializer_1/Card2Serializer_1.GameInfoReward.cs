@@ -23,7 +23,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           // An existing list on obj is kept and new items are appended to it. Merging into a
@@ -51,7 +51,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           while (source.TryReadFieldHeader(fieldNumber1));
           // The list is assigned back only when it was newly created here. If it was obj's own
           // list, the items are already in place, so nothing needs to be assigned.
-          List<Card2pb.Equip> equip2 = (object) list1 == (object) equip1 ? (List<Card2pb.Equip>) null : equip1;
+          List<Card2pb.Equip> equip2 = list1 == equip1 ? null : equip1;
           if (equip2 != null)
           {
             obj.equip = equip2;
@@ -62,7 +62,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipStrengthen> equipStrengthen1 = obj.equipStrengthen;
@@ -78,7 +78,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipStrengthen1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber2));
-          List<Card2pb.EquipStrengthen> equipStrengthen3 = (object) equipStrengthen2 == (object) equipStrengthen1 ? (List<Card2pb.EquipStrengthen>) null : equipStrengthen1;
+          List<Card2pb.EquipStrengthen> equipStrengthen3 = equipStrengthen2 == equipStrengthen1 ? null : equipStrengthen1;
           if (equipStrengthen3 != null)
           {
             obj.equipStrengthen = equipStrengthen3;
@@ -89,7 +89,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipWashing> equipWashing1 = obj.equipWashing;
@@ -105,7 +105,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipWashing1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber3));
-          List<Card2pb.EquipWashing> equipWashing2 = (object) list2 == (object) equipWashing1 ? (List<Card2pb.EquipWashing>) null : equipWashing1;
+          List<Card2pb.EquipWashing> equipWashing2 = list2 == equipWashing1 ? null : equipWashing1;
           if (equipWashing2 != null)
           {
             obj.equipWashing = equipWashing2;
@@ -116,7 +116,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipSuit> equipSuit1 = obj.equipSuit;
@@ -132,7 +132,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipSuit1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber4));
-          List<Card2pb.EquipSuit> equipSuit3 = (object) equipSuit2 == (object) equipSuit1 ? (List<Card2pb.EquipSuit>) null : equipSuit1;
+          List<Card2pb.EquipSuit> equipSuit3 = equipSuit2 == equipSuit1 ? null : equipSuit1;
           if (equipSuit3 != null)
           {
             obj.equipSuit = equipSuit3;
@@ -143,7 +143,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipJewel> equipJewel1 = obj.equipJewel;
@@ -159,7 +159,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipJewel1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber5));
-          List<Card2pb.EquipJewel> equipJewel2 = (object) list3 == (object) equipJewel1 ? (List<Card2pb.EquipJewel>) null : equipJewel1;
+          List<Card2pb.EquipJewel> equipJewel2 = list3 == equipJewel1 ? null : equipJewel1;
           if (equipJewel2 != null)
           {
             obj.equipJewel = equipJewel2;
@@ -170,7 +170,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipStarConfig> equipStarConfig1 = obj.equipStarConfig;
@@ -186,7 +186,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipStarConfig1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber6));
-          List<Card2pb.EquipStarConfig> equipStarConfig3 = (object) equipStarConfig2 == (object) equipStarConfig1 ? (List<Card2pb.EquipStarConfig>) null : equipStarConfig1;
+          List<Card2pb.EquipStarConfig> equipStarConfig3 = equipStarConfig2 == equipStarConfig1 ? null : equipStarConfig1;
           if (equipStarConfig3 != null)
           {
             obj.equipStarConfig = equipStarConfig3;
@@ -197,7 +197,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipWashingSkill> equipWashingSkill1 = obj.equipWashingSkill;
@@ -213,7 +213,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipWashingSkill1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber7));
-          List<Card2pb.EquipWashingSkill> equipWashingSkill2 = (object) list4 == (object) equipWashingSkill1 ? (List<Card2pb.EquipWashingSkill>) null : equipWashingSkill1;
+          List<Card2pb.EquipWashingSkill> equipWashingSkill2 = list4 == equipWashingSkill1 ? null : equipWashingSkill1;
           if (equipWashingSkill2 != null)
           {
             obj.equipWashingSkill = equipWashingSkill2;
@@ -224,7 +224,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipGoodsConfig> equipGoodsConfig1 = obj.equipGoodsConfig;
@@ -240,7 +240,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipGoodsConfig1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber8));
-          List<Card2pb.EquipGoodsConfig> equipGoodsConfig2 = (object) list5 == (object) equipGoodsConfig1 ? (List<Card2pb.EquipGoodsConfig>) null : equipGoodsConfig1;
+          List<Card2pb.EquipGoodsConfig> equipGoodsConfig2 = list5 == equipGoodsConfig1 ? null : equipGoodsConfig1;
           if (equipGoodsConfig2 != null)
           {
             obj.equipGoodsConfig = equipGoodsConfig2;
@@ -251,7 +251,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.EquipChainConfig> equipChainConfig1 = obj.equipChainConfig;
@@ -267,7 +267,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             equipChainConfig1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber9));
-          List<Card2pb.EquipChainConfig> equipChainConfig2 = (object) list6 == (object) equipChainConfig1 ? (List<Card2pb.EquipChainConfig>) null : equipChainConfig1;
+          List<Card2pb.EquipChainConfig> equipChainConfig2 = list6 == equipChainConfig1 ? null : equipChainConfig1;
           if (equipChainConfig2 != null)
           {
             obj.equipChainConfig = equipChainConfig2;
@@ -280,10 +280,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -292,7 +292,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       Card2pb.GameInfo_Equip instance = new Card2pb.GameInfo_Equip();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;
@@ -306,8 +306,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A derived type is rejected here, because its extra members
     // would be lost silently.
-    if (((object) obj).GetType() != typeof (Card2pb.GameInfo_Reward))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.GameInfo_Reward), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Card2pb.GameInfo_Reward))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.GameInfo_Reward), obj.GetType());
     List<Card2pb.RandRewardDetail> randRewardDetail = obj.randRewardDetail;
     // A null list writes nothing. An empty list also writes nothing, so the two cannot be told
     // apart once the data is read back.
@@ -324,7 +324,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           // StartSubItem and EndSubItem frame the nested message with its length. Every Write must
           // sit between a matching pair.
-          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) instance, dest);
+          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance, dest);
           Card2Serializer_1.Write(instance, dest);
           ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -342,7 +342,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         {
           Card2pb.RandRewardPack instance = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) instance, dest);
+          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance, dest);
           Card2Serializer_1.Write(instance, dest);
           ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -358,7 +358,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         {
           Card2pb.DrawReward instance = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) instance, dest);
+          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance, dest);
           Card2Serializer_1.Write(instance, dest);
           ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -374,7 +374,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         {
           Card2pb.ChestReward instance = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) instance, dest);
+          ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(instance, dest);
           Card2Serializer_1.Write(instance, dest);
           ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -382,7 +382,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     }
     // Extension data goes out after the known fields, carrying the unknown fields captured by
     // Read.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -401,7 +401,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Reward instance = new Card2pb.GameInfo_Reward();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           // Appends to obj's existing list when there is one, so merging adds entries rather than
@@ -424,7 +424,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           while (source.TryReadFieldHeader(fieldNumber1));
           // Assign back only when a new list was created. When the list already belonged to obj,
           // it already holds the items.
-          List<Card2pb.RandRewardDetail> randRewardDetail2 = (object) list1 == (object) randRewardDetail1 ? (List<Card2pb.RandRewardDetail>) null : randRewardDetail1;
+          List<Card2pb.RandRewardDetail> randRewardDetail2 = list1 == randRewardDetail1 ? null : randRewardDetail1;
           if (randRewardDetail2 != null)
           {
             obj.randRewardDetail = randRewardDetail2;
@@ -435,7 +435,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Reward instance = new Card2pb.GameInfo_Reward();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.RandRewardPack> randRewardPack1 = obj.randRewardPack;
@@ -451,7 +451,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             randRewardPack1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber2));
-          List<Card2pb.RandRewardPack> randRewardPack3 = (object) randRewardPack2 == (object) randRewardPack1 ? (List<Card2pb.RandRewardPack>) null : randRewardPack1;
+          List<Card2pb.RandRewardPack> randRewardPack3 = randRewardPack2 == randRewardPack1 ? null : randRewardPack1;
           if (randRewardPack3 != null)
           {
             obj.randRewardPack = randRewardPack3;
@@ -462,7 +462,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Reward instance = new Card2pb.GameInfo_Reward();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.DrawReward> drawReward1 = obj.drawReward;
@@ -478,7 +478,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             drawReward1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber3));
-          List<Card2pb.DrawReward> drawReward2 = (object) list2 == (object) drawReward1 ? (List<Card2pb.DrawReward>) null : drawReward1;
+          List<Card2pb.DrawReward> drawReward2 = list2 == drawReward1 ? null : drawReward1;
           if (drawReward2 != null)
           {
             obj.drawReward = drawReward2;
@@ -489,7 +489,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Reward instance = new Card2pb.GameInfo_Reward();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           List<Card2pb.ChestReward> chestReward1 = obj.chestReward;
@@ -505,7 +505,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             chestReward1.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber4));
-          List<Card2pb.ChestReward> chestReward3 = (object) chestReward2 == (object) chestReward1 ? (List<Card2pb.ChestReward>) null : chestReward1;
+          List<Card2pb.ChestReward> chestReward3 = chestReward2 == chestReward1 ? null : chestReward1;
           if (chestReward3 != null)
           {
             obj.chestReward = chestReward3;
@@ -517,10 +517,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Card2pb.GameInfo_Reward instance = new Card2pb.GameInfo_Reward();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -528,7 +528,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       Card2pb.GameInfo_Reward instance = new Card2pb.GameInfo_Reward();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;

@@ -36,7 +36,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         // EndSubItem fills it in after the chapter's fields are written. The pair
                         // must always be matched, and nothing else may be written between the
                         // nested Write and EndSubItem.
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -59,7 +59,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         StoryStage current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -82,7 +82,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         // without changing Read the same way makes existing saved data load into
                         // the wrong lists.
                         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -102,7 +102,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         Enemy current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -122,7 +122,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         StoryEnemy current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -142,7 +142,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         StoryStarup current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -162,7 +162,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         StoryFog current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -182,7 +182,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         StoryTip current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -202,7 +202,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         GoldRush current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -214,7 +214,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             }
             // Unknown fields captured on read are written back last, so data from newer field
             // numbers survives a load and save round trip.
-            ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         // example, obj.storyChapter null plus two chapter fields gives a new list
                         // of 2 that is assigned to it.
                         if (storyChapterList1 == source1)
-                            storyChapterList1 = (List<StoryChapter>) null;
+                            storyChapterList1 = null;
                         if (storyChapterList1 == null)
                             continue;
                         obj.storyChapter = storyChapterList1;
@@ -300,7 +300,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum2));
                         List<StoryStage> storyStageList1 = storyStageList;
                         if (storyStageList1 == source3)
-                            storyStageList1 = (List<StoryStage>) null;
+                            storyStageList1 = null;
                         if (storyStageList1 == null)
                             continue;
                         obj.storyStage = storyStageList1;
@@ -329,7 +329,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum3));
                         List<StoryScene> storySceneList1 = storySceneList;
                         if (storySceneList1 == source4)
-                            storySceneList1 = (List<StoryScene>) null;
+                            storySceneList1 = null;
                         if (storySceneList1 == null)
                             continue;
                         obj.storyScene = storySceneList1;
@@ -358,7 +358,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum4));
                         List<Enemy> enemyList1 = enemyList;
                         if (enemyList1 == source5)
-                            enemyList1 = (List<Enemy>) null;
+                            enemyList1 = null;
                         if (enemyList1 == null)
                             continue;
                         obj.enemy = enemyList1;
@@ -387,7 +387,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum5));
                         List<StoryEnemy> storyEnemyList1 = storyEnemyList;
                         if (storyEnemyList1 == source6)
-                            storyEnemyList1 = (List<StoryEnemy>) null;
+                            storyEnemyList1 = null;
                         if (storyEnemyList1 == null)
                             continue;
                         obj.storyEnemy = storyEnemyList1;
@@ -416,7 +416,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum6));
                         List<StoryStarup> storyStarupList1 = storyStarupList;
                         if (storyStarupList1 == source7)
-                            storyStarupList1 = (List<StoryStarup>) null;
+                            storyStarupList1 = null;
                         if (storyStarupList1 == null)
                             continue;
                         obj.storyStarup = storyStarupList1;
@@ -445,7 +445,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum7));
                         List<StoryFog> storyFogList1 = storyFogList;
                         if (storyFogList1 == source8)
-                            storyFogList1 = (List<StoryFog>) null;
+                            storyFogList1 = null;
                         if (storyFogList1 == null)
                             continue;
                         obj.storyFog = storyFogList1;
@@ -474,7 +474,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum8));
                         List<StoryTip> storyTipList1 = storyTipList;
                         if (storyTipList1 == source9)
-                            storyTipList1 = (List<StoryTip>) null;
+                            storyTipList1 = null;
                         if (storyTipList1 == null)
                             continue;
                         obj.storyTip = storyTipList1;
@@ -503,7 +503,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         while (source.TryReadFieldHeader(fieldNum9));
                         List<GoldRush> goldRushList1 = goldRushList;
                         if (goldRushList1 == source10)
-                            goldRushList1 = (List<GoldRush>) null;
+                            goldRushList1 = null;
                         if (goldRushList1 == null)
                             continue;
                         obj.goldRush = goldRushList1;
@@ -517,7 +517,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                             ProtoReader.NoteObject(gameInfoStory = new GameInfo_Story(), source);
                             obj = gameInfoStory;
                         }
-                        source.AppendExtensionData((IExtensible) obj);
+                        source.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -553,7 +553,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         Equip current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -573,7 +573,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         EquipStrengthen current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -593,7 +593,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         EquipWashing current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -615,7 +615,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         // Field 5, not 4. The number has to match the reading side for EquipSuit,
                         // or suits load as unknown extension data.
                         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -635,7 +635,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         EquipJewel current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -656,7 +656,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         EquipStarConfig current = enumerator.Current;
                         // Field 8, not 7, follows the same gap rule that applies to field 5.
                         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -676,7 +676,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         EquipWashingSkill current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -696,7 +696,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         EquipGoodsConfig current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -716,7 +716,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     {
                         EquipChainConfig current = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                         Write(current, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -728,6 +728,6 @@ public sealed partial class Card2Serializer_1 : TypeModel
             }
             // Extension data goes last, after all known fields, so unknown fields read earlier
             // round-trip unchanged.
-            ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
 }

@@ -38,7 +38,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // body size is known. The token must be passed back unchanged, and start/end pairs must
         // nest exactly. If the nested Write throws between them, the writer is left mid-message
         // and must not be reused.
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         // Overload resolution on the element's static type picks the matching per-type Write in
         // this class.
         Card2Serializer_1.Write(instance, writer);
@@ -59,7 +59,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Field numbers are fixed by the wire contract. Changing one breaks every peer that reads
         // this message, even if both sides still compile.
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -74,7 +74,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SkillEffect instance = skillEffect[index];
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -89,7 +89,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Item instance = item[index];
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -104,7 +104,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.StarSign instance = starSign[index];
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -120,7 +120,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.Card instance = card[index];
         // Fields 1 to 15 take a one-byte tag. Field 7 encodes as 7 * 8 + 2 = 58 (0x3A).
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -135,7 +135,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.CardStarConfig instance = cardStarConfig[index];
         ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -150,7 +150,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.CardGrow instance = cardGrow[index];
         ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -167,7 +167,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Numbers 10 to 12 are skipped. This method writes nothing under them, and the next list
         // after field 9 goes out as field 13.
         ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -182,7 +182,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Shop instance = shop[index];
         ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -197,7 +197,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Task instance = task[index];
         ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -214,7 +214,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // From field 16 on, the tag needs two varint bytes. 16 * 8 + 2 = 130 encodes as 0x82 0x01,
         // so each element here costs one more byte than in fields 1 to 15.
         ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -231,7 +231,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Field 17 comes directly after 16. The next list jumps to 20, so 18 and 19 are not
         // written by this method.
         ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -247,7 +247,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.RewardArena instance = rewardArena[index];
         // Field 21 is skipped between this list and the next.
         ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -263,7 +263,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.Vip instance = vip[index];
         // Fields 23 and 24 are skipped before the next list.
         ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -280,7 +280,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Field 25 and following keep ascending order. Readers accept fields in any order, but
         // keeping them sorted keeps output predictable for byte-level comparison.
         ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -295,7 +295,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.StoryEvent instance = storyEvent[index];
         ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -310,7 +310,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.StoryMine instance = storyMine[index];
         ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -325,7 +325,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Relation instance = relation[index];
         ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -340,7 +340,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.PvpMonthReward instance = pvpMonthReward[index];
         ProtoWriter.WriteFieldHeader(29, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -355,7 +355,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.RewardStarFortune instance = rewardStarFortune[index];
         ProtoWriter.WriteFieldHeader(30, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -373,7 +373,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.CardColorGrowConfig instance = colorGrowConfig[index];
         // Field 31 is skipped.
         ProtoWriter.WriteFieldHeader(32, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -388,7 +388,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Rune instance = rune[index];
         ProtoWriter.WriteFieldHeader(33, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -403,7 +403,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.MagicBox instance = magicBox[index];
         ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -419,7 +419,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.VipShop instance = vipShop[index];
         // Fields 35 and 36 are skipped.
         ProtoWriter.WriteFieldHeader(37, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -434,7 +434,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyBasic instance = sociatyBasic[index];
         ProtoWriter.WriteFieldHeader(38, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -449,7 +449,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyBuilding instance = sociatyBuilding[index];
         ProtoWriter.WriteFieldHeader(39, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -464,7 +464,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyRight instance = sociatyRight[index];
         ProtoWriter.WriteFieldHeader(40, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -479,7 +479,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyInstitute instance = sociatyInstitute[index];
         ProtoWriter.WriteFieldHeader(41, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -496,7 +496,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyBuildingLevel instance = buildingLevel[index];
         ProtoWriter.WriteFieldHeader(42, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -511,7 +511,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.RewardBoss instance = rewardBoss[index];
         ProtoWriter.WriteFieldHeader(43, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -526,7 +526,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.BuyItem instance = buyItem[index];
         ProtoWriter.WriteFieldHeader(44, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -544,7 +544,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.SociatyBattleDragonDamage instance = battleDragonDamage[index];
         // Field 45 is skipped.
         ProtoWriter.WriteFieldHeader(46, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -559,7 +559,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.PvpScore instance = pvpScore[index];
         ProtoWriter.WriteFieldHeader(47, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -575,7 +575,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.RewardPvpScoreArena instance = pvpScoreArena[index];
         ProtoWriter.WriteFieldHeader(48, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -590,7 +590,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.MineConfig instance = mineconfig[index];
         ProtoWriter.WriteFieldHeader(49, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -605,7 +605,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.WorldBoss instance = worldboss[index];
         ProtoWriter.WriteFieldHeader(50, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -620,7 +620,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyReward instance = sociatyReward[index];
         ProtoWriter.WriteFieldHeader(51, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -635,7 +635,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Brow instance = brow[index];
         ProtoWriter.WriteFieldHeader(52, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -650,7 +650,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.PvpScoreCross instance = pvpScoreCross[index];
         ProtoWriter.WriteFieldHeader(53, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -665,7 +665,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.CardTransfer instance = cardTransfer[index];
         ProtoWriter.WriteFieldHeader(54, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -680,7 +680,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyMineCar instance = sociatyMineCar[index];
         ProtoWriter.WriteFieldHeader(55, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -695,7 +695,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SociatyMineSkill instance = sociatyMineSkill[index];
         ProtoWriter.WriteFieldHeader(56, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -711,7 +711,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         Card2pb.CardAdvance instance = cardAdvance[index];
         // Field 57 is skipped.
         ProtoWriter.WriteFieldHeader(58, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -726,7 +726,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.BountyTask instance = bountyTask[index];
         ProtoWriter.WriteFieldHeader(59, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -741,7 +741,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.EquipChain instance = equipChain[index];
         ProtoWriter.WriteFieldHeader(60, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -756,7 +756,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.EquipGoods instance = equipGoods[index];
         ProtoWriter.WriteFieldHeader(61, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -771,7 +771,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.ActiveConfig instance = activeConfig[index];
         ProtoWriter.WriteFieldHeader(62, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -786,7 +786,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Formation instance = formation[index];
         ProtoWriter.WriteFieldHeader(63, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -801,7 +801,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.CummonProbability instance = cummonprobability[index];
         ProtoWriter.WriteFieldHeader(64, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -816,7 +816,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.SevenDayConfig instance = sevendayconfig[index];
         ProtoWriter.WriteFieldHeader(65, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -831,7 +831,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
       {
         Card2pb.Title instance = title[index];
         ProtoWriter.WriteFieldHeader(66, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -848,7 +848,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Field 67 is the highest known field written. Its tag is 67 * 8 + 2 = 538, which also
         // encodes as two varint bytes (0x9A 0x04).
         ProtoWriter.WriteFieldHeader(67, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
         Card2Serializer_1.Write(instance, writer);
         ProtoWriter.EndSubItem(token, writer);
         checked { ++index; }
@@ -858,6 +858,6 @@ public sealed partial class Card2Serializer_1 : TypeModel
     // known ones, whatever their original numbers. A reader handles this because protobuf fields
     // may appear in any order. If a known field is repeated here, a reader merges or overwrites it
     // according to its own rules.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

@@ -17,7 +17,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // The type must match exactly, because this writer only knows this class's fields. A
         // derived type would silently lose its extra members, so it is rejected with an exception
         // instead.
-        if ((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleFullInfo), instance.GetType());
+        if (instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(UserSociatyBattleFullInfo), instance.GetType());
         int num;
         SubItemToken token;
         SociatyBattleSociatyInfo tmp;
@@ -58,7 +58,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     private static void Write(GameUserInfo instance, ProtoWriter dest)
     {
         Type expected = typeof(GameUserInfo);
-        if ((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(GameUserInfo), instance.GetType());
+        if (instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(GameUserInfo), instance.GetType());
         SubItemToken token;
         UserInfo tmp0;
         System.Collections.Generic.List<UserCard> list1;

@@ -660,8 +660,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// single byte is written, because this serializer has no layout for derived members.
     /// </summary>
     private static void Write(Card2pb.GetFriendRequest obj, ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Card2pb.GetFriendRequest)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetFriendRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Card2pb.GetFriendRequest)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetFriendRequest), obj.GetType());
         }
         // page is always written, even when it is 0, so the receiver always sees field 1.
         int tmp = obj.page;
@@ -710,8 +710,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// entirely when they are null.
     /// </summary>
     private static void Write(Card2pb.FriendContainer obj, ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Card2pb.FriendContainer)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FriendContainer), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Card2pb.FriendContainer)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FriendContainer), obj.GetType());
         }
         int tmp = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

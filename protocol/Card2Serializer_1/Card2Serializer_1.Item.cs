@@ -289,7 +289,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact Item type is accepted and a derived type throws, because this method
         // writes only Item's own fields and anything a subtype adds would be lost.
-        if ((object)instance.GetType() != (object)typeof(global::Card2pb.Item)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Item), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::Card2pb.Item)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Item), instance.GetType());
         var writeVal1 = instance.id;
         // Numeric fields are written even when zero. The header is the field number shifted left
         // three bits, combined with the wire type. For field 1 as Varint (0) that gives 0x08, and

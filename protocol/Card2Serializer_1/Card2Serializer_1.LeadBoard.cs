@@ -5,7 +5,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     private static void Write(Card2pb.GetGrowthRewardsRequest obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted; a subclass would lose its extra members, so it is
         // rejected with an exception.
-        if ((object)obj.GetType() != (object)typeof(Card2pb.GetGrowthRewardsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetGrowthRewardsRequest), obj.GetType());
+        if (obj.GetType() != (object)typeof(Card2pb.GetGrowthRewardsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetGrowthRewardsRequest), obj.GetType());
         
         // Begin Field - position
         int position = obj.position;
@@ -60,7 +60,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(Card2pb.GetGrowthRewardsResponse obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Card2pb.GetGrowthRewardsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetGrowthRewardsResponse), obj.GetType());
+        if (obj.GetType() != (object)typeof(Card2pb.GetGrowthRewardsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetGrowthRewardsResponse), obj.GetType());
         
         // Begin Field - status
         bool status = obj.status;
@@ -140,7 +140,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         return obj;
     }
     private static void Write(Card2pb.LeadBoardRequest obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Card2pb.LeadBoardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardRequest), obj.GetType());
+        if (obj.GetType() != (object)typeof(Card2pb.LeadBoardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardRequest), obj.GetType());
         
         // Begin Field - kind
         int kind = obj.kind;
@@ -198,7 +198,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// lists and extension data are written otherwise.
     /// </summary>
     private static void Write(Card2pb.LeadBoardUser obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Card2pb.LeadBoardUser)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardUser), obj.GetType());
+        if (obj.GetType() != (object)typeof(Card2pb.LeadBoardUser)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardUser), obj.GetType());
         
         // Begin Field - rank
         int rank = obj.rank;
@@ -607,7 +607,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     } while(reader.TryReadFieldHeader(tmpFieldNumber));
                     // If the list was already present on obj, items were appended in place, so
                     // nothing needs assigning; only a newly created list is stored back.
-                    field = (((object)origField == (object)field) ? null : field);
+                    field = ((origField == field) ? null : field);
                     if ((field != null)) {
                         obj.cards = field;
                     }
@@ -650,7 +650,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     } while(reader.TryReadFieldHeader(tmpFieldNumber));
                     // Same rule as cards: an existing equips list was filled in place, so only a
                     // new list is assigned.
-                    field = (((object)origField == (object)field) ? null : field);
+                    field = ((origField == field) ? null : field);
                     if ((field != null)) {
                         obj.equips = field;
                     }
@@ -787,7 +787,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// Leaderboard rows go out as repeated field 1, and the caller's own row as optional field 2.
     /// </summary>
     private static void Write(Card2pb.LeadBoardResponse obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Card2pb.LeadBoardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardResponse), obj.GetType());
+        if (obj.GetType() != (object)typeof(Card2pb.LeadBoardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardResponse), obj.GetType());
         
         // Begin Field - users
         List<Card2pb.LeadBoardUser> users = obj.users;
@@ -844,7 +844,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                         tmp.Add(item);
                     } while(reader.TryReadFieldHeader(tmpFieldNumber));
                     // Same rule as cards: only a newly created users list is assigned back to obj.
-                    field = (((object)origField == (object)field) ? null : field);
+                    field = ((origField == field) ? null : field);
                     if ((field != null)) {
                         obj.users = field;
                     }
@@ -893,7 +893,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// its extension data.
     /// </summary>
     private static void Write(Card2pb.LeadBoardLineupRequest obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Card2pb.LeadBoardLineupRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardLineupRequest), obj.GetType());
+        if (obj.GetType() != (object)typeof(Card2pb.LeadBoardLineupRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LeadBoardLineupRequest), obj.GetType());
         
         // Begin Field - user_id
         long user_id = obj.user_id;

@@ -44,7 +44,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     // Only assign a list that was created here; if the instance already had a
                     // list, the items were appended to it in place, so assigning it back again is
                     // skipped.
-                    list = ReferenceEquals(list, user_mail) ? (List<Card2pb.UserMail>) null : user_mail;
+                    list = ReferenceEquals(list, user_mail) ? null : user_mail;
                     if (list != null)
                         instance.user_mail = list;
                     continue;
@@ -72,7 +72,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     {
         // Only the exact type is written. A subclass throws, because its extra members would
         // otherwise be silently lost.
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MailRewardReceiveRequest)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.MailRewardReceiveRequest)))
         {
             int mail_id = instance.mail_id;
             // Scalar fields are always written, even when they hold 0. Unlike the optional proto3
@@ -125,7 +125,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.MailRewardReceiveResponse instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MailRewardReceiveResponse)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.MailRewardReceiveResponse)))
         {
             int status = instance.status;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -225,7 +225,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
 
                     // As with the other repeated fields, only a list created during this read is
                     // assigned to the instance. An existing list was filled in place.
-                    list = ReferenceEquals(list, mailids) ? (List<int>) null : mailids;
+                    list = ReferenceEquals(list, mailids) ? null : mailids;
                     if (list != null)
                         instance.mailids = list;
                     continue;
@@ -250,7 +250,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.MaildelRequest instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MaildelRequest)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.MaildelRequest)))
         {
             int mail_id = instance.mail_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -295,7 +295,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.GetMineInfoRequest instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.GetMineInfoRequest)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.GetMineInfoRequest)))
         {
             int type = instance.type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -341,7 +341,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.MineInfo instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.MineInfo)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.MineInfo)))
         {
             int id = instance.id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -477,7 +477,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.GetMineInfoResponse instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.GetMineInfoResponse)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.GetMineInfoResponse)))
         {
             List<Card2pb.MineInfo> mineInfo = instance.mineInfo;
             if (mineInfo != null)
@@ -534,7 +534,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     while (source.TryReadFieldHeader(field));
                     // As with the other repeated fields, an existing list is filled in place and
                     // is not assigned again.
-                    list = ReferenceEquals(list, mineInfo) ? (List<Card2pb.MineInfo>) null : mineInfo;
+                    list = ReferenceEquals(list, mineInfo) ? null : mineInfo;
                     if (list != null)
                         instance.mineInfo = list;
                     continue;
@@ -564,7 +564,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.OccupyMineRequest instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.OccupyMineRequest)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.OccupyMineRequest)))
         {
             int id = instance.id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -641,7 +641,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.OccupyMineResponse instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.OccupyMineResponse)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.OccupyMineResponse)))
         {
             int status = instance.status;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -686,7 +686,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     private static void Write(Card2pb.GetMineByIdRequest instance, ProtoWriter dest)
     {
-        if (ReferenceEquals((object) instance.GetType(), (object) typeof (Card2pb.GetMineByIdRequest)))
+        if (ReferenceEquals(instance.GetType(), typeof(Card2pb.GetMineByIdRequest)))
         {
             int id = instance.id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

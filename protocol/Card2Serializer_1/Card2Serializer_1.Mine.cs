@@ -215,10 +215,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     // A list built here is assigned back only when the property was null; an
                     // existing list is appended to in place, so repeated field 10 runs merge
                     // rather than replace.
-                    oldVal3 = (object)val3 == (object)oldVal3 ? null : val3;
+                    oldVal3 = val3 == oldVal3 ? null : val3;
                     if (oldVal3 != null)
                     {
-                        obj.cards = (List<Card2pb.CardBaseInfo>)oldVal3;
+                        obj.cards = oldVal3;
                     }
                     continue;
                 case 11:
@@ -235,10 +235,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         val4.Add(newVal4);
                     }
                     while (source.TryReadFieldHeader(fieldNum4));
-                    oldVal4 = (object)val4 == (object)oldVal4 ? null : val4;
+                    oldVal4 = val4 == oldVal4 ? null : val4;
                     if (oldVal4 != null)
                     {
-                        obj.equips = (List<Card2pb.UserEquip>)oldVal4;
+                        obj.equips = oldVal4;
                     }
                     continue;
                 case 12:
@@ -395,10 +395,10 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         val2.Add(newVal2);
                     }
                     while (source.TryReadFieldHeader(fieldNum2));
-                    oldVal2 = (object)val2 == (object)oldVal2 ? null : val2;
+                    oldVal2 = val2 == oldVal2 ? null : val2;
                     if (oldVal2 != null)
                     {
-                        obj.card_site_array = (List<Card2pb.CardSiteArray>)oldVal2;
+                        obj.card_site_array = oldVal2;
                     }
                     continue;
             }

@@ -13,9 +13,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer never emits,
 		// so it is rejected rather than silently cut down.
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetFriendResponse)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetFriendResponse)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetFriendResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetFriendResponse), obj.GetType());
 		}
 		List<Card2pb.FriendContainer> list = obj.friend;
 		// A null list and an empty list both write nothing, so after a round trip a reader cannot
@@ -118,9 +118,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	private static void Write(Card2pb.GetOperRewardRequest obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetOperRewardRequest)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetOperRewardRequest)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetOperRewardRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetOperRewardRequest), obj.GetType());
 		}
 		int @int = obj.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -185,9 +185,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	}
 	private static void Write(Card2pb.GetOperRewardResponse obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetOperRewardResponse)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetOperRewardResponse)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetOperRewardResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetOperRewardResponse), obj.GetType());
 		}
 		// A null reward is left off the wire. On read it then stays at whatever the target object
 		// held before.
@@ -266,9 +266,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	}
 	private static void Write(Card2pb.GetLuckyWheelRewardRequest obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetLuckyWheelRewardRequest)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetLuckyWheelRewardRequest)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetLuckyWheelRewardRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetLuckyWheelRewardRequest), obj.GetType());
 		}
 		int @int = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -317,9 +317,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	private static void Write(Card2pb.GetLuckyWheelRewardResponse obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetLuckyWheelRewardResponse)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetLuckyWheelRewardResponse)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetLuckyWheelRewardResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetLuckyWheelRewardResponse), obj.GetType());
 		}
 		int @int = obj.code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -454,9 +454,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	private static void Write(Card2pb.GetLuckyWheelRankRewardInfoResponse obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetLuckyWheelRankRewardInfoResponse)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetLuckyWheelRankRewardInfoResponse)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetLuckyWheelRankRewardInfoResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetLuckyWheelRankRewardInfoResponse), obj.GetType());
 		}
 		List<Card2pb.LuckyWheelRankReward> list = obj.reward;
 		if (list != null)
@@ -532,9 +532,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	private static void Write(Card2pb.BuyFundRequest obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.BuyFundRequest)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.BuyFundRequest)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BuyFundRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BuyFundRequest), obj.GetType());
 		}
 		int @int = obj.oper_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -581,9 +581,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	private static void Write(Card2pb.BuyFundResponse obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.BuyFundResponse)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.BuyFundResponse)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BuyFundResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BuyFundResponse), obj.GetType());
 		}
 		int @int = obj.code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -630,9 +630,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	private static void Write(Card2pb.GetShopRequest obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.GetShopRequest)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.GetShopRequest)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetShopRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GetShopRequest), obj.GetType());
 		}
 		int @int = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -680,9 +680,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
 	/// </summary>
 	internal static void Write(Card2pb.Growths obj, ProtoWriter writer)
 	{
-		if (object.ReferenceEquals(((object)obj).GetType(), typeof(Card2pb.Growths)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(Card2pb.Growths)) == false)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Growths), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Growths), obj.GetType());
 		}
 		int id = obj.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -7,7 +7,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     private static void Write(Card2pb.PlayerProperty value, ProtoBuf.ProtoWriter writer) {
         // Exact type check: a subclass instance is rejected rather than being written as its base
         // type, since its extra members would otherwise be dropped without notice.
-        if ((object)value.GetType() != (object)typeof(Card2pb.PlayerProperty)) {
+        if (value.GetType() != (object)typeof(Card2pb.PlayerProperty)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PlayerProperty), value.GetType());
         }
         // A single token is reused for every nested message. Each StartSubItem is closed by its
@@ -144,7 +144,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt64(value.user_id, writer);
         // An optional single message: when null, field 47 is omitted entirely.
         Card2pb.UserEquipGoods equipGoods = value.userequipgoods;
-        if ((object)equipGoods != null) {
+        if (equipGoods != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.String, writer);
             token = ProtoBuf.ProtoWriter.StartSubItem(equipGoods, writer);
             Write(equipGoods, writer);
@@ -165,7 +165,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             // The object is created lazily on the first field. NoteObject registers it with the
             // reader so reference tracking sees the instance.
-            if ((object)value == null) {
+            if (value == null) {
                 value = new Card2pb.PlayerProperty();
                 ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
@@ -391,7 +391,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // A null result only overwrites when non-null, so a null never replaces an
                     // existing value.
-                    if ((object)equipGoods != null) {
+                    if (equipGoods != null) {
                         value.userequipgoods = equipGoods;
                     }
                     break;
@@ -406,7 +406,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         // An empty message, with no fields at all, still yields a default PlayerProperty instead
         // of null. Its scalars stay at their defaults and its lists are left as the constructor
         // sets them.
-        if ((object)value == null) {
+        if (value == null) {
             value = new Card2pb.PlayerProperty();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
         }

@@ -494,7 +494,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                         // The field is assigned back only when a fresh list was created here; if
                         // obj.ids already held a list, items were appended to it in place, so the
                         // assignment is skipped.
-                        list2 = (((object)list2 != list) ? list : null);
+                        list2 = ((list2 != list) ? list : null);
                         if (list2 != null)
                         {
                             obj.ids = list2;

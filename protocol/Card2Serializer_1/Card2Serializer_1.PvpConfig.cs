@@ -2,7 +2,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     internal static void Write(Card2pb.PvpConfig obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws, because this writer knows
         // only the declared fields and would drop any others without notice.
-        if (((object)(obj)).GetType() != typeof(Card2pb.PvpConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpConfig), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.PvpConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpConfig), obj.GetType());
         string tmp4 = obj.pvpRefreshTime;
         // A null string writes nothing and leaves the reader's existing value alone. An empty
         // string is still written, as a zero-length field.
@@ -29,7 +29,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                     // StartSubItem and EndSubItem frame the nested message with its length, which
                     // is settled in EndSubItem, so the two calls must stay paired on the same
                     // writer.
-                    ProtoBuf.SubItemToken tmp63 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp56, dest);
+                    ProtoBuf.SubItemToken tmp63 = ProtoBuf.ProtoWriter.StartSubItem(tmp56, dest);
                     // This resolves to the PvpOnlineTime overload, which writes the element's own
                     // fields inside the frame.
                     Write(tmp56, dest);
@@ -49,7 +49,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp112.MoveNext()) {
                     Card2pb.PvpOnlineTime tmp133 = tmp112.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp140 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp133, dest);
+                    ProtoBuf.SubItemToken tmp140 = ProtoBuf.ProtoWriter.StartSubItem(tmp133, dest);
                     Write(tmp133, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp140, dest);
                 }
@@ -65,7 +65,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp189.MoveNext()) {
                     Card2pb.PvpOnlineTime tmp210 = tmp189.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp217 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp210, dest);
+                    ProtoBuf.SubItemToken tmp217 = ProtoBuf.ProtoWriter.StartSubItem(tmp210, dest);
                     Write(tmp210, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp217, dest);
                 }
@@ -88,7 +88,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields captured by Read are written after all known fields, so they survive a
         // round trip. Their position relative to the known fields can change.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// When obj is not null, the stream is merged into it. Scalars are overwritten by the last
@@ -148,7 +148,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                         // If the object already had a list, the items were added to it in place
                         // and nothing is reassigned. Only a list created above is stored back.
                         // Either way, repeated occurrences add to the list rather than replace it.
-                        tmp90 = ((object)tmp90 == (object)tmp46) ? null : tmp46;
+                        tmp90 = (tmp90 == tmp46) ? null : tmp46;
                         if (tmp90 != null) {
                             obj.ovo_time = tmp90;
                         }
@@ -171,7 +171,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                                 ProtoBuf.ProtoReader.EndSubItem(tmp219, source);
                                 tmp216.Add(tmp227);
                             } while (source.TryReadFieldHeader(tmp211));
-                            tmp194 = ((object)tmp194 == (object)tmp150) ? null : tmp150;
+                            tmp194 = (tmp194 == tmp150) ? null : tmp150;
                             if (tmp194 != null) {
                                 obj.thvth_time = tmp194;
                             }
@@ -194,7 +194,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                                     ProtoBuf.ProtoReader.EndSubItem(tmp323, source);
                                     tmp320.Add(tmp331);
                                 } while (source.TryReadFieldHeader(tmp315));
-                                tmp298 = ((object)tmp298 == (object)tmp254) ? null : tmp254;
+                                tmp298 = (tmp298 == tmp254) ? null : tmp254;
                                 if (tmp298 != null) {
                                     obj.thvth_fair_time = tmp298;
                                 }
@@ -230,7 +230,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                                         }
                                         ProtoBuf.ProtoReader.EndSubItem(tmp411, source);
                                     }
-                                    tmp379 = ((object)tmp379 == (object)tmp343) ? null : tmp343;
+                                    tmp379 = (tmp379 == tmp343) ? null : tmp343;
                                     if (tmp379 != null) {
                                         obj.pvp_reward = tmp379;
                                     }
@@ -242,7 +242,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                                     if (obj == null) {
                                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.PvpConfig(), source);
                                     }
-                                    source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                                    source.AppendExtensionData(obj);
                                 }
                             }
                         }
@@ -262,7 +262,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// message per element under field 3.
     /// </summary>
     internal static void Write(Card2pb.MysteryShopConfig obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Card2pb.MysteryShopConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MysteryShopConfig), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.MysteryShopConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MysteryShopConfig), obj.GetType());
         int tmp4 = obj.mystery_refreshtime1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
@@ -276,13 +276,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp35.MoveNext()) {
                     Card2pb.Mysterylevel tmp56 = tmp35.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp63 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp56, dest);
+                    ProtoBuf.SubItemToken tmp63 = ProtoBuf.ProtoWriter.StartSubItem(tmp56, dest);
                     Write(tmp56, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp63, dest);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// This follows the same merge rules as the PvpConfig reader. Fields 1 and 2 overwrite, field 3
@@ -329,7 +329,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.ProtoReader.EndSubItem(tmp94, source);
                             tmp91.Add(tmp102);
                         } while (source.TryReadFieldHeader(tmp86));
-                        tmp69 = ((object)tmp69 == (object)tmp25) ? null : tmp25;
+                        tmp69 = (tmp69 == tmp25) ? null : tmp25;
                         if (tmp69 != null) {
                             obj.mysterylevel = tmp69;
                         }
@@ -338,7 +338,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                         if (obj == null) {
                             ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.MysteryShopConfig(), source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                        source.AppendExtensionData(obj);
                     }
                 }
             }
@@ -353,7 +353,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Fields go out in ascending order from 1 to 6.
     /// </summary>
     internal static void Write(Card2pb.QiyuModulesConfig obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Card2pb.QiyuModulesConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.QiyuModulesConfig), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.QiyuModulesConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.QiyuModulesConfig), obj.GetType());
         int tmp4 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
@@ -376,7 +376,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         int tmp48 = obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp48, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// The integer temporary is shared by fields 1, 4, 5 and 6. Each branch assigns it before use,
@@ -441,7 +441,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                                     if (obj == null) {
                                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.QiyuModulesConfig(), source);
                                     }
-                                    source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                                    source.AppendExtensionData(obj);
                                 }
                             }
                         }
@@ -459,7 +459,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// whatever the reading side's object started with.
     /// </summary>
     internal static void Write(Card2pb.EquipConfig obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Card2pb.EquipConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipConfig), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.EquipConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipConfig), obj.GetType());
         System.Collections.Generic.List<Card2pb.Strengthen> tmp4 = obj.strengthen;
         if (tmp4 != null) {
             System.Collections.Generic.List<Card2pb.Strengthen> tmp9 = tmp4;
@@ -469,7 +469,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp14.MoveNext()) {
                     Card2pb.Strengthen tmp35 = tmp14.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp42 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp35, dest);
+                    ProtoBuf.SubItemToken tmp42 = ProtoBuf.ProtoWriter.StartSubItem(tmp35, dest);
                     Write(tmp35, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp42, dest);
                 }
@@ -482,13 +482,13 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp76.MoveNext()) {
                     Card2pb.Synthesis tmp97 = tmp76.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp104 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp97, dest);
+                    ProtoBuf.SubItemToken tmp104 = ProtoBuf.ProtoWriter.StartSubItem(tmp97, dest);
                     Write(tmp97, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp104, dest);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Strengthen and synthesis entries append to any lists already on obj, so reading twice into
@@ -514,7 +514,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(tmp73, source);
                     tmp70.Add(tmp81);
                 } while (source.TryReadFieldHeader(tmp65));
-                tmp48 = ((object)tmp48 == (object)tmp16) ? null : tmp16;
+                tmp48 = (tmp48 == tmp16) ? null : tmp16;
                 if (tmp48 != null) {
                     obj.strengthen = tmp48;
                 }
@@ -537,7 +537,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(tmp165, source);
                         tmp162.Add(tmp173);
                     } while (source.TryReadFieldHeader(tmp157));
-                    tmp140 = ((object)tmp140 == (object)tmp108) ? null : tmp108;
+                    tmp140 = (tmp140 == tmp108) ? null : tmp108;
                     if (tmp140 != null) {
                         obj.synthesis = tmp140;
                     }
@@ -546,7 +546,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.EquipConfig(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    source.AppendExtensionData(obj);
                 }
             }
         }
@@ -560,7 +560,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// non-null.
     /// </summary>
     internal static void Write(Card2pb.FirstCardConfig obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Card2pb.FirstCardConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FirstCardConfig), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.FirstCardConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.FirstCardConfig), obj.GetType());
         int tmp4 = obj.card_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
@@ -579,7 +579,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tmp28, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// A missing string field leaves the member as constructed rather than setting it to an empty
@@ -630,7 +630,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                             if (obj == null) {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.FirstCardConfig(), source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                            source.AppendExtensionData(obj);
                         }
                     }
                 }
@@ -645,7 +645,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// Exp is always written and icon only when it is set.
     /// </summary>
     internal static void Write(Card2pb.PvpDanToExp obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Card2pb.PvpDanToExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpDanToExp), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.PvpDanToExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpDanToExp), obj.GetType());
         int tmp4 = obj.exp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
@@ -654,7 +654,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tmp14, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Fields other than 1 and 2 go to extension data, so a record written with more fields keeps
@@ -684,7 +684,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.PvpDanToExp(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    source.AppendExtensionData(obj);
                 }
             }
         }
@@ -698,7 +698,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     /// 3.
     /// </summary>
     internal static void Write(Card2pb.SociatyInstituteConfig obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Card2pb.SociatyInstituteConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyInstituteConfig), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Card2pb.SociatyInstituteConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyInstituteConfig), obj.GetType());
         System.Collections.Generic.List<Card2pb.InstituteReward> tmp4 = obj.institutereward;
         if (tmp4 != null) {
             System.Collections.Generic.List<Card2pb.InstituteReward> tmp9 = tmp4;
@@ -706,7 +706,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp14.MoveNext()) {
                     Card2pb.InstituteReward tmp35 = tmp14.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp42 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp35, dest);
+                    ProtoBuf.SubItemToken tmp42 = ProtoBuf.ProtoWriter.StartSubItem(tmp35, dest);
                     Write(tmp35, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp42, dest);
                 }
@@ -719,7 +719,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
                 while (tmp76.MoveNext()) {
                     Card2pb.InstituteLockNum tmp97 = tmp76.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tmp104 = ProtoBuf.ProtoWriter.StartSubItem((System.Object)tmp97, dest);
+                    ProtoBuf.SubItemToken tmp104 = ProtoBuf.ProtoWriter.StartSubItem(tmp97, dest);
                     Write(tmp97, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp104, dest);
                 }
@@ -730,6 +730,6 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         int tmp133 = obj.add_institute_jonintime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp133, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

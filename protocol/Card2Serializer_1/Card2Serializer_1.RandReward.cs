@@ -161,7 +161,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         }
         // Unknown fields collected by Read are written back here, after all known fields, so a
         // message read and re-written keeps data this code has no field for.
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -458,9 +458,9 @@ public sealed partial class Card2Serializer_1 : TypeModel {
                     break;
                 }
                 // Unknown field numbers are kept in the message's extension data so that Write can
-                // re-emit them. RandReward must implement IExtensible or this cast throws.
+                // re-emit them.
                 default:
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }
@@ -484,7 +484,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         }
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(message.id, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -501,7 +501,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             if (field == 1) {
                 message.id = reader.ReadInt32();
             } else {
-                reader.AppendExtensionData((IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null) {

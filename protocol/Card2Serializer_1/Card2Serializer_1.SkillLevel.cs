@@ -195,9 +195,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	internal static void Write(Card2pb.SkillLevel instance, ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted here, and a derived type throws.
-		if (((object)instance).GetType() != typeof(Card2pb.SkillLevel))
+		if (instance.GetType() != typeof(Card2pb.SkillLevel))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SkillLevel), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SkillLevel), instance.GetType());
 		}
 		int num = instance.id;
 		// Every int field is written even when zero, so zero is present on the wire rather than
@@ -325,9 +325,9 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	internal static void Write(Card2pb.SkillEffect instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(Card2pb.SkillEffect))
+		if (instance.GetType() != typeof(Card2pb.SkillEffect))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SkillEffect), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SkillEffect), instance.GetType());
 		}
 		int num = instance.id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

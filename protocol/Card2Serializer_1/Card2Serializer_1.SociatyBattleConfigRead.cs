@@ -329,9 +329,8 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
             default: {
             if(instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.SociatyBattleConfig(), input); }
                 // Any field number without a case lands here, including the gaps 2, 13, 21, 26 and
-                // 35. It is kept as extension data instead of being dropped, so the class must
-                // implement IExtensible or this cast throws.
-                input.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                // 35. It is kept as extension data instead of being dropped.
+                input.AppendExtensionData(instance);
                 break;
             }
         }
@@ -351,7 +350,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written with only the base fields.
-            if(((object)instance).GetType() != typeof(Card2pb.PvpScoreConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpScoreConfig), ((object)instance).GetType());
+            if(instance.GetType() != typeof(Card2pb.PvpScoreConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpScoreConfig), instance.GetType());
             int value = instance.max_vigor;
             // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. A negative int32 is
             // sign-extended and takes 10 bytes.
@@ -384,6 +383,6 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
             if(list2 != null) for (int i = 0; i < list2.Count; i++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); var item = list2[i]; ProtoBuf.ProtoWriter.WriteInt32(item, writer); }
             // Unknown fields kept from an earlier read are written after all known fields, so they
             // survive a read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

@@ -4,7 +4,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws, because its extra members
         // would be silently dropped by this fixed field list.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.LeadBoardLineupResponse))
+        if (obj.GetType() != (object)typeof(global::Card2pb.LeadBoardLineupResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.LeadBoardLineupResponse), obj.GetType());
         global::Card2pb.LeadBoardUser loc_user = obj.user;
         // A null user is omitted entirely, and an empty user still writes a header with a
@@ -14,13 +14,13 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // The token tracks the length-prefixed body; it must be closed by EndSubItem with the
             // same writer, or the length and nesting go wrong.
-            global::ProtoBuf.SubItemToken token_user = global::ProtoBuf.ProtoWriter.StartSubItem((object)loc_user, dest);
+            global::ProtoBuf.SubItemToken token_user = global::ProtoBuf.ProtoWriter.StartSubItem(loc_user, dest);
             global::Card2Serializer_1.Write(loc_user, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token_user, dest);
         }
         // Unknown fields captured while reading are written back after the known ones, so data
         // from a newer schema survives a round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -36,10 +36,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.LeadBoardLineupResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     global::Card2pb.LeadBoardUser loc_user = obj.user;
                     global::ProtoBuf.SubItemToken token_user = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -58,20 +58,20 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 // Fields with unknown numbers are stored on the object and are re-emitted by the
                 // writer.
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.LeadBoardLineupResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
         // Reached on empty input; callers always get a non-null object back.
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.LeadBoardLineupResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -79,14 +79,14 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.SociatyBattleRankRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw rather than being written as the base message.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.SociatyBattleRankRequest))
+        if (obj.GetType() != (object)typeof(global::Card2pb.SociatyBattleRankRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBattleRankRequest), obj.GetType());
         int val_is_week = obj.is_week;
         // is_week is always written, even when 0, so the field is present on the wire.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val_is_week, dest);
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -100,10 +100,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     // Read as a varint int32, so a value written as a larger varint is truncated
                     // to 32 bits.
@@ -111,19 +111,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     obj.is_week = val_is_week;
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.SociatyBattleRankRequest();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -131,7 +131,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.SociatyBattleRankSociatyInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.SociatyBattleRankSociatyInfo))
+        if (obj.GetType() != (object)typeof(global::Card2pb.SociatyBattleRankSociatyInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBattleRankSociatyInfo), obj.GetType());
         int val_id = obj.id;
         // id, score, rank, level and area are always written, even when 0; only the strings are
@@ -164,7 +164,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val_area_name, dest);
         }
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -178,19 +178,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_id = source.ReadInt32();
                     obj.id = val_id;
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_name = source.ReadString();
                     // ReadString never yields null for a present field here; the guard only keeps
@@ -202,46 +202,46 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_score = source.ReadInt32();
                     obj.score = val_score;
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_rank = source.ReadInt32();
                     obj.rank = val_rank;
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_level = source.ReadInt32();
                     obj.level = val_level;
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_area = source.ReadInt32();
                     obj.area = val_area;
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_area_name = source.ReadString();
                     if (val_area_name != null)
@@ -251,19 +251,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.SociatyBattleRankSociatyInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -271,7 +271,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.SociatyBattleRankResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.SociatyBattleRankResponse))
+        if (obj.GetType() != (object)typeof(global::Card2pb.SociatyBattleRankResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBattleRankResponse), obj.GetType());
         bool val_status = obj.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -288,7 +288,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                 {
                     global::Card2pb.SociatyBattleRankSociatyInfo val_info1 = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token_info1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)val_info1, dest);
+                    global::ProtoBuf.SubItemToken token_info1 = global::ProtoBuf.ProtoWriter.StartSubItem(val_info1, dest);
                     global::Card2Serializer_1.Write(val_info1, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token_info1, dest);
                 }
@@ -299,12 +299,12 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         if (loc_self != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token_self = global::ProtoBuf.ProtoWriter.StartSubItem((object)loc_self, dest);
+            global::ProtoBuf.SubItemToken token_self = global::ProtoBuf.ProtoWriter.StartSubItem(loc_self, dest);
             global::Card2Serializer_1.Write(loc_self, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token_self, dest);
         }
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -319,20 +319,20 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     // Any nonzero varint reads as true.
                     bool val_status = source.ReadBoolean();
                     obj.status = val_status;
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     System.Collections.Generic.List<global::Card2pb.SociatyBattleRankSociatyInfo> list_info = obj.info;
                     System.Collections.Generic.List<global::Card2pb.SociatyBattleRankSociatyInfo> loc_info = list_info;
@@ -356,7 +356,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     // Null here means the list already on the object was filled in place, so it is
                     // left as is; only a new list is assigned. A message with no info field leaves
                     // obj.info unchanged.
-                    System.Collections.Generic.List<global::Card2pb.SociatyBattleRankSociatyInfo> val_info = loc_info == list_info ? (System.Collections.Generic.List<global::Card2pb.SociatyBattleRankSociatyInfo>)null : list_info;
+                    System.Collections.Generic.List<global::Card2pb.SociatyBattleRankSociatyInfo> val_info = loc_info == list_info ? null : list_info;
                     if (val_info != null)
                     {
                         obj.info = val_info;
@@ -364,10 +364,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     global::Card2pb.SociatyBattleRankSociatyInfo loc_self = obj.self;
                     global::ProtoBuf.SubItemToken token_self = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -383,19 +383,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.SociatyBattleRankResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.SociatyBattleRankResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -403,7 +403,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.GetPvpRankLineupRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.GetPvpRankLineupRequest))
+        if (obj.GetType() != (object)typeof(global::Card2pb.GetPvpRankLineupRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.GetPvpRankLineupRequest), obj.GetType());
         long val_user_id = obj.user_id;
         // Zero is treated as absent and not written, unlike the int fields in the other writers
@@ -422,7 +422,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(val_area, dest);
         }
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -436,37 +436,37 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.GetPvpRankLineupRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     long val_user_id = source.ReadInt64();
                     obj.user_id = val_user_id;
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.GetPvpRankLineupRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_area = source.ReadInt32();
                     obj.area = val_area;
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.GetPvpRankLineupRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.GetPvpRankLineupRequest();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -474,18 +474,18 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.GetPvpRankLineupResponse obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.GetPvpRankLineupResponse))
+        if (obj.GetType() != (object)typeof(global::Card2pb.GetPvpRankLineupResponse))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.GetPvpRankLineupResponse), obj.GetType());
         global::Card2pb.LeadBoardUser loc_user = obj.user;
         if (loc_user != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token_user = global::ProtoBuf.ProtoWriter.StartSubItem((object)loc_user, dest);
+            global::ProtoBuf.SubItemToken token_user = global::ProtoBuf.ProtoWriter.StartSubItem(loc_user, dest);
             global::Card2Serializer_1.Write(loc_user, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token_user, dest);
         }
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -499,10 +499,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.GetPvpRankLineupResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     global::Card2pb.LeadBoardUser loc_user = obj.user;
                     global::ProtoBuf.SubItemToken token_user = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -518,19 +518,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.GetPvpRankLineupResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.GetPvpRankLineupResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -538,7 +538,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.AreaInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.AreaInfo))
+        if (obj.GetType() != (object)typeof(global::Card2pb.AreaInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.AreaInfo), obj.GetType());
         int val_id = obj.id;
         // The int fields here, including status and region, are always written; null strings are
@@ -609,7 +609,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val_name_th, dest);
         }
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -623,28 +623,28 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_id = source.ReadInt32();
                     obj.id = val_id;
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_area_id = source.ReadInt32();
                     obj.area_id = val_area_id;
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_name = source.ReadString();
                     if (val_name != null)
@@ -654,10 +654,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_game_url = source.ReadString();
                     if (val_game_url != null)
@@ -667,10 +667,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_battle_url = source.ReadString();
                     if (val_battle_url != null)
@@ -680,19 +680,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_status = source.ReadInt32();
                     obj.status = val_status;
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_version = source.ReadString();
                     if (val_version != null)
@@ -702,10 +702,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_name_en = source.ReadString();
                     if (val_name_en != null)
@@ -715,10 +715,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 9:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_name_tw = source.ReadString();
                     if (val_name_tw != null)
@@ -728,19 +728,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 10:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int val_region = source.ReadInt32();
                     obj.region = val_region;
                     continue;
                 case 11:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_region_desc = source.ReadString();
                     if (val_region_desc != null)
@@ -750,10 +750,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 12:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_game_ids = source.ReadString();
                     if (val_game_ids != null)
@@ -763,10 +763,10 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 13:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string val_name_th = source.ReadString();
                     if (val_name_th != null)
@@ -776,19 +776,19 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         obj = new global::Card2pb.AreaInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.AreaInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -796,7 +796,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Card2pb.LoginRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact-type check; subclasses throw.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.LoginRequest))
+        if (obj.GetType() != (object)typeof(global::Card2pb.LoginRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.LoginRequest), obj.GetType());
         string val_name = obj.name;
         // Every login field is optional and is skipped when null. Empty strings are still sent.
@@ -848,7 +848,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val_language, dest);
         }
         // Appends the unknown fields kept from a previous read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
 }

@@ -50,9 +50,8 @@ public sealed partial class Card2Serializer_1 : TypeModel {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // Unknown fields kept by Read are re-emitted after the known fields, so a read-then-write
-        // round trip keeps them. The cast requires the type to implement IExtensible, otherwise it
-        // throws InvalidCastException.
-        ProtoWriter.AppendExtensionData((IExtensible)@object, writer);
+        // round trip keeps them.
+        ProtoWriter.AppendExtensionData(@object, writer);
     }
     /// <summary>
     /// When obj is non-null the stream is merged into it, and fields missing from the stream keep
@@ -112,7 +111,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             // kept as extension data rather than failing the read.
             default:
                 if(obj == null) { Card2pb.SociatyBasic from = new Card2pb.SociatyBasic(); ProtoReader.NoteObject(from, reader); obj = from; }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
         } }
         // Empty input, or a message with no fields, still yields a fresh default instance, so
@@ -178,7 +177,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
             ProtoWriter.WriteString(str, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)@object, writer);
+        ProtoWriter.AppendExtensionData(@object, writer);
     }
     internal static Card2pb.SociatyBuilding Read(Card2pb.SociatyBuilding obj, ProtoReader reader) {
         int field;
@@ -236,7 +235,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
                 break;
             default:
                 if(obj == null) { Card2pb.SociatyBuilding from = new Card2pb.SociatyBuilding(); ProtoReader.NoteObject(from, reader); obj = from; }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
         } }
         if(obj == null) { Card2pb.SociatyBuilding from = new Card2pb.SociatyBuilding(); ProtoReader.NoteObject(from, reader); obj = from; }
@@ -311,7 +310,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
             ProtoWriter.WriteString(str, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)@object, writer);
+        ProtoWriter.AppendExtensionData(@object, writer);
     }
     internal static Card2pb.SociatyRight Read(Card2pb.SociatyRight obj, ProtoReader reader) {
         int field;
@@ -395,7 +394,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             // for a later Write.
             default:
                 if(obj == null) { Card2pb.SociatyRight from = new Card2pb.SociatyRight(); ProtoReader.NoteObject(from, reader); obj = from; }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
         } }
         if(obj == null) { Card2pb.SociatyRight from = new Card2pb.SociatyRight(); ProtoReader.NoteObject(from, reader); obj = from; }
@@ -482,6 +481,6 @@ public sealed partial class Card2Serializer_1 : TypeModel {
             ProtoWriter.WriteString(str, writer);
         }
         // Extension data always comes last, after field 16, whatever field numbers it holds.
-        ProtoWriter.AppendExtensionData((IExtensible)@object, writer);
+        ProtoWriter.AppendExtensionData(@object, writer);
     }
 }

@@ -620,7 +620,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                                 // If obj.answer already existed, the values were appended to it in
                                 // place, so repeated occurrences of field 6 accumulate instead of
                                 // replacing earlier ones.
-                                List<int> result = (object)list1 != list2 ? list2 : null;
+                                List<int> result = list1 != list2 ? list2 : null;
                                 if (result != null)
                                     obj.answer = result;
                             }
@@ -652,7 +652,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                                 }
                                 // Reassign only when the list was freshly allocated; an existing
                                 // star_condition list has already been extended in place.
-                                List<int> result = (object)list1 != list2 ? list2 : null;
+                                List<int> result = list1 != list2 ? list2 : null;
                                 if (result != null)
                                     obj.star_condition = result;
                             }

@@ -102,7 +102,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, and a derived instance throws, because the fields
         // written below are only those of this type.
-        if (((object)obj).GetType() != typeof(global::Card2pb.SociatyTreeConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyTreeConfig), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Card2pb.SociatyTreeConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyTreeConfig), obj.GetType());
         int num1 = obj.gold_water_cost;
         // Every scalar is written even when it is zero, so defaults are always present in the
         // output. The key is (field << 3) | wire type: field 1 as a varint gives 0x08, one byte.
@@ -171,7 +171,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         // Extension data is written last, after all known fields, and carries whatever unknown
         // fields the matching Read kept.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -281,7 +281,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static void Write(global::Card2pb.SociatyBossConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Card2pb.SociatyBossConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBossConfig), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Card2pb.SociatyBossConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBossConfig), obj.GetType());
         {
             var bossId = obj.boss_id;
             {
@@ -338,7 +338,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         num3 = obj.open_job;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -461,7 +461,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static void Write(global::Card2pb.EquipWashingConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Card2pb.EquipWashingConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipWashingConfig), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Card2pb.EquipWashingConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.EquipWashingConfig), obj.GetType());
         int num4 = obj.story_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
@@ -501,7 +501,7 @@ public sealed partial class Card2Serializer_1 : global::ProtoBuf.Meta.TypeModel
         num4 = obj.wash_cost;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>

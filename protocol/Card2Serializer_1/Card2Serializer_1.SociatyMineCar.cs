@@ -65,7 +65,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         }
         // Unknown fields captured on read are appended after the known ones. Data carrying fields
         // this code does not handle therefore round-trips without losing them.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -138,7 +138,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                 // also consumes the field's payload, so the reader stays aligned on the next
                 // header.
                 default:
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -201,7 +201,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             ProtoWriter.WriteString(desc_th, writer);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -262,7 +262,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -317,7 +317,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         int item_num = obj.item_num;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(item_num, writer);
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -373,7 +373,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     obj.item_num = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -449,7 +449,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
             ProtoWriter.WriteString(name_th, writer);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -529,7 +529,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -657,6 +657,6 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteString(condition_desc_th, writer);
         }
         // Extension data goes last here as well, so unknown fields follow field 22 in the output.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

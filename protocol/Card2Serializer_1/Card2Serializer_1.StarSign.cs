@@ -10,19 +10,19 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Only the exact StarSign type is accepted, because this writer knows only StarSign's own
         // fields. A derived instance would lose its extra members, so it is rejected through
         // ThrowUnexpectedSubtype instead of being written partially.
-        if ((object)((object)obj).GetType() != (object)typeof(Card2pb.StarSign))
+        if (obj.GetType() != (object)typeof(Card2pb.StarSign))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.StarSign), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.StarSign), obj.GetType());
         }
         // The id is written even when it is zero, so every record carries field 1. A negative
         // int32 is encoded as a ten-byte varint, as the protobuf standard requires.
-        int num  = ((Card2pb.StarSign)obj).id;
+        int num  = obj.id;
         // The field numbers and wire types here are the wire contract, and Read matches the same
         // numbers. Renumbering either side makes existing data decode into the wrong members or
         // fall into extension data.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        string text  = ((Card2pb.StarSign)obj).name;
+        string text  = obj.name;
         // A null string produces no bytes at all, and reading such a record back leaves that
         // member at its default value. An empty string is not null, so it is still written as a
         // zero-length field.
@@ -35,7 +35,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        string text2  = ((Card2pb.StarSign)obj).reward_desc;
+        string text2  = obj.reward_desc;
         if (text2 == null)
         {
 
@@ -45,7 +45,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text2, writer);
         }
-        string text3 = ((Card2pb.StarSign)obj).image;
+        string text3 = obj.image;
         if (text3 == null)
         {
 
@@ -55,7 +55,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text3, writer);
         }
-        string text4 = ((Card2pb.StarSign)obj).start_date;
+        string text4 = obj.start_date;
         if (text4 == null)
         {
 
@@ -65,7 +65,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text4, writer);
         }
-        string text5 = ((Card2pb.StarSign)obj).end_date;
+        string text5 = obj.end_date;
         if (text5 == null)
         {
 
@@ -75,7 +75,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text5, writer);
         }
-        string text6 = ((Card2pb.StarSign)obj).description;
+        string text6 = obj.description;
         if (text6 == null)
         {
 
@@ -88,37 +88,37 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Each of the five reward gem values has its own field, numbered 8 to 12. Gem n is stored
         // at field 7 + n, so for example rewardgem3 goes to field 10. Like the id, these values
         // are written unconditionally, so even a default record spends bytes on them.
-        int num2  = ((Card2pb.StarSign)obj).rewardgem1;
+        int num2  = obj.rewardgem1;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-        int num3  = ((Card2pb.StarSign)obj).rewardgem2;
+        int num3  = obj.rewardgem2;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-        int num4  = ((Card2pb.StarSign)obj).rewardgem3;
+        int num4  = obj.rewardgem3;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-        int num5  = ((Card2pb.StarSign)obj).rewardgem4;
+        int num5  = obj.rewardgem4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-        int num6  = ((Card2pb.StarSign)obj).rewardgem5;
+        int num6  = obj.rewardgem5;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
         // Fields 13 to 15 are skillid, feature_star and feature_point. Together with the gem
         // values they sit between description (field 7) and the localized strings.
-        int num7  = ((Card2pb.StarSign)obj).skillid;
+        int num7  = obj.skillid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-        int num8  = ((Card2pb.StarSign)obj).feature_star;
+        int num8  = obj.feature_star;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
-        int num9  = ((Card2pb.StarSign)obj).feature_point;
+        int num9  = obj.feature_point;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
         // Fields 16 to 24 hold the localized text in groups of three per language: name,
         // reward_desc and description. The en group uses 16 to 18, tw uses 19 to 21, and th uses
         // 22 to 24. A new language added the same way would need the next free numbers in both
         // Write and Read.
-        string text7 = ((Card2pb.StarSign)obj).name_en;
+        string text7 = obj.name_en;
         if (text7 == null)
         {
 
@@ -128,7 +128,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text7, writer);
         }
-        string text8 = ((Card2pb.StarSign)obj).reward_desc_en;
+        string text8 = obj.reward_desc_en;
         if (text8 == null)
         {
 
@@ -138,7 +138,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text8, writer);
         }
-        string text9  = ((Card2pb.StarSign)obj).description_en;
+        string text9  = obj.description_en;
         if (text9 == null)
         {
 
@@ -148,7 +148,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text9, writer);
         }
-        string text10 = ((Card2pb.StarSign)obj).name_tw;
+        string text10 = obj.name_tw;
         if (text10 == null)
         {
 
@@ -158,7 +158,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text10, writer);
         }
-        string text11 = ((Card2pb.StarSign)obj).reward_desc_tw;
+        string text11 = obj.reward_desc_tw;
         if (text11 == null)
         {
 
@@ -168,7 +168,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text11, writer);
         }
-        string text12 = ((Card2pb.StarSign)obj).description_tw;
+        string text12 = obj.description_tw;
         if (text12 == null)
         {
 
@@ -178,7 +178,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text12, writer);
         }
-        string text13 = ((Card2pb.StarSign)obj).name_th;
+        string text13 = obj.name_th;
         if (text13 == null)
         {
 
@@ -188,7 +188,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text13, writer);
         }
-        string text14 = ((Card2pb.StarSign)obj).reward_desc_th;
+        string text14 = obj.reward_desc_th;
         if (text14 == null)
         {
 
@@ -198,7 +198,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(text14, writer);
         }
-        string text15 = ((Card2pb.StarSign)obj).description_th;
+        string text15 = obj.description_th;
         if (text15 == null)
         {
 
@@ -211,7 +211,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
         // Fields captured as extension data during Read are written here, after all known fields.
         // A read followed by a write therefore keeps unknown field numbers instead of dropping
         // them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -235,10 +235,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 // The instance is created only when the first field arrives, and it is registered
                 // with NoteObject before any value is assigned. The same lazy pattern repeats in
                 // every branch, because any field number can come first.
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign, reader);
                     obj = starSign;
                 }
                 // For the numeric fields the decoded value is always assigned, so an explicit zero
@@ -254,10 +254,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign2 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign2, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign2, reader);
                     obj = starSign2;
                 }
                 text = reader.ReadString();
@@ -275,10 +275,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign3 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign3, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign3, reader);
                     obj = starSign3;
                 }
                 text = reader.ReadString();
@@ -294,10 +294,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign4 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign4, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign4, reader);
                     obj = starSign4;
                 }
                 text = reader.ReadString();
@@ -313,10 +313,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign5 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign5, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign5, reader);
                     obj = starSign5;
                 }
                 text = reader.ReadString();
@@ -332,10 +332,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign6 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign6, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign6, reader);
                     obj = starSign6;
                 }
                 text = reader.ReadString();
@@ -351,10 +351,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign7 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign7, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign7, reader);
                     obj = starSign7;
                 }
                 text = reader.ReadString();
@@ -370,10 +370,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign8 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign8, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign8, reader);
                     obj = starSign8;
                 }
                 num2 = reader.ReadInt32();
@@ -388,10 +388,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign9 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign9, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign9, reader);
                     obj = starSign9;
                 }
                 num2 = reader.ReadInt32();
@@ -404,10 +404,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign10 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign10, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign10, reader);
                     obj = starSign10;
                 }
                 num2 = reader.ReadInt32();
@@ -420,10 +420,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign11 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign11, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign11, reader);
                     obj = starSign11;
                 }
                 num2 = reader.ReadInt32();
@@ -436,10 +436,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign12 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign12, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign12, reader);
                     obj = starSign12;
                 }
                 num2 = reader.ReadInt32();
@@ -452,10 +452,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign13 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign13, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign13, reader);
                     obj = starSign13;
                 }
                 num2 = reader.ReadInt32();
@@ -468,10 +468,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign14 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign14, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign14, reader);
                     obj = starSign14;
                 }
                 num2 = reader.ReadInt32();
@@ -484,10 +484,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign15 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign15, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign15, reader);
                     obj = starSign15;
                 }
                 num2 = reader.ReadInt32();
@@ -500,10 +500,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign16 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign16, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign16, reader);
                     obj = starSign16;
                 }
                 text = reader.ReadString();
@@ -519,10 +519,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign17 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign17, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign17, reader);
                     obj = starSign17;
                 }
                 text = reader.ReadString();
@@ -538,10 +538,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign18 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign18, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign18, reader);
                     obj = starSign18;
                 }
                 text = reader.ReadString();
@@ -557,10 +557,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign19 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign19, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign19, reader);
                     obj = starSign19;
                 }
                 text = reader.ReadString();
@@ -576,10 +576,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign20 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign20, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign20, reader);
                     obj = starSign20;
                 }
                 text = reader.ReadString();
@@ -595,10 +595,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign21 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign21, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign21, reader);
                     obj = starSign21;
                 }
                 text = reader.ReadString();
@@ -614,10 +614,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign22 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign22, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign22, reader);
                     obj = starSign22;
                 }
                 text = reader.ReadString();
@@ -633,10 +633,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign23 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign23, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign23, reader);
                     obj = starSign23;
                 }
                 text = reader.ReadString();
@@ -652,10 +652,10 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     Card2pb.StarSign starSign24 = new Card2pb.StarSign();
-                    ProtoBuf.ProtoReader.NoteObject((object)starSign24, reader);
+                    ProtoBuf.ProtoReader.NoteObject(starSign24, reader);
                     obj = starSign24;
                 }
                 text = reader.ReadString();
@@ -667,20 +667,20 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
             }
             // Any field number other than 1 to 24 ends up here. It is stored as extension data on
             // the object rather than skipped, so Write can emit it again later.
-            if ((object)obj == null)
+            if (obj == null)
             {
                 Card2pb.StarSign starSign25 = new Card2pb.StarSign();
-                ProtoBuf.ProtoReader.NoteObject((object)starSign25, reader);
+                ProtoBuf.ProtoReader.NoteObject(starSign25, reader);
                 obj = starSign25;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // Empty input, which has no field headers, still returns a new default StarSign rather
         // than null. The same applies when the caller passed null.
-        if ((object)obj == null)
+        if (obj == null)
         {
             Card2pb.StarSign starSign26 = new Card2pb.StarSign();
-            ProtoBuf.ProtoReader.NoteObject((object)starSign26, reader);
+            ProtoBuf.ProtoReader.NoteObject(starSign26, reader);
             obj = starSign26;
         }
         return obj;

@@ -9,7 +9,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
         // Only the exact StoryStage type is accepted; a subclass would throw here instead of
         // having its extra members silently dropped, because this writer knows only the StoryStage
         // fields.
-        if(((object)((object)obj).GetType()) != typeof(global::Card2pb.StoryStage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryStage),((object)obj).GetType());
+        if(((object)obj.GetType()) != typeof(global::Card2pb.StoryStage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryStage), obj.GetType());
         int num2 = obj.id;
         // The header is the varint (field << 3) | wire type. For field 1 with Variant that is the
         // single byte 0x08. An id of 300 then follows as 0xAC 0x02, so the whole field takes 3
@@ -692,7 +692,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     internal static void Write(Card2pb.StoryScene obj, ProtoBuf.ProtoWriter writer) {
         // The exact-type check has the same role as in the StoryStage writer: subtypes throw
         // rather than lose their members.
-        if(((object)((object)obj).GetType()) != typeof(global::Card2pb.StoryScene)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryScene),((object)obj).GetType());
+        if(((object)obj.GetType()) != typeof(global::Card2pb.StoryScene)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryScene), obj.GetType());
         int num2 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2,writer);

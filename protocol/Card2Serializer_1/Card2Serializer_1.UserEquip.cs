@@ -14,7 +14,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel {
     {
         // Only the exact UserEquip type is accepted. A subclass throws here instead of being
         // written as its base fields with the rest silently dropped.
-        if ((object)(value.GetType())
+        if (value.GetType()
             != (object)(typeof(global::Card2pb.UserEquip))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::Card2pb.UserEquip),

@@ -13,8 +13,8 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Only the exact type is accepted, and a derived instance throws here. This method knows
         // only the fields of UserEquipGoods, so any fields added by a subclass would otherwise be
         // dropped without notice.
-        if ((object) ((object) value).GetType() != (object) typeof (global::Card2pb.UserEquipGoods))
-            TypeModel.ThrowUnexpectedSubtype(typeof (global::Card2pb.UserEquipGoods), ((object) value).GetType());
+        if (value.GetType() != (object) typeof (global::Card2pb.UserEquipGoods))
+            TypeModel.ThrowUnexpectedSubtype(typeof (global::Card2pb.UserEquipGoods), value.GetType());
         int id = value.id;
         // Int32 values are written as varints, so 0 to 127 take one byte. A negative value is
         // sign-extended to ten bytes, so an id of -1 costs ten bytes plus the header.
@@ -213,9 +213,8 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(addAttackSpeed, writer);
         }
         // Unknown fields that Read kept are written after the known ones, so a message that is
-        // read and then written again still carries fields this code does not know. The cast
-        // throws unless the type implements IExtensible.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        // read and then written again still carries fields this code does not know.
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -238,7 +237,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // The field number and read method here must match the Write side. Changing
                     // either one makes data that was already written read back into the wrong
@@ -249,7 +248,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.user_id = reader.ReadInt32();
                     continue;
@@ -257,7 +256,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.equip_goods_id = reader.ReadInt32();
                     continue;
@@ -265,7 +264,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.card_id = reader.ReadInt32();
                     continue;
@@ -273,7 +272,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.level = reader.ReadInt32();
                     continue;
@@ -281,7 +280,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.exp = reader.ReadInt32();
                     continue;
@@ -289,7 +288,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // Fields 7-11 are read with ReadSingle to match the Fixed32 writes. Reading
                     // them as varints would misread the four raw bytes.
@@ -299,7 +298,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.physical_def = reader.ReadSingle();
                     continue;
@@ -307,7 +306,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.magic_atk = reader.ReadSingle();
                     continue;
@@ -315,7 +314,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.magic_def = reader.ReadSingle();
                     continue;
@@ -323,7 +322,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.life = reader.ReadSingle();
                     continue;
@@ -331,7 +330,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // The string is assigned only when ReadString returns non-null. An empty
                     // string in the input does replace the current attr_name, even though Write
@@ -347,7 +346,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.attr_value = reader.ReadSingle();
                     continue;
@@ -355,7 +354,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.crit = reader.ReadSingle();
                     continue;
@@ -363,7 +362,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.dodge = reader.ReadSingle();
                     continue;
@@ -371,7 +370,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.crit_hurt = reader.ReadSingle();
                     continue;
@@ -379,7 +378,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.block = reader.ReadSingle();
                     continue;
@@ -387,7 +386,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.tough = reader.ReadSingle();
                     continue;
@@ -395,7 +394,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.life_recover = reader.ReadSingle();
                     continue;
@@ -403,7 +402,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.suck_level = reader.ReadSingle();
                     continue;
@@ -411,7 +410,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.attack_speed = reader.ReadSingle();
                     continue;
@@ -419,7 +418,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // Because Write leaves a zero status out, reading into an existing object with
                     // a non-zero status keeps that old status, not 0.
@@ -429,7 +428,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.breach_level = reader.ReadInt32();
                     continue;
@@ -437,7 +436,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_physical_atk = reader.ReadInt32();
                     continue;
@@ -445,7 +444,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_physical_def = reader.ReadInt32();
                     continue;
@@ -453,7 +452,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_magic_atk = reader.ReadInt32();
                     continue;
@@ -461,7 +460,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_magic_def = reader.ReadInt32();
                     continue;
@@ -469,7 +468,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_life = reader.ReadInt32();
                     continue;
@@ -477,7 +476,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_crit = reader.ReadInt32();
                     continue;
@@ -485,7 +484,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_dodge = reader.ReadInt32();
                     continue;
@@ -493,7 +492,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_crit_hurt = reader.ReadInt32();
                     continue;
@@ -501,7 +500,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_block = reader.ReadInt32();
                     continue;
@@ -509,7 +508,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_tough = reader.ReadInt32();
                     continue;
@@ -517,7 +516,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_life_recover = reader.ReadInt32();
                     continue;
@@ -525,7 +524,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_suck_level = reader.ReadInt32();
                     continue;
@@ -533,7 +532,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.add_attack_speed = reader.ReadInt32();
                     continue;
@@ -544,9 +543,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.UserEquipGoods();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                    reader.AppendExtensionData(value);
                     continue;
             }
         }
@@ -555,7 +554,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (value == null)
         {
             value = new global::Card2pb.UserEquipGoods();
-            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -567,8 +566,8 @@ public sealed partial class Card2Serializer_1 : TypeModel
     /// </summary>
     internal static void Write(Card2pb.RandRewardDetail value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) ((object) value).GetType() != (object) typeof (global::Card2pb.RandRewardDetail))
-            TypeModel.ThrowUnexpectedSubtype(typeof (global::Card2pb.RandRewardDetail), ((object) value).GetType());
+        if (value.GetType() != (object) typeof (global::Card2pb.RandRewardDetail))
+            TypeModel.ThrowUnexpectedSubtype(typeof (global::Card2pb.RandRewardDetail), value.GetType());
         int id = value.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -618,7 +617,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(specialSlv, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -636,7 +635,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.id = reader.ReadInt32();
                     continue;
@@ -644,7 +643,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.reward_id = reader.ReadInt32();
                     continue;
@@ -652,7 +651,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.reward_key = reader.ReadInt32();
                     continue;
@@ -660,7 +659,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.type = reader.ReadInt32();
                     continue;
@@ -668,7 +667,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     // This field is read as Int64 to match the 64-bit write. Fields 10-12 are read
                     // the same way.
@@ -678,7 +677,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.object_num = reader.ReadInt32();
                     continue;
@@ -686,7 +685,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.star = reader.ReadInt32();
                     continue;
@@ -694,7 +693,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.drop_type = reader.ReadInt32();
                     continue;
@@ -702,7 +701,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.validity = reader.ReadInt32();
                     continue;
@@ -710,7 +709,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.special_cid = reader.ReadInt64();
                     continue;
@@ -718,7 +717,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.special_sid = reader.ReadInt64();
                     continue;
@@ -726,7 +725,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     value.special_slv = reader.ReadInt64();
                     continue;
@@ -736,9 +735,9 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (value == null)
                     {
                         value = new global::Card2pb.RandRewardDetail();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                    reader.AppendExtensionData(value);
                     continue;
             }
         }
@@ -746,7 +745,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         if (value == null)
         {
             value = new global::Card2pb.RandRewardDetail();
-            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }

@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     {
         // This serializer handles only the exact UserGrow type. A subclass instance throws here
         // rather than being written, because no subtype fields are known to this model.
-        if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserGrow))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserGrow), obj.GetType());
+        if (obj.GetType() != (object)(typeof(Card2pb.UserGrow))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserGrow), obj.GetType());
 
         int tmp8 = obj.id;
         // Every numeric field is written even when it is zero, so a default-valued object still
@@ -132,7 +132,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     internal static void Write(Card2pb.UserStar obj, ProtoBuf.ProtoWriter writer)
     {
         // Same exact-type rule as the other writers: a subclass of UserStar is rejected.
-        if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserStar))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStar), obj.GetType());
+        if (obj.GetType() != (object)(typeof(Card2pb.UserStar))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStar), obj.GetType());
 
         int tmp8 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
@@ -215,7 +215,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static void Write(Card2pb.UserProduct obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserProduct))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserProduct), obj.GetType());
+        if (obj.GetType() != (object)(typeof(Card2pb.UserProduct))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserProduct), obj.GetType());
 
         int tmp8 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
@@ -456,7 +456,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static void Write(Card2pb.UserFriend obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserFriend))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserFriend), obj.GetType());
+        if (obj.GetType() != (object)(typeof(Card2pb.UserFriend))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserFriend), obj.GetType());
 
         int tmp8 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
@@ -587,7 +587,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static void Write(Card2pb.UserRune obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(Card2pb.UserRune))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserRune), obj.GetType());
+        if (obj.GetType() != (object)(typeof(Card2pb.UserRune))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserRune), obj.GetType());
 
         int tmp8 = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);

@@ -305,7 +305,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 // item before it tests for more, so a newly created list here is never empty.
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.guide_list_new = (global::System.Collections.Generic.List<global::Card2pb.Guide>)value;
+                    instance.guide_list_new = value;
                 }
                 continue;
             }
@@ -412,7 +412,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.activitystage = (global::System.Collections.Generic.List<global::Card2pb.Activitystage>)value;
+                    instance.activitystage = value;
                 }
                 continue;
             }
@@ -514,7 +514,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.growstage = (global::System.Collections.Generic.List<global::Card2pb.Growstage>)value;
+                    instance.growstage = value;
                 }
                 continue;
             }
@@ -585,7 +585,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.pvpshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.pvpshop = value;
                 }
                 continue;
             }
@@ -671,7 +671,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.mysteryshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.mysteryshop = value;
                 }
                 continue;
             }
@@ -803,7 +803,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.challengeshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.challengeshop = value;
                 }
                 continue;
             }
@@ -850,7 +850,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.pvponlineline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.pvponlineline = value;
                 }
                 continue;
             }
@@ -871,7 +871,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.pvpdefendline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.pvpdefendline = value;
                 }
                 continue;
             }
@@ -892,7 +892,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.challengeline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.challengeline = value;
                 }
                 continue;
             }
@@ -914,7 +914,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.bulletin = (global::System.Collections.Generic.List<global::Card2pb.Bulletin>)value;
+                    instance.bulletin = value;
                 }
                 continue;
             }
@@ -943,7 +943,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.storyline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.storyline = value;
                 }
                 continue;
             }
@@ -1050,7 +1050,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.zhixian = (global::System.Collections.Generic.List<global::Card2pb.ZhiXian>)value;
+                    instance.zhixian = value;
                 }
                 continue;
             }
@@ -1072,7 +1072,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.operations = (global::System.Collections.Generic.List<global::Card2pb.Operation>)value;
+                    instance.operations = value;
                 }
                 continue;
             }
@@ -1094,7 +1094,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.yzslline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.yzslline = value;
                 }
                 continue;
             }
@@ -1114,7 +1114,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.fsslline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.fsslline = value;
                 }
                 continue;
             }
@@ -1134,7 +1134,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.nwslline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.nwslline = value;
                 }
                 continue;
             }
@@ -1262,7 +1262,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 // back.
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.oper_notice_status = (global::System.Collections.Generic.List<int>)value;
+                    instance.oper_notice_status = value;
                 }
                 continue;
             }
@@ -1323,7 +1323,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.grabchestshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.grabchestshop = value;
                 }
                 continue;
             }
@@ -1387,7 +1387,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.goldrushline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.goldrushline = value;
                 }
                 continue;
             }
@@ -1430,7 +1430,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.bought_product_id = (global::System.Collections.Generic.List<int>)value;
+                    instance.bought_product_id = value;
                 }
                 continue;
             }
@@ -1464,7 +1464,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.relation_id = (global::System.Collections.Generic.List<int>)value;
+                    instance.relation_id = value;
                 }
                 continue;
             }
@@ -1533,7 +1533,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.ticketReward = (global::System.Collections.Generic.List<global::Card2pb.TicketReward>)value;
+                    instance.ticketReward = value;
                 }
                 continue;
             }
@@ -1554,7 +1554,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.sociatyshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.sociatyshop = value;
                 }
                 continue;
             }
@@ -1629,7 +1629,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.sociatybossline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.sociatybossline = value;
                 }
                 continue;
             }
@@ -1700,7 +1700,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.sociatybattleline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.sociatybattleline = value;
                 }
                 continue;
             }
@@ -1734,7 +1734,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.every_bought_id = (global::System.Collections.Generic.List<int>)value;
+                    instance.every_bought_id = value;
                 }
                 continue;
             }
@@ -1764,7 +1764,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.seven_day = (global::System.Collections.Generic.List<global::Card2pb.SevenDay>)value;
+                    instance.seven_day = value;
                 }
                 continue;
             }
@@ -1794,7 +1794,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.pvp_user_card = (global::System.Collections.Generic.List<global::Card2pb.UserCard>)value;
+                    instance.pvp_user_card = value;
                 }
                 continue;
             }
@@ -1837,7 +1837,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.peak_arena_worship = (global::System.Collections.Generic.List<int>)value;
+                    instance.peak_arena_worship = value;
                 }
                 continue;
             }
@@ -1878,7 +1878,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.oldpvponlineline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.oldpvponlineline = value;
                 }
                 continue;
             }
@@ -1898,7 +1898,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.old_pvp_user_card = (global::System.Collections.Generic.List<global::Card2pb.UserCard>)value;
+                    instance.old_pvp_user_card = value;
                 }
                 continue;
             }
@@ -2026,7 +2026,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.pvpscoreline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.pvpscoreline = value;
                 }
                 continue;
             }
@@ -2096,7 +2096,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.mineinfo = (global::System.Collections.Generic.List<global::Card2pb.MineLine>)value;
+                    instance.mineinfo = value;
                 }
                 continue;
             }
@@ -2116,7 +2116,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.mineline1 = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.mineline1 = value;
                 }
                 continue;
             }
@@ -2136,7 +2136,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.mineline2 = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.mineline2 = value;
                 }
                 continue;
             }
@@ -2156,7 +2156,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.mineline3 = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.mineline3 = value;
                 }
                 continue;
             }
@@ -2173,8 +2173,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                     instance = new Card2pb.UserInfo();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                // reward_mine_id accepts both int32 layouts. The cast names List<Int32>, which is
-                // the same type as List<int>.
+                // reward_mine_id accepts both int32 layouts.
                 var oldList = instance.reward_mine_id;
                 var list = oldList ?? new global::System.Collections.Generic.List<int>();
                 if (source.WireType == ProtoBuf.WireType.String) {
@@ -2191,7 +2190,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.reward_mine_id = (global::System.Collections.Generic.List<global::System.Int32>)value;
+                    instance.reward_mine_id = value;
                 }
                 continue;
             }
@@ -2329,7 +2328,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.card_ids = (global::System.Collections.Generic.List<global::System.Int32>)value;
+                    instance.card_ids = value;
                 }
                 continue;
             }
@@ -2382,7 +2381,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.bossdreamline = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.bossdreamline = value;
                 }
                 continue;
             }
@@ -2418,7 +2417,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.mineshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.mineshop = value;
                 }
                 continue;
             }
@@ -2452,7 +2451,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.activity_id = (global::System.Collections.Generic.List<global::System.Int32>)value;
+                    instance.activity_id = value;
                 }
                 continue;
             }
@@ -2520,7 +2519,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.oper_big_type = (global::System.Collections.Generic.List<global::Card2pb.OperBigTypeInfo>)value;
+                    instance.oper_big_type = value;
                 }
                 continue;
             }
@@ -2629,7 +2628,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.sociatyrobstar = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.sociatyrobstar = value;
                 }
                 continue;
             }
@@ -2650,7 +2649,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.pvponline3v3line = (global::System.Collections.Generic.List<global::Card2pb.Lineup>)value;
+                    instance.pvponline3v3line = value;
                 }
                 continue;
             }
@@ -2844,7 +2843,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.game_center_code = (global::System.Collections.Generic.List<global::System.String>)value;
+                    instance.game_center_code = value;
                 }
                 continue;
             }
@@ -2885,7 +2884,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.login_bonus = (global::System.Collections.Generic.List<global::Card2pb.LoginBonus>)value;
+                    instance.login_bonus = value;
                 }
                 continue;
             }
@@ -2906,7 +2905,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.banner = (global::System.Collections.Generic.List<global::Card2pb.Banner>)value;
+                    instance.banner = value;
                 }
                 continue;
             }
@@ -2928,7 +2927,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.bounty_task = (global::System.Collections.Generic.List<global::Card2pb.BountyTasks>)value;
+                    instance.bounty_task = value;
                 }
                 continue;
             }
@@ -2957,7 +2956,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(schema));
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.balloonshop = (global::System.Collections.Generic.List<global::Card2pb.ShopBaseItem>)value;
+                    instance.balloonshop = value;
                 }
                 continue;
             }
@@ -3000,7 +2999,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
                 }
                 var value = !ReferenceEquals(oldList, list) ? list : null;
                 if (value != null) {
-                    instance.activeList = (global::System.Collections.Generic.List<global::System.Int32>)value;
+                    instance.activeList = value;
                 }
                 continue;
             }

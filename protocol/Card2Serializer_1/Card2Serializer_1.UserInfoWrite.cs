@@ -1851,9 +1851,7 @@ using ProtoBuf.Meta;
             }
             // Unknown fields that were captured when this object was read are copied back out
             // after all the known fields. Because of this, a round trip through this build keeps
-            // fields that UserInfo has no member for. The cast needs UserInfo to implement
-            // IExtensible; if it does not, this line throws InvalidCastException at run time,
-            // after every other field has already gone to dest.
-            ProtoWriter.AppendExtensionData((IExtensible)userInfo, dest);
+            // fields that UserInfo has no member for.
+            ProtoWriter.AppendExtensionData(userInfo, dest);
         }
     }

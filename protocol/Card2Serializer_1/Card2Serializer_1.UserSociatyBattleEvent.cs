@@ -97,7 +97,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
         // Unknown fields kept from an earlier read are written back after all known fields, so
         // they survive a round trip, though their position relative to the known fields may
         // change.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
+        ProtoWriter.AppendExtensionData(obj, ctx);
     }
     /// <summary>
     /// Merges into obj when one is passed in. Members whose fields are absent keep their previous
@@ -177,7 +177,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new UserSociatyBattleEvent(), ctx);
                     // Stores the unrecognised field's raw bytes on the object. This also moves
                     // past its payload, so the next header is read from the right offset.
-                    ctx.AppendExtensionData((IExtensible)obj);
+                    ctx.AppendExtensionData(obj);
                     break;
             }
         }
@@ -215,7 +215,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
             ProtoWriter.WriteBoolean(val, ctx);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
+        ProtoWriter.AppendExtensionData(obj, ctx);
     }
     /// <summary>
     /// Follows the same read rules as the battle event: lazy creation, merge into a passed-in
@@ -246,7 +246,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new LoginBonusReward(), ctx);
-                    ctx.AppendExtensionData((IExtensible)obj);
+                    ctx.AppendExtensionData(obj);
                     break;
             }
         }
@@ -281,7 +281,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
+        ProtoWriter.AppendExtensionData(obj, ctx);
     }
     /// <summary>
     /// Fields may arrive in any order; unknown numbers are stored rather than rejected, and an
@@ -312,7 +312,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new conditions(), ctx);
-                    ctx.AppendExtensionData((IExtensible)obj);
+                    ctx.AppendExtensionData(obj);
                     break;
             }
         }
@@ -342,7 +342,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
+        ProtoWriter.AppendExtensionData(obj, ctx);
     }
     /// <summary>
     /// Same read rules as the other messages: absent fields keep the passed-in values and repeated
@@ -369,7 +369,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new UserSociatyBattleBuff(), ctx);
-                    ctx.AppendExtensionData((IExtensible)obj);
+                    ctx.AppendExtensionData(obj);
                     break;
             }
         }
@@ -409,7 +409,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, ctx);
             ProtoWriter.WriteInt32(val, ctx);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, ctx);
+        ProtoWriter.AppendExtensionData(obj, ctx);
     }
     /// <summary>
     /// Same read rules as the other messages, including creating an instance for an empty message.
@@ -443,7 +443,7 @@ public sealed partial class Card2Serializer_1 : TypeModel
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new UserSociatyBattleDragon(), ctx);
-                    ctx.AppendExtensionData((IExtensible)obj);
+                    ctx.AppendExtensionData(obj);
                     break;
             }
         }

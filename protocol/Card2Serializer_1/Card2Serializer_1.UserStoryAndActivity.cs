@@ -140,7 +140,7 @@ public sealed partial class Card2Serializer_1 : TypeModel {
                 // list, the values were appended to it in place and nothing needs setting. For
                 // example, a null star_condition gets a fresh list holding the values read, while
                 // an existing list [3] followed by wire values 5, 7 becomes [3, 5, 7].
-                var newVal = (object)oldVal == (object)tmp ? null : tmp;
+                var newVal = oldVal == tmp ? null : tmp;
                 if(newVal != null) obj.star_condition = newVal;
                 break; }
             default: {

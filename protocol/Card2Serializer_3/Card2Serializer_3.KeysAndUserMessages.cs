@@ -157,7 +157,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(userBrow, reader);
                 obj = userBrow;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -188,7 +188,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(userChallenge, reader);
                 obj = userChallenge;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -219,7 +219,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(pvpOnlineFriend, reader);
                 obj = pvpOnlineFriend;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -250,7 +250,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(issueMigrationRequest, reader);
                 obj = issueMigrationRequest;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -281,7 +281,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(issueMigrationResponse, reader);
                 obj = issueMigrationResponse;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -312,7 +312,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(registMigrationRequest, reader);
                 obj = registMigrationRequest;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -343,7 +343,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(registMigrationResponse, reader);
                 obj = registMigrationResponse;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -374,7 +374,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(executeMigrationRequest, reader);
                 obj = executeMigrationRequest;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -405,7 +405,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(executeMigrationResponse, reader);
                 obj = executeMigrationResponse;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -436,7 +436,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 ProtoReader.NoteObject(userSkin, reader);
                 obj = userSkin;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -521,7 +521,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(userSociatyApply5, reader);
                     obj = userSociatyApply5;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
@@ -776,7 +776,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(userVipBuyPackage18, reader);
                     obj = userVipBuyPackage18;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)

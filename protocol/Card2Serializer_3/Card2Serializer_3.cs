@@ -82,7 +82,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                 // An unrecognised field number is kept raw on the object through IExtensible.
                 // Write then re-emits it through AppendExtensionData, so a read-write round trip
                 // keeps fields this model does not declare.
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         // A message with zero fields still yields a fresh, registered instance, so the result is
@@ -272,7 +272,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(equipWashingConfig8, reader);
                     obj = equipWashingConfig8;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
@@ -460,7 +460,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(facebookConfig6, reader);
                     obj = facebookConfig6;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
@@ -576,7 +576,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(firstCardConfig5, reader);
                     obj = firstCardConfig5;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
@@ -642,7 +642,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(firstSpiritConfig3, reader);
                     obj = firstSpiritConfig3;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
@@ -723,7 +723,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(lockline4, reader);
                     obj = lockline4;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
@@ -789,7 +789,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     ProtoReader.NoteObject(mineDelayConfig3, reader);
                     obj = mineDelayConfig3;
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
