@@ -224,7 +224,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 				}
 				// ReadInt64 matches the WriteInt64 on the write side. Changing one side to a
 				// zigzag or fixed encoding without the other would misread negative ids.
-				long num3 = (obj.enemy_id = source.ReadInt64());
+				obj.enemy_id = source.ReadInt64();
 				break;
 			}
 			case 5:
@@ -282,7 +282,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse7, source);
 					obj = battleCardsPropertyResponse7;
 				}
-				int num7 = (obj.enemy_score = source.ReadInt32());
+				obj.enemy_score = source.ReadInt32();
 				break;
 			}
 			case 8:
@@ -308,7 +308,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse9, source);
 					obj = battleCardsPropertyResponse9;
 				}
-				bool flag = (obj.need_battle_check = source.ReadBoolean());
+				obj.need_battle_check = source.ReadBoolean();
 				break;
 			}
 			case 10:
@@ -319,7 +319,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse10, source);
 					obj = battleCardsPropertyResponse10;
 				}
-				int num9 = (obj.enemy_area = source.ReadInt32());
+				obj.enemy_area = source.ReadInt32();
 				break;
 			}
 			case 11:
@@ -330,7 +330,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleCardsPropertyResponse11, source);
 					obj = battleCardsPropertyResponse11;
 				}
-				int num11 = (obj.status = source.ReadInt32());
+				obj.status = source.ReadInt32();
 				break;
 			}
 			case 12:
@@ -445,7 +445,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(valueInfo, source);
 					obj = valueInfo;
 				}
-				int num2 = (obj.type = source.ReadInt32());
+				obj.type = source.ReadInt32();
 				break;
 			}
 			case 2:
@@ -456,7 +456,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(valueInfo2, source);
 					obj = valueInfo2;
 				}
-				float num4 = (obj.value = source.ReadSingle());
+				obj.value = source.ReadSingle();
 				break;
 			}
 			default:
@@ -556,7 +556,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine, source);
 					obj = battleLine;
 				}
-				int num3 = (obj.time = source.ReadInt32());
+				obj.time = source.ReadInt32();
 				break;
 			}
 			case 2:
@@ -567,7 +567,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine2, source);
 					obj = battleLine2;
 				}
-				int num5 = (obj.atk_id = source.ReadInt32());
+				obj.atk_id = source.ReadInt32();
 				break;
 			}
 			case 3:
@@ -578,7 +578,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine3, source);
 					obj = battleLine3;
 				}
-				float num7 = (obj.atk_pos_x = source.ReadSingle());
+				obj.atk_pos_x = source.ReadSingle();
 				break;
 			}
 			case 4:
@@ -589,7 +589,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine4, source);
 					obj = battleLine4;
 				}
-				float num9 = (obj.atk_pos_z = source.ReadSingle());
+				obj.atk_pos_z = source.ReadSingle();
 				break;
 			}
 			case 5:
@@ -600,7 +600,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine5, source);
 					obj = battleLine5;
 				}
-				int num11 = (obj.target_id = source.ReadInt32());
+				obj.target_id = source.ReadInt32();
 				break;
 			}
 			case 6:
@@ -611,7 +611,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine6, source);
 					obj = battleLine6;
 				}
-				float num13 = (obj.target_pos_x = source.ReadSingle());
+				obj.target_pos_x = source.ReadSingle();
 				break;
 			}
 			case 7:
@@ -622,7 +622,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine7, source);
 					obj = battleLine7;
 				}
-				float num15 = (obj.target_pos_z = source.ReadSingle());
+				obj.target_pos_z = source.ReadSingle();
 				break;
 			}
 			case 8:
@@ -633,7 +633,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine8, source);
 					obj = battleLine8;
 				}
-				int num17 = (obj.battle_check_type = source.ReadInt32());
+				obj.battle_check_type = source.ReadInt32();
 				break;
 			}
 			case 9:
@@ -644,7 +644,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine9, source);
 					obj = battleLine9;
 				}
-				int num19 = (obj.hit_result_type = source.ReadInt32());
+				obj.hit_result_type = source.ReadInt32();
 				break;
 			}
 			case 10:
@@ -655,7 +655,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine10, source);
 					obj = battleLine10;
 				}
-				bool flag = (obj.isLongRange = source.ReadBoolean());
+				obj.isLongRange = source.ReadBoolean();
 				break;
 			}
 			case 11:
@@ -666,7 +666,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(battleLine11, source);
 					obj = battleLine11;
 				}
-				int num21 = (obj.id = source.ReadInt32());
+				obj.id = source.ReadInt32();
 				break;
 			}
 			case 12:

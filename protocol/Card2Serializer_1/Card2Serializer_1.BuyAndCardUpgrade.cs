@@ -453,8 +453,7 @@ public sealed partial class Card2Serializer_1 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.BuySkillPointRequest Read(Card2pb.BuySkillPointRequest instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        while (source.ReadFieldHeader() > 0)
         {
             if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Card2pb.BuySkillPointRequest(), source);

@@ -148,8 +148,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.UserBrow Read(Card2pb.UserBrow obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -179,8 +178,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.UserChallenge Read(Card2pb.UserChallenge obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -210,8 +208,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.PvpOnlineFriend Read(Card2pb.PvpOnlineFriend obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -241,8 +238,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.IssueMigrationRequest Read(Card2pb.IssueMigrationRequest obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -272,8 +268,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.IssueMigrationResponse Read(Card2pb.IssueMigrationResponse obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -303,8 +298,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.RegistMigrationRequest Read(Card2pb.RegistMigrationRequest obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -334,8 +328,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.RegistMigrationResponse Read(Card2pb.RegistMigrationResponse obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -365,8 +358,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.ExecuteMigrationRequest Read(Card2pb.ExecuteMigrationRequest obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -396,8 +388,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.ExecuteMigrationResponse Read(Card2pb.ExecuteMigrationResponse obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
@@ -427,8 +418,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 
     private static Card2pb.UserSkin Read(Card2pb.UserSkin obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while (reader.ReadFieldHeader() > 0)
         {
             if (obj == null)
             {
