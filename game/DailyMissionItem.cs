@@ -742,9 +742,9 @@ public class DailyMissionItem : MissionItem
 		request.id = mActivityInfo.id;
 		
 		WWWRequestHelper.SendRequest2<ActRewardRequest,ActRewardResponse>(WWWURL.ActReward,
-		                                                                                  request,
-		                                                                                  new Action<ActRewardResponse>(RequestGetRewardCallback),
-		                                                                                  true);
+		                                                                  request,
+		                                                                  new Action<ActRewardResponse>(RequestGetRewardCallback),
+		                                                                  true);
 	}
 	
 	protected void RequestGetRewardCallback(ActRewardResponse response)
